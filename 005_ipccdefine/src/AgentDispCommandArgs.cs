@@ -1,0 +1,10 @@
+using Newtonsoft.Json;
+
+namespace ipcc_define
+{
+    [JsonObject(MemberSerialization.OptIn)]
+    public class AgentDispCommandArgs : JsonEventArgs
+    {
+        public AgentDispCommandArgs() : base("D006") { }
+    }
+}
