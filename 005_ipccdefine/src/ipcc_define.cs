@@ -137,6 +137,7 @@ namespace ipcc_define
         Logout = 2,
         CheckIn = 3,
         CheckOut = 4,
+        ASTAT_READY = CheckIn, ASTAT_NOT_READY = CheckOut,
     };
 
     // 基础信息类型
