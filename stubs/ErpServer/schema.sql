@@ -1,0 +1,1 @@
+create table city (id text primary key, cityName text);

@@ -1,0 +1,1 @@
+insert into city values ('3401','合肥');
