@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Erp;
-using Erp.Common;
 using Common;
 using System.Reflection;
 using System.Threading;

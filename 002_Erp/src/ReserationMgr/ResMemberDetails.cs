@@ -108,7 +108,7 @@ namespace Erp.ReserationMgr
             StripLabel_Page.Text = string.Format(page_Format, PageIndex, countPage);
             // Shows the configured page size, not the row count of the current page, alongside the
             // total record count returned by the service.
-            StripLabel_Count.Text = string.Format(Record_Format, Erp.Common.Configure.Const_PageSize, recordPage);
+            StripLabel_Count.Text = string.Format(Record_Format, Common.Configure.Const_PageSize, recordPage);
         }
 
         /// <summary>
@@ -416,7 +416,7 @@ namespace Erp.ReserationMgr
                 bnLastPage2.Enabled = !(PageIndex == countPage);
 
                 StripLabel_Page2.Text = string.Format(page_Format, PageIndex, countPage);
-                StripLabel_Count2.Text = string.Format(Record_Format, Erp.Common.Configure.Const_PageSize, recordPage);
+                StripLabel_Count2.Text = string.Format(Record_Format, Common.Configure.Const_PageSize, recordPage);
             }
         }
 
