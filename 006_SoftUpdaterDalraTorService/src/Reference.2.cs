@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace SoftUpdater.DalraTorService {
+namespace Erp.SystemManagerSrv {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
     [System.SerializableAttribute()]

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace SoftUpdater.DalraTorService {
+namespace Erp.SystemManagerSrv {
     
     
     /// <remarks/>
