@@ -79,7 +79,8 @@ namespace CLWinControl
 			字符串,
 			日期时间,
 			浮点型,
-			整型
+			整型,
+			String = 字符串, VarChar = 字符串, Float = 浮点型
 		}
 		[
 		DefaultValue("Flags"),

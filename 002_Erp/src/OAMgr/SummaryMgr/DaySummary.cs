@@ -679,7 +679,7 @@ namespace Erp.OAMgr.SummaryMgr
 
         private void toolbn_Edit_Click(object sender, EventArgs e)
         {
-            int dgvRowIndex = CLWinControl.UIHelper.GetCheckRowByDataGrid("IsChecked", dgvSummaryList);
+            int dgvRowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvSummaryList);
             if (dgvRowIndex != -1)
             {
                 string strSummaryId = (dgvSummaryList.DataSource as DataTable).Rows[dgvRowIndex]["id"].ToString();//修改的日志的id
@@ -706,7 +706,7 @@ namespace Erp.OAMgr.SummaryMgr
 
         private void toolbn_Check_Click(object sender, EventArgs e)
         {
-            int dgvRowIndex = CLWinControl.UIHelper.GetCheckRowByDataGrid("IsChecked", dgvSummaryList);
+            int dgvRowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvSummaryList);
             if (dgvRowIndex != -1)
             {
                 string strSummaryId = (dgvSummaryList.DataSource as DataTable).Rows[dgvRowIndex]["id"].ToString();//审批的日志的id
@@ -733,7 +733,7 @@ namespace Erp.OAMgr.SummaryMgr
 
         private void toolbn_Detail_Click(object sender, EventArgs e)
         {
-            int dgvRowIndex = CLWinControl.UIHelper.GetCheckRowByDataGrid("IsChecked", dgvSummaryList);
+            int dgvRowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvSummaryList);
             if (dgvRowIndex != -1)
             {
                 string strSummaryId = (dgvSummaryList.DataSource as DataTable).Rows[dgvRowIndex]["id"].ToString();//查看的日志的id
