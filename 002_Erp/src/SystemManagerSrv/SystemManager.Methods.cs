@@ -106,6 +106,16 @@ namespace Erp.SystemManagerSrv {
         }
         
         /// <summary>
+        /// The user's menu rights, the same table as LoginInfo.Authority.
+        /// </summary>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetUserAuthority", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DataTable GetUserAuthority(string userId) {
+            object[] results = this.Invoke("GetUserAuthority", new object[] {
+                        userId});
+            return ((DataTable)(results[0]));
+        }
+        
+        /// <summary>
         /// The tables the client keeps for the whole session, named AllStore (id, aName: the
         /// stores), Region (id, aName: the areas of the city), SysType (Id, type_name,
         /// be_part_of, ...) and SMSTemplate (smsType, smallType, isSuccess, isOnline, ...; the
