@@ -2,6 +2,7 @@
 // Mono.Data.Sqlite. New SQL takes values as parameters (@p0, @p1, ...); the where clauses and sort fields the
 // client sends are spliced as given, after Tsql() has translated the T-SQL idioms they use.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.IO;
@@ -35,22 +36,40 @@ namespace ErpServer
 
         public static DataTable Table(string name, string sql, params object[] args)
         {
+            var dt = new DataTable(name);
             lock (gate)
                 using (var con = new SqliteConnection(connection))
                 using (var cmd = Command(con, sql, args))
                 using (var reader = cmd.ExecuteReader())
                 {
-                    var dt = new DataTable(name);
-                    for (int i = 0; i < reader.FieldCount; i++) dt.Columns.Add(reader.GetName(i), ColumnType(reader.GetDataTypeName(i)));
+                    var rows = new List<object[]>();
                     while (reader.Read())
                     {
+                        var values = new object[reader.FieldCount];
+                        reader.GetValues(values);
+                        rows.Add(values);
+                    }
+                    for (int i = 0; i < reader.FieldCount; i++)
+                    {
+                        // a computed column takes the type of its values; IsChecked is the grids' tick column
+                        Type type = ColumnType(reader.GetDataTypeName(i));
+                        if (type == null)
+                        {
+                            object first = rows.Find(v => v[i] != DBNull.Value)?[i];
+                            type = first is long ? typeof(long) : first is double ? typeof(double) : typeof(string);
+                        }
+                        if (reader.GetName(i) == "IsChecked") type = typeof(bool);
+                        dt.Columns.Add(reader.GetName(i), type);
+                    }
+                    foreach (object[] values in rows)
+                    {
                         var row = dt.NewRow();
-                        for (int i = 0; i < reader.FieldCount; i++)
-                            if (!reader.IsDBNull(i)) row[i] = Convert.ChangeType(reader.GetValue(i), dt.Columns[i].DataType, CultureInfo.InvariantCulture);
+                        for (int i = 0; i < values.Length; i++)
+                            if (values[i] != DBNull.Value) row[i] = Convert.ChangeType(values[i], dt.Columns[i].DataType, CultureInfo.InvariantCulture);
                         dt.Rows.Add(row);
                     }
-                    return dt;
                 }
+            return dt;
         }
 
         static Type ColumnType(string declared)
@@ -61,6 +80,7 @@ namespace ErpServer
                 case "REAL": case "FLOAT": case "DOUBLE": case "NUMERIC": return typeof(double);
                 case "BOOLEAN": case "BIT": return typeof(bool);
                 case "DATETIME": return typeof(DateTime);
+                case "": return null;
                 default: return typeof(string);
             }
         }
@@ -123,6 +143,35 @@ namespace ErpServer
         public static string Sort(string field, string direction)
         {
             return field + (direction == "0" ? " desc" : " asc");
+        }
+
+        /// <summary>The rows a list may show by the screen's Authority table (DataAuthority "0" own, "1" own store,
+        /// "2" or empty all, else a comma list of store ids), as " and ..." with its values added to args.</summary>
+        public static string Scope(DataTable authority, string empColumn, string orgColumn, List<object> args)
+        {
+            if (authority == null || authority.Rows.Count == 0) return "";
+            DataRow r = authority.Rows[0];
+            string data = r["DataAuthority"].ToString();
+            if (data == "0") { args.Add(r["EmpId"].ToString()); return " and " + empColumn + "=@p" + (args.Count - 1); }
+            if (data == "1") { args.Add(r["OrgId"].ToString()); return " and " + orgColumn + "=@p" + (args.Count - 1); }
+            if (data == "" || data == "2") return "";
+            var marks = new List<string>();
+            foreach (string id in data.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)) { args.Add(id); marks.Add("@p" + (args.Count - 1)); }
+            return " and " + orgColumn + " in (" + string.Join(",", marks) + ")";
+        }
+
+        /// <summary>Records an operation in the operation log.</summary>
+        public static void Log(string userName, string operInfo, string operType)
+        {
+            Execute("insert into oper_log (userName, operInfo, operType, operTime) values (@p0, @p1, @p2, @p3)", userName, operInfo, operType, Now());
+        }
+
+        /// <summary>Splits an id list such as "3,7," into parameter marks for "in (...)".</summary>
+        public static string In(string ids, List<object> args)
+        {
+            var marks = new List<string>();
+            foreach (string id in (ids ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)) { args.Add(id.Trim()); marks.Add("@p" + (args.Count - 1)); }
+            return "(" + (marks.Count == 0 ? "null" : string.Join(",", marks)) + ")";
         }
 
         static readonly Regex convertDate = new Regex(@"convert\s*\(\s*datetime\s*,\s*([^()]+?)\s*\)", RegexOptions.IgnoreCase);

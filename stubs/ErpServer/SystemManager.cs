@@ -1,4 +1,7 @@
-// Stand-in for the ERP server's SystemManager.asmx (login, system administration), as the client's proxy calls it.
+// Stand-in for the ERP server's SystemManager.asmx (login, permissions, dictionary, system types, roles,
+// questions and answers, agent points, SMS log, page management), with the web methods the client's proxy calls.
+using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Web.Services;
 
@@ -7,10 +10,314 @@ namespace ErpServer
     [WebService(Namespace = "http://tempuri.org/")]
     public class SystemManager : WebService
     {
+        const string AllTypes = "---全部类型---";
+
+        [WebMethod]
+        public LoginInfo Login(string userName, string password)
+        {
+            DataRow u = Db.Row("select u.id, u.userName, u.empId, e.fullName, e.phone, e.orgId, e.roleId, e.cityId, o.aName orgName, c.aName cityName"
+                + " from users u left join employee e on e.id = u.empId left join org o on o.id = e.orgId left join city c on c.id = e.cityId"
+                + " where u.userName = @p0 and u.pwd = @p1 and u.status = '1'", userName, password);
+            if (u == null) return new LoginInfo { LoginResultMsg = "用户名或密码错误" };
+            Db.Log(userName, "登录", "登录");
+            return new LoginInfo
+            {
+                clocktime = 30000,
+                UserId = u["id"].ToString(), UserName = u["userName"].ToString(), EmpId = u["empId"].ToString(),
+                EmpName = u["fullName"].ToString(), EmpPhone = u["phone"].ToString(), OrgId = u["orgId"].ToString(),
+                OrgName = u["orgName"].ToString(), CityId = u["cityId"].ToString(), CityName = u["cityName"].ToString(),
+                RoleId = u["roleId"].ToString(), LoginResultMsg = "",
+                Authority = Db.Table("Authority", "select menuId, operPermission, dataPermission from role_authority where roleId = @p0", u["roleId"])
+            };
+        }
+
+        [WebMethod]
+        public DataSet GetCacheDictionary(string cityId)
+        {
+            var ds = new DataSet();
+            ds.Tables.Add(Db.Table("Region", "select id, aName from area where cityId = @p0 order by sortId", cityId));
+            ds.Tables.Add(Db.Table("AllStore", "select id, aName, parentId, cityId from org where status = '1' order by sortId"));
+            ds.Tables.Add(Db.Table("SysType", "select ID as Id, type_name, base_type, be_part_of, sort from sys_type order by sort"));
+            ds.Tables.Add(Db.Table("SMSTemplate", "select id, smsType, isSuccess, isOnline, title, cityId, content from sms_template"));
+            return ds;
+        }
+
+        [WebMethod]
+        public bool AlterPWD(string userName, string oldPwd, string newPwd)
+        {
+            return Db.Execute("update users set pwd = @p2 where userName = @p0 and pwd = @p1", userName, oldPwd, newPwd) > 0;
+        }
+
+        [WebMethod]
+        public DataSet InitialMyAssignData(string menuIds, string empId)
+        {
+            var ds = new DataSet();
+            string ids = menuIds ?? "";
+            ds.Tables.Add(UnChecked("UnCheckHouseData", "sale_house", ids.Contains("11060102"), empId));
+            ds.Tables.Add(UnChecked("UnCheckReservationData", "reservation", ids.Contains("11060202"), empId));
+            ds.Tables.Add(UnChecked("UnCheckMemberData", "member", ids.Contains("11060401"), empId));
+            ds.Tables.Add(UnChecked("UnCheckWantBuyData", "want_buy", ids.Contains("11060302"), empId));
+            return ds;
+        }
+
+        static DataTable UnChecked(string name, string table, bool wanted, string empId)
+        {
+            return Db.Table(name, "select * from " + table + " where check_state = 0 and check_emp_id = @p0" + (wanted ? "" : " and 0"), empId);
+        }
+
         [WebMethod]
         public DataTable GetCityList()
         {
-            return Db.Table("City", "select * from city order by id");
+            return Db.Table("City", "select id, aName from city order by sortId");
+        }
+
+        [WebMethod]
+        public DataTable GetAreaByCityId(string cityId)
+        {
+            return Db.Table("Area", "select id, aName, cityId from area where cityId = @p0 order by sortId", cityId);
+        }
+
+        [WebMethod]
+        public DataTable GetOrg()
+        {
+            return Db.Table("Org", "select id, aName, parentId, letterCode, manager, tel, sortId, status, isDept, address, cityId from org order by sortId");
+        }
+
+        [WebMethod]
+        public Employee GetEmployeeById(string empId)
+        {
+            DataRow r = Db.Row("select id, fullName, phone, status, nativePlace from employee where id = @p0", empId);
+            if (r == null) return null;
+            return new Employee { id = r["id"].ToString(), fullName = r["fullName"].ToString(), phone = r["phone"].ToString(), status = r["status"].ToString(), nativePlace = r["nativePlace"].ToString() };
+        }
+
+        [WebMethod]
+        public DataTable getMemberList(string strWhere, string sortField, string sortDirection, int pageIndex, ref int pageCount, ref int recordCount)
+        {
+            return Db.Page("Member", "select * from member", strWhere, Db.Sort(sortField, sortDirection), pageIndex, ref recordCount, ref pageCount);
+        }
+
+        [WebMethod]
+        public DataSet GetMenu(string roleId)
+        {
+            var ds = new DataSet();
+            ds.Tables.Add(Db.Table("Menus", "select ID, parentID, fullName, sortID, operBtn from menu order by sortID"));
+            ds.Tables.Add(Db.Table("RoleDetail", "select id, fullName, reMark from role where id = @p0", roleId));
+            ds.Tables.Add(Db.Table("RoleAuthority", "select menuId, operPermission, dataPermission from role_authority where roleId = @p0", roleId));
+            return ds;
+        }
+
+        [WebMethod]
+        public bool SaveRole(string roleId, string roleName, string remark, string deps, RoleOper[] opers)
+        {
+            if (string.IsNullOrEmpty(roleName)) return false;
+            long id;
+            if (string.IsNullOrEmpty(roleId)) id = Db.Insert("role", "fullName, reMark", roleName, remark);
+            else
+            {
+                id = long.Parse(roleId);
+                Db.Execute("update role set fullName = @p1, reMark = @p2 where id = @p0", id, roleName, remark);
+                Db.Execute("delete from role_authority where roleId = @p0", id);
+            }
+            foreach (RoleOper o in opers ?? new RoleOper[0])
+                Db.Insert("role_authority", "roleId, menuId, operPermission, dataPermission", id, o.menuId, o.operAuthority, o.dataAuthority);
+            return true;
+        }
+
+        [WebMethod]
+        public bool DeleteRole(string roleId)
+        {
+            Db.Execute("delete from role_authority where roleId = @p0", roleId);
+            return Db.Execute("delete from role where id = @p0", roleId) > 0;
+        }
+
+        [WebMethod]
+        public DataTable GetDictSource()
+        {
+            return Db.Table("DictType", "select 0 as id, @p0 as aName union all select id, aName from dict_type", AllTypes);
+        }
+
+        [WebMethod]
+        public DataTable GetAlterSouce(string id)
+        {
+            return Db.Table("Dict", "select t.id, t.aName, d.displayText from dict d join dict_type t on t.id = d.typeId where d.ID = @p0", id);
+        }
+
+        const string DictView = "select d.ID, t.aName, d.displayText, d.isTrue, d.typeId from dict d join dict_type t on t.id = d.typeId";
+
+        [WebMethod]
+        public DataTable GetDictList(string strWhere, int pageIndex, ref int recordCount, ref int pageCount)
+        {
+            return Db.Page("Dict", DictView, strWhere, "ID", pageIndex, ref recordCount, ref pageCount);
+        }
+
+        [WebMethod]
+        public bool Add_AlterDict(string id, string mdText, string operType)
+        {
+            if (string.IsNullOrEmpty(mdText)) return false;
+            if (operType == "add") return Db.Insert("dict", "typeId, displayText, isTrue", id, mdText, "0") > 0;
+            return Db.Execute("update dict set displayText = @p1 where ID = @p0", id, mdText) > 0;
+        }
+
+        [WebMethod]
+        public bool DelDict(string ids)
+        {
+            var args = new List<object>();
+            return Db.Execute("delete from dict where ID in " + Db.In(ids, args), args.ToArray()) > 0;
+        }
+
+        [WebMethod]
+        public DataTable GetSysTypeList(string strWhere, int pageIndex, ref int recordCount, ref int pageCount)
+        {
+            return Db.Page("SysType", "select ID, type_name, base_type, be_part_of, sort from sys_type", strWhere, "sort, ID", pageIndex, ref recordCount, ref pageCount);
+        }
+
+        [WebMethod]
+        public DataSet GetSysCommboxList()
+        {
+            var ds = new DataSet();
+            ds.Tables.Add(Db.Table("SysType", "select distinct base_type from sys_type where ifnull(base_type, '') <> '' order by base_type"));
+            return ds;
+        }
+
+        [WebMethod]
+        public bool DeleteSysTypeOrg(string id)
+        {
+            return Db.Execute("delete from sys_type where ID = @p0", id) > 0;
+        }
+
+        [WebMethod]
+        public bool SaveMobileSend(MobileSendLog log, string userName, string mobile, string content, string cityId)
+        {
+            if (log == null || string.IsNullOrEmpty(mobile) || string.IsNullOrEmpty(content)) return false;
+            Db.Insert("mobile_send_log", "contents, send_time, send_admin_id, user_id, house_id, send_type, mobile, userName, cityId",
+                content, (log.send_time ?? DateTime.Now).ToString(Db.DateFormat), log.send_admin_id, log.user_id, log.house_id,
+                log.send_type, mobile, userName, cityId);
+            return true;
+        }
+
+        [WebMethod]
+        public bool deletePage_friendlink(string id)
+        {
+            return Db.Execute("delete from page_friendlink where id = @p0", id) > 0;
+        }
+
+        [WebMethod]
+        public DataTable GetAreaList()
+        {
+            return Db.Table("Area", "select id, aName, cityId from area order by cityId, sortId");
+        }
+
+        [WebMethod]
+        public DataTable GetEmpSocre(string strWhere, string sortField, string sortDirection, int pageIndex, ref int recordCount, ref int pageCount, DataTable authority)
+        {
+            var args = new List<object>();
+            string scope = Db.Scope(authority, "empId", "orgId", args);
+            return Db.Page("EmpScore", "select s.ID, s.empId, e.fullName, e.sex, e.phone, e.orgId, o.aName orgName, s.score, s.itemName, s.scoreTime"
+                + " from emp_score s join employee e on e.id = s.empId left join org o on o.id = e.orgId",
+                "(" + (string.IsNullOrWhiteSpace(strWhere) ? "1=1" : strWhere) + ")" + scope, Db.Sort(sortField, sortDirection),
+                pageIndex, ref recordCount, ref pageCount, args.ToArray());
+        }
+
+        [WebMethod]
+        public DataSet GetQuestionType()
+        {
+            var ds = new DataSet();
+            ds.Tables.Add(Db.Table("QuestionType", "select id, typeName, parentId, case when parentId = 0 then 0 else 1 end as grade,"
+                + " createUserId, createTime, sortId, status, remark from question_type order by sortId"));
+            return ds;
+        }
+
+        [WebMethod]
+        public bool SaveQuestionType(string typeId, string typeName, string sortId, string parentId, string remark, string newest,
+            string authEmpId, string status, string authTime, string operType, string userName)
+        {
+            if (string.IsNullOrEmpty(typeName)) return false;
+            if (operType == "add")
+                Db.Insert("question_type", "typeName, parentId, createUserId, createTime, sortId, status, remark, newest, authEmpId, authTime",
+                    typeName, string.IsNullOrEmpty(parentId) ? "0" : parentId, userName, Db.Now(), sortId, status, remark, newest, authEmpId, authTime);
+            else if (Db.Execute("update question_type set typeName = @p1, sortId = @p2, remark = @p3, newest = @p4, authEmpId = @p5, status = @p6, authTime = @p7"
+                + " where id = @p0", typeId, typeName, sortId, remark, newest, authEmpId, status, authTime) == 0) return false;
+            Db.Log(userName, "问题类型：" + typeName, operType == "add" ? "新增" : "修改");
+            return true;
+        }
+
+        [WebMethod]
+        public string DeleteQuestionType(string typeId, string userName)
+        {
+            if (Convert.ToInt64(Db.Scalar("select count(*) from question where typeId = @p0", typeId)) > 0
+                || Convert.ToInt64(Db.Scalar("select count(*) from question_type where parentId = @p0", typeId)) > 0) return "question";
+            Db.Execute("delete from question_type where id = @p0", typeId);
+            Db.Log(userName, "问题类型：" + typeId, "删除");
+            return "success";
+        }
+
+        [WebMethod]
+        public QuestionType GetQuestionTypeById(string typeId)
+        {
+            DataRow r = Db.Row("select * from question_type where id = @p0", typeId);
+            if (r == null) return null;
+            return new QuestionType
+            {
+                id = Convert.ToInt32(r["id"]), typeName = r["typeName"].ToString(), parentId = Int(r["parentId"]),
+                createUserId = r["createUserId"].ToString(), createTime = r["createTime"] as DateTime?, sortId = Int(r["sortId"]),
+                status = Int(r["status"]), remark = r["remark"].ToString()
+            };
+        }
+
+        static int? Int(object v) { return v == DBNull.Value ? (int?)null : Convert.ToInt32(v); }
+
+        [WebMethod]
+        public DataTable GetQuestionListByTypeId(string strWhere, int pageIndex, ref int recordCount, ref int pageCount)
+        {
+            return Db.Page("Question", "select q.id, q.qtitle, q.typeId, t.typeName qtypeName, ifnull(q.remark, q.qtitle) remark, q.createTime, q.status,"
+                + " case q.status when 1 then '已解决' else '待解决' end statusText, q.lookCount, q.checkState, q.createUserId,"
+                + " (select count(*) from answer a where a.questionId = q.id) answerCount, 0 IsChecked, '查看回答' oper"
+                + " from question q left join question_type t on t.id = q.typeId", strWhere, "createTime desc", pageIndex, ref recordCount, ref pageCount);
+        }
+
+        [WebMethod]
+        public bool DelQuestion(string id, string userName)
+        {
+            Db.Execute("delete from answer where questionId = @p0", id);
+            bool done = Db.Execute("delete from question where id = @p0", id) > 0;
+            if (done) Db.Log(userName, "问题：" + id, "删除");
+            return done;
+        }
+
+        const string AnswerView = "select a.*, q.qtitle questionTitle, e.fullName employeeName, ar.aName areaName, ce.fullName checkAnswerEname"
+            + " from answer a left join question q on q.id = a.questionId left join employee e on e.id = a.employeeId"
+            + " left join area ar on ar.id = a.areaId left join employee ce on ce.id = a.checkAnswerEid";
+
+        [WebMethod]
+        public Answer GetAnswerById(string answerId)
+        {
+            DataRow r = Db.Row(AnswerView + " where a.id = @p0", answerId);
+            if (r == null) return null;
+            return new Answer
+            {
+                id = r["id"].ToString(), acontent = r["acontent"].ToString(), questionId = r["questionId"].ToString(),
+                employeeId = r["employeeId"].ToString(), sortId = Int(r["sortId"]), status = Int(r["status"]), remark = r["remark"].ToString(),
+                createTime = r["createTime"] as DateTime?, isDel = r["isDel"] as bool? ?? false, updateTime = r["updateTime"] as DateTime?,
+                checkState = r["checkState"] as bool? ?? false, questionTitle = r["questionTitle"].ToString(), areaName = r["areaName"].ToString(),
+                lookCount = Int(r["lookCount"]), praiseCount = Int(r["praiseCount"]), checkAnswerEid = r["checkAnswerEid"].ToString(),
+                checkAnswerEname = r["checkAnswerEname"].ToString(), employeeName = r["employeeName"].ToString()
+            };
+        }
+
+        [WebMethod]
+        public bool DelAnswer(string id, string userName)
+        {
+            bool done = Db.Execute("delete from answer where id = @p0", id) > 0;
+            if (done) Db.Log(userName, "回答：" + id, "删除");
+            return done;
+        }
+
+        [WebMethod]
+        public DataTable GetAnswerListByQIdPage(string strWhere, int pageIndex, ref int recordCount, ref int pageCount)
+        {
+            return Db.Page("Answer", "select v.*, 0 IsChecked, v.createTime createTimeText, '查看' oper from (" + AnswerView + ") v",
+                strWhere, "createTime desc", pageIndex, ref recordCount, ref pageCount);
         }
     }
 }
