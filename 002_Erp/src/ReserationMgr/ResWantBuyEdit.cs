@@ -2463,7 +2463,7 @@ namespace Erp.ReserationMgr
             {
                 // The service returns the request at index 0 and its member at index 1. An empty
                 // id on either entity counts as not found.
-                DataObject[] dos = buyService.GetWantBuysById(wantBuyId, cityId);
+                ReserationManagerSrv.DataObject[] dos = buyService.GetWantBuysById(wantBuyId, cityId);
                 if (dos.Length > 0)
                 {
                     buyModel = dos[0] as WantBuy;
