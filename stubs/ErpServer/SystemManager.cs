@@ -27,8 +27,20 @@ namespace ErpServer
                 EmpName = u["fullName"].ToString(), EmpPhone = u["phone"].ToString(), OrgId = u["orgId"].ToString(),
                 OrgName = u["orgName"].ToString(), CityId = u["cityId"].ToString(), CityName = u["cityName"].ToString(),
                 RoleId = u["roleId"].ToString(), LoginResultMsg = "",
-                Authority = Db.Table("Authority", "select menuId, operPermission, dataPermission from role_authority where roleId = @p0", u["roleId"])
+                Authority = Authority(u["id"].ToString())
             };
+        }
+
+        [WebMethod]
+        public DataTable GetUserAuthority(string userId)
+        {
+            return Authority(userId);
+        }
+
+        static DataTable Authority(string userId)
+        {
+            return Db.Table("Authority", "select a.menuId, a.operPermission, a.dataPermission from users u join employee e on e.id = u.empId"
+                + " join role_authority a on a.roleId = e.roleId where u.id = @p0", userId);
         }
 
         [WebMethod]

@@ -26,7 +26,7 @@ create table answer (id integer primary key, acontent text, questionId text, emp
   status integer default 0, remark text, createTime datetime, isDel boolean default 0, areaId integer, updateTime datetime,
   checkState boolean default 0, lookCount integer default 0, praiseCount integer default 0, checkAnswerEid text);
 create table around_type (id integer primary key, around_type text);
-create table around_list (id integer primary key, area_id text, area_name text, around_type_id text, around_type text, around_name text);
+create table around_list (id text primary key, area_id text, area_name text, around_type_id text, around_type text, around_name text);
 create table emp_score (ID integer primary key, empId text, score real, itemName text, scoreTime datetime);
 -- day ('1') and month ('2') summaries
 create table summary (ID integer primary key, createdate datetime, content text, author text, empId text, role text,
