@@ -331,7 +331,6 @@ namespace DevComponents.DotNetBar
 
         public TabControl()
         {
-            Padding = new Padding(0, HeaderHeight, 0, 0);
             strip.Changing += (s, e) => SelectedTabChanging?.Invoke(this, e);
             strip.Changed += (s, e) => SelectedTabChanged?.Invoke(this, e);
             strip.TabsChanged = ShowSelectedPanel;
@@ -362,6 +361,12 @@ namespace DevComponents.DotNetBar
         {
             base.OnControlAdded(e);
             if (e.Control != strip) ShowSelectedPanel();
+        }
+
+        // Docked panels fill the area below the header.
+        public override Rectangle DisplayRectangle
+        {
+            get { return new Rectangle(0, HeaderHeight, ClientSize.Width, Math.Max(0, ClientSize.Height - HeaderHeight)); }
         }
 
         protected override void OnLayout(LayoutEventArgs e)
@@ -426,7 +431,7 @@ namespace DevComponents.DotNetBar
     /// </summary>
     public class Bar : Control, ISupportInitialize
     {
-        private eLayoutType layoutType;
+        private const int CaptionHeight = 23;
 
         public Bar()
         {
@@ -446,13 +451,15 @@ namespace DevComponents.DotNetBar
         public Color SingleLineColor { get; set; }
         public bool Stretch { get; set; }
         public eDotNetBarStyle Style { get; set; }
-        public eLayoutType LayoutType
+        public eLayoutType LayoutType { get; set; }
+
+        // As a dock container, the docked control fills the area below the caption.
+        public override Rectangle DisplayRectangle
         {
-            get { return layoutType; }
-            set
+            get
             {
-                layoutType = value;
-                Padding = value == eLayoutType.DockContainer ? new Padding(3, 23, 3, 3) : Padding.Empty;
+                if (LayoutType != eLayoutType.DockContainer) return base.DisplayRectangle;
+                return new Rectangle(3, CaptionHeight, Math.Max(0, ClientSize.Width - 6), Math.Max(0, ClientSize.Height - CaptionHeight - 3));
             }
         }
 
@@ -469,9 +476,9 @@ namespace DevComponents.DotNetBar
         {
             base.OnPaint(e);
             const TextFormatFlags flags = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix;
-            if (layoutType == eLayoutType.DockContainer)
+            if (LayoutType == eLayoutType.DockContainer)
             {
-                TextRenderer.DrawText(e.Graphics, Text, Font, new Rectangle(3, 0, Width - 6, Padding.Top), ForeColor, flags);
+                TextRenderer.DrawText(e.Graphics, Text, Font, new Rectangle(3, 0, Width - 6, CaptionHeight), ForeColor, flags);
                 return;
             }
             int left = 2, right = ClientSize.Width - 2;
