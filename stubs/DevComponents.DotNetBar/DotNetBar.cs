@@ -211,7 +211,7 @@ namespace DevComponents.DotNetBar
         public TabItem SelectedTab
         {
             get { return SelectedIndex >= 0 && SelectedIndex < Tabs.Count ? Tabs[SelectedIndex] : null; }
-            set { Select(Tabs.IndexOf(value)); }
+            set { SelectTab(Tabs.IndexOf(value)); }
         }
 
         public Form MdiForm
@@ -231,7 +231,7 @@ namespace DevComponents.DotNetBar
             TabsChanged?.Invoke();
         }
 
-        internal void Select(int index)
+        internal void SelectTab(int index)
         {
             if (index == SelectedIndex) return;
             TabItem tab = index >= 0 && index < Tabs.Count ? Tabs[index] : null;
@@ -258,7 +258,7 @@ namespace DevComponents.DotNetBar
                 child.FormClosed += delegate { Tabs.Remove(tab); };
                 Tabs.Add(tab);
             }
-            Select(IndexOfControl(mdiForm.ActiveMdiChild));
+            SelectTab(IndexOfControl(mdiForm.ActiveMdiChild));
         }
 
         private bool HasCloseBox(TabItem tab)
@@ -315,7 +315,7 @@ namespace DevComponents.DotNetBar
                     child.Close();
                     return;
                 }
-                Select(b.Key);
+                SelectTab(b.Key);
                 if (mdiForm != null && child != null) child.Activate();
                 tab.OnClick();
                 return;
@@ -339,7 +339,7 @@ namespace DevComponents.DotNetBar
 
         public TabsCollection Tabs { get { return strip.Tabs; } }
         /// <summary>May be set before the tabs are added; -1 selects none.</summary>
-        public int SelectedTabIndex { get { return strip.SelectedIndex; } set { strip.Select(value); } }
+        public int SelectedTabIndex { get { return strip.SelectedIndex; } set { strip.SelectTab(value); } }
         public bool CanReorderTabs { get; set; }
         public Font SelectedTabFont { get { return strip.SelectedTabFont; } set { strip.SelectedTabFont = value; } }
         public eTabLayoutType TabLayoutType { get; set; }
