@@ -9,12 +9,9 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Threading;
 
-using Common.Tool.Log;
 using Erp.ReserationManagerSrv;
 using CLWinControl;
 
-using Erp.Tools;
-using Erp.Models;
 
 
 namespace Erp.ReserationMgr

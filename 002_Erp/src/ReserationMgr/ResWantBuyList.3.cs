@@ -4,11 +4,6 @@ using Common;
 using Erp.SystemManagerSrv;
 using Erp.ReserationManagerSrv;
 using DevComponents.DotNetBar;
-using Erp_Source.Resportities;
-using Erp_Source.CustomerMgr;
-using Erp.Customer;
-using Erp.TcpClient2Srv;
-using Common.Log;
 using System.Windows.Forms;
 
 

@@ -765,5 +765,11 @@ namespace Erp.ReserationMgr
 		private DataGridViewTextBoxColumn check_time;
 		private DataGridViewTextBoxColumn follow_time;
 		#endregion
+
+		public class MyDelegate
+		{
+			public delegate void DelegateBindDetailInfo();
+			public delegate void DelegateBindGrid(DataTable dtSource, int recordPage, int countPage);
+		}
 	}
 }

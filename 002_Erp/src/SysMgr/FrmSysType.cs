@@ -2,17 +2,14 @@ using System;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using Erp.EntityTools;
 using System.Data;
 using Erp.SystemManagerSrv;
 using Common;
-using Erp.SystemManagerSrv.Entity;
-using Erp.DataSetTableAdapters;
 using Erp.SysMgr;
 
 namespace Erp.SysMgr
 {
-    public partial class FrmSysType : Erp.ShareClass.FrmBase
+    public partial class FrmSysType : FrmBase
     {
         public SystemManager SysService = ServiceFactory.SystemMgrService;
         public Color oldColor;

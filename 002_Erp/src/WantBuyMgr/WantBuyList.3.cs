@@ -2,12 +2,9 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Common.UILibrary;
 using System.Threading;
 using Common;
 using DevComponents.DotNetBar;
-using CommWantBuyDelegate;
-using Common.Win32Lib;
 
 namespace Erp.WantBuyMgr
 {

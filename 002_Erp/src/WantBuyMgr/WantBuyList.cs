@@ -5,15 +5,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using Common;
 using System.Data.SqlClient;
-using Erp.BLL.Services;
 using System.Reflection;
-using Erp.Printing;
-using Erp.FrameworkUI;
 using DevComponents.DotNetBar;
 
 namespace Erp.WantBuyMgr
 {
-    public partial class WantBuyList : FrmBase, BaseFunction.MDIRefresh
+    public partial class WantBuyList : FrmBase, MDIRefresh
     {
         #region 参数
 
