@@ -42,5 +42,19 @@ namespace Erp.HouseFollowManagerSrv {
                         fileExtend});
             return ((string)(results[0]));
         }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetFollowList", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DataTable GetFollowList(string strWhere, int pageIndex, ref int recordCount, ref int pageCount, DataTable authority) {
+            object[] results = this.Invoke("GetFollowList", new object[] {
+                        strWhere,
+                        pageIndex,
+                        recordCount,
+                        pageCount,
+                        authority});
+            recordCount = ((int)(results[1]));
+            pageCount = ((int)(results[2]));
+            return ((DataTable)(results[0]));
+        }
     }
 }

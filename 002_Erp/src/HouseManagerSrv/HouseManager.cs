@@ -51,5 +51,37 @@ namespace Erp.HouseManagerSrv {
                         houseId});
             return ((DataSet)(results[0]));
         }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetCollectList", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DataTable GetCollectList(string strWhere, int pageIndex, ref int recordCount, ref int pageCount, DataTable authority) {
+            object[] results = this.Invoke("GetCollectList", new object[] {
+                        strWhere,
+                        pageIndex,
+                        recordCount,
+                        pageCount,
+                        authority});
+            recordCount = ((int)(results[1]));
+            pageCount = ((int)(results[2]));
+            return ((DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AddCollect", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool AddCollect(string houseId, string empId) {
+            object[] results = this.Invoke("AddCollect", new object[] {
+                        houseId,
+                        empId});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DelCollect", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool DelCollect(string houseId, string empId) {
+            object[] results = this.Invoke("DelCollect", new object[] {
+                        houseId,
+                        empId});
+            return ((bool)(results[0]));
+        }
     }
 }

@@ -431,6 +431,44 @@ namespace Erp.SystemManagerSrv {
             return ((DataTable)(results[0]));
         }
         
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetMapUrl", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetMapUrl() {
+            object[] results = this.Invoke("GetMapUrl", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GeRepeatZoneList", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DataTable GeRepeatZoneList(string strWhere, int pageIndex, ref int recordCount, ref int pageCount) {
+            object[] results = this.Invoke("GeRepeatZoneList", new object[] {
+                        strWhere,
+                        pageIndex,
+                        recordCount,
+                        pageCount});
+            recordCount = ((int)(results[1]));
+            pageCount = ((int)(results[2]));
+            return ((DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetMergeZone", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DataTable GetMergeZone(string zoneName) {
+            object[] results = this.Invoke("GetMergeZone", new object[] {
+                        zoneName});
+            return ((DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MergeZone", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool MergeZone(string zoneId, string mergeIds, string userName) {
+            object[] results = this.Invoke("MergeZone", new object[] {
+                        zoneId,
+                        mergeIds,
+                        userName});
+            return ((bool)(results[0]));
+        }
+        
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 
                         || (url == string.Empty))) {

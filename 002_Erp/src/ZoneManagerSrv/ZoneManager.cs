@@ -57,5 +57,19 @@ namespace Erp.ZoneManagerSrv {
                         fileExtend});
             return ((string)(results[0]));
         }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetZoneList", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DataTable GetZoneList(string strWhere, int pageIndex, ref int recordCount, ref int pageCount, DataTable authority) {
+            object[] results = this.Invoke("GetZoneList", new object[] {
+                        strWhere,
+                        pageIndex,
+                        recordCount,
+                        pageCount,
+                        authority});
+            recordCount = ((int)(results[1]));
+            pageCount = ((int)(results[2]));
+            return ((DataTable)(results[0]));
+        }
     }
 }
