@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Common;
-using Erp.Tool;
 namespace Erp.Ctrl
 {
     public class picitem : UserControl

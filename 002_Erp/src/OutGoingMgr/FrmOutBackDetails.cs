@@ -6,7 +6,6 @@ using System.Net;
 using System.Windows.Forms;
 using System.IO;
 using Erp.Properties;
-using Common.SfpService;
 using System.Drawing.Imaging;
 
 namespace Erp.OutGoingMgr

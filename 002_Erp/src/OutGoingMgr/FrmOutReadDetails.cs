@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Erp.OutGoingManagerSrv;
 using System.Data;
 using System.IO;
-using Common.Utility;
 using Erp.Ctrl;
 using Erp.Properties;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Threading;
 using CLWinControl;
 using Common;
-using Erp.Print;
 using DevComponents.DotNetBar;
 using Erp.ReserationManagerSrv;
 using Erp.SystemManagerSrv;

@@ -7,8 +7,6 @@ using System.Drawing;
 using Erp.ReserationManagerSrv;
 using Common;
 using Erp.Properties;
-using Erp.CommonControls;
-using Erp.Class;
 
 namespace Erp.ReserationMgr
 {

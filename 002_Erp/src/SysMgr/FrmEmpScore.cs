@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Common;
 using DevComponents.DotNetBar;
-using Erp.Comm;
 using DevComponents.DotNetBar.Controls;
-using Erp.Tools;
 using System.Threading;
 namespace Erp.SysMgr
 {

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Erp.SystemManagerSrv;
 using DevComponents.DotNetBar;
-using Erp.DbHandler.FocusComponents;
-using CrossApplication.BaseLibrary.ColorCheck;
 
 namespace Erp.SysMgr
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Common;
 using Erp.HouseManagerSrv;
-using CoolCollections;
 using System.Data;
 using DevComponents.DotNetBar;
 using System.Reflection;

@@ -1,14 +1,8 @@
 using System;
 
 using System.Data;
-using CLPublic;
 using System.Windows.Forms;
-using CommonAPI.PublicWinformForm;
-using CLUiH;
 using System.Drawing;
-using CLBase;
-using CLTOOL;
-using CommonAPI; 
 
 namespace Erp.OAMgr.SummaryMgr
 {
