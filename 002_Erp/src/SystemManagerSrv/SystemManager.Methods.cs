@@ -410,6 +410,47 @@ namespace Erp.SystemManagerSrv {
         }
         
         /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetSysTypeById", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DataTable GetSysTypeById(string id) {
+            object[] results = this.Invoke("GetSysTypeById", new object[] {
+                        id});
+            return ((DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveSysType", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool SaveSysType(string id, string typeName, string baseType, string bePartOf, string sort, string userName) {
+            object[] results = this.Invoke("SaveSysType", new object[] {
+                        id,
+                        typeName,
+                        baseType,
+                        bePartOf,
+                        sort,
+                        userName});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetQuestionById", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Question GetQuestionById(string questionId) {
+            object[] results = this.Invoke("GetQuestionById", new object[] {
+                        questionId});
+            return ((Question)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/EditAnswer", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool EditAnswer(string id, string acontent, string operType, string empId, string userName) {
+            object[] results = this.Invoke("EditAnswer", new object[] {
+                        id,
+                        acontent,
+                        operType,
+                        empId,
+                        userName});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
         [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DelAnswer", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool DelAnswer(string id, string userName) {
             object[] results = this.Invoke("DelAnswer", new object[] {
@@ -467,6 +508,31 @@ namespace Erp.SystemManagerSrv {
                         mergeIds,
                         userName});
             return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetEmployeeListByArea", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DataTable GetEmployeeListByArea(string areaId) {
+            object[] results = this.Invoke("GetEmployeeListByArea", new object[] {
+                        areaId});
+            return ((DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetEmployeeListByRoleForReseration", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DataTable GetEmployeeListByRoleForReseration(string strWhere, string cityId) {
+            object[] results = this.Invoke("GetEmployeeListByRoleForReseration", new object[] {
+                        strWhere,
+                        cityId});
+            return ((DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetEmpListByOrgId", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DataTable GetEmpListByOrgId(string orgId) {
+            object[] results = this.Invoke("GetEmpListByOrgId", new object[] {
+                        orgId});
+            return ((DataTable)(results[0]));
         }
         
         private bool IsLocalFileSystemWebService(string url) {

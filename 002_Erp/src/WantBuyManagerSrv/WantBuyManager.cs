@@ -122,6 +122,18 @@ namespace Erp.WantBuyManagerSrv {
         }
         
         /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveAllot", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool SaveAllot(string buyId, string buyUserId, string empId, int allotType, string userName) {
+            object[] results = this.Invoke("SaveAllot", new object[] {
+                        buyId,
+                        buyUserId,
+                        empId,
+                        allotType,
+                        userName});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
         [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UnCommWantBuy", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UnCommWantBuy(string buyId, string userName) {
             object[] results = this.Invoke("UnCommWantBuy", new object[] {
