@@ -605,6 +605,20 @@ namespace Erp.ReserationManagerSrv {
             return ((bool)(results[0]));
         }
         
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetSmsList", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DataTable GetSmsList(string cityId, string strWhere, int pageIndex, ref int recordCount, ref int pageCount) {
+            object[] results = this.Invoke("GetSmsList", new object[] {
+                        cityId,
+                        strWhere,
+                        pageIndex,
+                        recordCount,
+                        pageCount});
+            recordCount = ((int)(results[1]));
+            pageCount = ((int)(results[2]));
+            return ((DataTable)(results[0]));
+        }
+        
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 
                         || (url == string.Empty))) {
