@@ -34,6 +34,24 @@ namespace Erp.HFBasicsManagerSrv {
         }
         
         /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetAroundType1", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DataTable GetAroundType1(string id) {
+            object[] results = this.Invoke("GetAroundType1", new object[] {
+                        id});
+            return ((DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/add_aroundType", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool add_aroundType(string id, string aroundType, string type) {
+            object[] results = this.Invoke("add_aroundType", new object[] {
+                        id,
+                        aroundType,
+                        type});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
         [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/add_aroundlist", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool add_aroundlist(string id, string areaId, string areaName, string pid, string typeName, string aroundName, string type) {
             object[] results = this.Invoke("add_aroundlist", new object[] {

@@ -35,6 +35,39 @@ namespace Erp.OAManagerSrv {
         }
         
         /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetSummaryById", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public DataTable GetSummaryById(string summaryId) {
+            object[] results = this.Invoke("GetSummaryById", new object[] {
+                        summaryId});
+            return ((DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveSummary", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool SaveSummary(string summaryId, string summaryType, System.DateTime createdate, string content, string empId, string empName, string operType) {
+            object[] results = this.Invoke("SaveSummary", new object[] {
+                        summaryId,
+                        summaryType,
+                        createdate,
+                        content,
+                        empId,
+                        empName,
+                        operType});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CheckSummary", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool CheckSummary(string summaryId, string grade, string checkContent, string checker) {
+            object[] results = this.Invoke("CheckSummary", new object[] {
+                        summaryId,
+                        grade,
+                        checkContent,
+                        checker});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
         [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/JudgeCheck", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool JudgeCheck(string summaryId) {
             object[] results = this.Invoke("JudgeCheck", new object[] {
