@@ -359,6 +359,46 @@ namespace Erp.ReserationManagerSrv {
         }
         
         /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveFollow", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool SaveFollow(SaleHouseFollow Obj, Follow_picture[] Obj2, string userName, bool stateChanged, string cityId) {
+            object[] results = this.Invoke("SaveFollow", new object[] {
+                        Obj,
+                        Obj2,
+                        userName,
+                        stateChanged,
+                        cityId});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UploadFileExtendToSaleHouse", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string UploadFileExtendToSaleHouse([System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] bigImage, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] smallImage, string fileExtend) {
+            object[] results = this.Invoke("UploadFileExtendToSaleHouse", new object[] {
+                        bigImage,
+                        smallImage,
+                        fileExtend});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveWantbuyFollow", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool SaveWantbuyFollow(string wantBuyId, string checkState, string contents, string areaId, string areaName, string followId, string follower, string departId, string departName, string cityId, string userName) {
+            object[] results = this.Invoke("SaveWantbuyFollow", new object[] {
+                        wantBuyId,
+                        checkState,
+                        contents,
+                        areaId,
+                        areaName,
+                        followId,
+                        follower,
+                        departId,
+                        departName,
+                        cityId,
+                        userName});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
         [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetFollowPicture", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DataTable GetFollowPicture(string followId, string cityId) {
             object[] results = this.Invoke("GetFollowPicture", new object[] {
