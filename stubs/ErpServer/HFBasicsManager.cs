@@ -21,6 +21,22 @@ namespace ErpServer
         }
 
         [WebMethod]
+        public DataTable GetAroundType1(string id)
+        {
+            return Db.Table("AroundType", "select id, around_type from around_type where id = @p0", id);
+        }
+
+        [WebMethod]
+        public bool add_aroundType(string id, string aroundType, string type)
+        {
+            if (string.IsNullOrEmpty(aroundType)) return false;
+            if (type == "add") return Db.Insert("around_type", "around_type", aroundType) > 0;
+            if (Db.Execute("update around_type set around_type = @p1 where id = @p0", id, aroundType) == 0) return false;
+            Db.Execute("update around_list set around_type = @p1 where around_type_id = @p0", id, aroundType);
+            return true;
+        }
+
+        [WebMethod]
         public bool add_aroundlist(string id, string areaId, string areaName, string pid, string typeName, string aroundName, string type)
         {
             if (string.IsNullOrEmpty(areaId) || string.IsNullOrEmpty(pid) || string.IsNullOrEmpty(aroundName)) return false;

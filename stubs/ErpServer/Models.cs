@@ -65,4 +65,63 @@ namespace ErpServer
         [XmlElement(IsNullable = true)] public int? praiseCount;
         public string checkAnswerEid, checkAnswerEname, employeeName;
     }
+
+    [XmlType(Namespace = "http://tempuri.org/")]
+    public class Question
+    {
+        public string id, qtitle;
+        [XmlElement(IsNullable = true)] public int? typeId;
+        public string createUserId;
+        [XmlElement(IsNullable = true)] public int? sortId;
+        [XmlElement(IsNullable = true)] public int? status;
+        public string remark;
+        [XmlElement(IsNullable = true)] public DateTime? createTime;
+        public bool isDel;
+        [XmlElement(IsNullable = true)] public long? areaId;
+        public string ip;
+        public bool checkState;
+        public string qtypeName, areaName;
+        [XmlElement(IsNullable = true)] public int? lookCount;
+        [XmlElement(IsNullable = true)] public int? answerCount;
+        public string checkEmployeeId, checkEmployeeName;
+    }
+
+    [XmlType(Namespace = "http://tempuri.org/")]
+    public class Compartment
+    {
+        [XmlElement(IsNullable = true)] public long? id;
+        public string aName;
+        [XmlElement(IsNullable = true)] public long? parentId;
+        public string letterCode, manager, tel;
+        [XmlElement(IsNullable = true)] public int? sortId;
+        public string status;
+        [XmlElement(IsNullable = true)] public float? xpoint;
+        [XmlElement(IsNullable = true)] public float? ypoint;
+        public string isDept, address;
+    }
+
+    [XmlType(Namespace = "http://tempuri.org/")]
+    public class Decision
+    {
+        [XmlElement(IsNullable = true)] public int? id;
+        public string employeeId;
+        [XmlElement(IsNullable = true)] public DateTime? setTime;
+        public string protectDay, visitDay, selfNum, selfDay, notVisit, areaName;
+        [XmlElement(IsNullable = true)] public long? areaId;
+        public string employeeName, rProtectDay, rVisitDay, rSelfNum, rSelfDay, rNotVisit;
+    }
+
+    [XmlType(Namespace = "http://tempuri.org/")]
+    public class ts_base_post
+    {
+        public string id, base_name, base_type, base_id, s1, s2;
+    }
+
+    [XmlType(Namespace = "http://tempuri.org/")]
+    public class SummaryTemplate
+    {
+        public string id, job_name, model_type, model_content;
+        [XmlElement(IsNullable = true)] public DateTime? created_time;
+        public string created_name;
+    }
 }

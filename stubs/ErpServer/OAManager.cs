@@ -41,6 +41,35 @@ namespace ErpServer
             return "";
         }
 
+        [WebMethod]
+        public DataTable GetSummaryById(string summaryId)
+        {
+            return Db.Table("Summary", "select * from summary where ID = @p0", summaryId);
+        }
+
+        /// <summary>"add": the employee's summary of the day or month of createdate; else: new content of summaryId.</summary>
+        [WebMethod]
+        public bool SaveSummary(string summaryId, string summaryType, DateTime createdate, string content, string empId, string empName, string operType)
+        {
+            if (string.IsNullOrEmpty(content)) return false;
+            if (operType != "add")
+                return Db.Execute("update summary set content = @p1 where ID = @p0 and ifnull(checker, '') = ''", summaryId, content) > 0;
+            DateTime from = summaryType == "2" ? new DateTime(createdate.Year, createdate.Month, 1) : createdate.Date;
+            if (Count(empName, summaryType, from, summaryType == "2" ? from.AddMonths(1) : from.AddDays(1)) > 0) return false;
+            DataRow e = Db.Row("select r.fullName role, o.aName company, e.orgId from employee e left join role r on r.id = e.roleId left join org o on o.id = e.orgId where e.id = @p0", empId);
+            Db.Insert("summary", "createdate, content, author, empId, role, company, orgId, operate, summary_type",
+                createdate.ToString(Db.DateFormat), content, empName, empId, e == null ? "" : e["role"], e == null ? "" : e["company"],
+                e == null ? "" : e["orgId"], "未审批", summaryType);
+            return true;
+        }
+
+        [WebMethod]
+        public bool CheckSummary(string summaryId, string grade, string checkContent, string checker)
+        {
+            return Db.Execute("update summary set grade = @p1, check_content = @p2, checker = @p3, check_time = @p4, operate = '已审批' where ID = @p0",
+                summaryId, grade, checkContent, checker, Db.Now()) > 0;
+        }
+
         static long Count(string author, string type, DateTime from, DateTime to)
         {
             return Convert.ToInt64(Db.Scalar("select count(*) from summary where author = @p0 and summary_type = @p1 and createdate >= @p2 and createdate < @p3",

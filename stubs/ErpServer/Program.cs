@@ -101,6 +101,16 @@ namespace ErpServer
 
         public override object InitializeLifetimeService() { return null; }
 
+        /// <summary>Stores an uploaded file under upload/ in the pictures folder; returns its path relative to the base URL.</summary>
+        public static string SaveFile(byte[] data, string fileExtend)
+        {
+            string path = "upload/" + DateTime.Now.ToString("yyyyMMdd") + "/" + Guid.NewGuid().ToString("N") + fileExtend;
+            string file = Path.Combine(Files, path);
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllBytes(file, data);
+            return path;
+        }
+
         public void Setup(string db, string site, string files)
         {
             Files = files;

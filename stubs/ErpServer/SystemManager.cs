@@ -331,5 +331,334 @@ namespace ErpServer
             return Db.Page("Answer", "select v.*, 0 IsChecked, v.createTime createTimeText, '查看' oper from (" + AnswerView + ") v",
                 strWhere, "createTime desc", pageIndex, ref recordCount, ref pageCount);
         }
+
+        [WebMethod]
+        public DataTable GetSysTypeById(string id)
+        {
+            return Db.Table("SysType", "select ID, type_name, base_type, be_part_of, sort from sys_type where ID = @p0", id);
+        }
+
+        [WebMethod]
+        public bool SaveSysType(string id, string typeName, string baseType, string bePartOf, string sort, string userName)
+        {
+            if (string.IsNullOrEmpty(typeName) || string.IsNullOrEmpty(bePartOf)) return false;
+            if (string.IsNullOrEmpty(id)) Db.Insert("sys_type", "type_name, base_type, be_part_of, sort", typeName, baseType, bePartOf, sort);
+            else if (Db.Execute("update sys_type set type_name = @p1, base_type = @p2, be_part_of = @p3, sort = @p4 where ID = @p0", id, typeName, baseType, bePartOf, sort) == 0) return false;
+            Db.Log(userName, "系统类型：" + typeName, string.IsNullOrEmpty(id) ? "新增" : "修改");
+            return true;
+        }
+
+        [WebMethod]
+        public Question GetQuestionById(string questionId)
+        {
+            DataRow r = Db.Row("select q.*, t.typeName qtypeName, ar.aName areaName, ce.fullName checkEmployeeName,"
+                + " (select count(*) from answer a where a.questionId = q.id) answerCount from question q left join question_type t on t.id = q.typeId"
+                + " left join area ar on ar.id = q.areaId left join employee ce on ce.id = q.checkEmployeeId where q.id = @p0", questionId);
+            if (r == null) return null;
+            return new Question
+            {
+                id = r["id"].ToString(), qtitle = r["qtitle"].ToString(), typeId = Int(r["typeId"]), createUserId = r["createUserId"].ToString(),
+                sortId = Int(r["sortId"]), status = Int(r["status"]), remark = r["remark"].ToString(), createTime = r["createTime"] as DateTime?,
+                isDel = r["isDel"] as bool? ?? false, ip = r["ip"].ToString(), checkState = r["checkState"] as bool? ?? false,
+                qtypeName = r["qtypeName"].ToString(), areaName = r["areaName"].ToString(), lookCount = Int(r["lookCount"]),
+                answerCount = Int(r["answerCount"]), checkEmployeeId = r["checkEmployeeId"].ToString(), checkEmployeeName = r["checkEmployeeName"].ToString()
+            };
+        }
+
+        /// <summary>"add": a new answer to question id; else: new text for answer id.</summary>
+        [WebMethod]
+        public bool EditAnswer(string id, string acontent, string operType, string empId, string userName)
+        {
+            if (string.IsNullOrEmpty(acontent)) return false;
+            if (operType == "add")
+            {
+                if (Db.Row("select id from question where id = @p0", id) == null) return false;
+                Db.Insert("answer", "acontent, questionId, employeeId, createTime, updateTime", acontent, id, empId, Db.Now(), Db.Now());
+            }
+            else if (Db.Execute("update answer set acontent = @p1, updateTime = @p2 where id = @p0", id, acontent, Db.Now()) == 0) return false;
+            Db.Log(userName, "回答：" + acontent, operType == "add" ? "新增" : "修改");
+            return true;
+        }
+
+        [WebMethod]
+        public bool SaveOrg(Compartment org, string userName)
+        {
+            if (org == null || string.IsNullOrEmpty(org.aName)) return false;
+            if (org.id == null)
+                Db.Insert("org", "aName, parentId, letterCode, manager, tel, sortId, status, isDept, address, cityId",
+                    org.aName, org.parentId ?? 0, org.letterCode, org.manager, org.tel, org.sortId, org.status, org.isDept, org.address,
+                    Db.Scalar("select cityId from org where id = @p0", org.parentId ?? 0));
+            else if (Db.Execute("update org set aName = @p1, parentId = @p2, letterCode = @p3, manager = @p4, tel = @p5, sortId = @p6, status = @p7,"
+                + " isDept = @p8, address = @p9 where id = @p0", org.id, org.aName, org.parentId ?? 0, org.letterCode, org.manager, org.tel,
+                org.sortId, org.status, org.isDept, org.address) == 0) return false;
+            Db.Log(userName, "机构：" + org.aName, org.id == null ? "新增" : "修改");
+            return true;
+        }
+
+        /// <summary>Refused while the organisation has sub-organisations or employees.</summary>
+        [WebMethod]
+        public bool DeleteOrg(string orgId, string userName)
+        {
+            if (Convert.ToInt64(Db.Scalar("select (select count(*) from org where parentId = @p0) + (select count(*) from employee where orgId = @p0)", orgId)) > 0) return false;
+            bool done = Db.Execute("delete from org where id = @p0", orgId) > 0;
+            if (done) Db.Log(userName, "机构：" + orgId, "删除");
+            return done;
+        }
+
+        [WebMethod]
+        public DataTable GetRolesList()
+        {
+            return Db.Table("Role", "select id, fullName, reMark from role order by id");
+        }
+
+        [WebMethod]
+        public DataTable GetJobAllList()
+        {
+            return Db.Table("Post", "select id, base_name, base_type, base_id, s1, s2 from base_post order by base_name");
+        }
+
+        [WebMethod]
+        public ts_base_post GetPostById(string id)
+        {
+            DataRow r = Db.Row("select * from base_post where id = @p0", id);
+            if (r == null) return null;
+            return new ts_base_post { id = r["id"].ToString(), base_name = r["base_name"].ToString(), base_type = r["base_type"].ToString(), base_id = r["base_id"].ToString(), s1 = r["s1"].ToString(), s2 = r["s2"].ToString() };
+        }
+
+        [WebMethod]
+        public bool SavePost(ts_base_post post, string userName)
+        {
+            if (post == null || string.IsNullOrEmpty(post.base_name)) return false;
+            if (string.IsNullOrEmpty(post.id))
+                Db.Insert("base_post", "id, base_name, base_type, base_id, s1, s2", Guid.NewGuid().ToString(), post.base_name, post.base_type, post.base_id, post.s1, post.s2);
+            else if (Db.Execute("update base_post set base_name = @p1, base_type = @p2, base_id = @p3, s1 = @p4, s2 = @p5 where id = @p0",
+                post.id, post.base_name, post.base_type, post.base_id, post.s1, post.s2) == 0) return false;
+            Db.Log(userName, "岗位：" + post.base_name, string.IsNullOrEmpty(post.id) ? "新增" : "修改");
+            return true;
+        }
+
+        [WebMethod]
+        public bool DeletePostOrg(string id, string userName)
+        {
+            bool done = Db.Execute("delete from base_post where id = @p0", id) > 0;
+            if (done) Db.Log(userName, "岗位：" + id, "删除");
+            return done;
+        }
+
+        [WebMethod]
+        public DataTable GetTempList()
+        {
+            return Db.Table("Template", "select * from summary_template order by job_name, model_type");
+        }
+
+        [WebMethod]
+        public SummaryTemplate GetTempData(string id)
+        {
+            DataRow r = Db.Row("select * from summary_template where id = @p0", id);
+            if (r == null) return null;
+            return new SummaryTemplate { id = r["id"].ToString(), job_name = r["job_name"].ToString(), model_type = r["model_type"].ToString(), model_content = r["model_content"].ToString(), created_time = r["created_time"] as DateTime?, created_name = r["created_name"].ToString() };
+        }
+
+        /// <summary>Whether another template (not id) exists for the post and type.</summary>
+        [WebMethod]
+        public bool JudgeTempIsExist(string jobName, string modelType, string id)
+        {
+            return Convert.ToInt64(Db.Scalar("select count(*) from summary_template where job_name = @p0 and model_type = @p1 and id <> @p2", jobName, modelType, id ?? "")) > 0;
+        }
+
+        [WebMethod]
+        public bool InsertJobEntity(SummaryTemplate temp)
+        {
+            if (temp == null || string.IsNullOrEmpty(temp.job_name) || string.IsNullOrEmpty(temp.model_content)) return false;
+            Db.Insert("summary_template", "id, job_name, model_type, model_content, created_time, created_name",
+                Guid.NewGuid().ToString(), temp.job_name, temp.model_type, temp.model_content, Db.Now(), temp.created_name);
+            return true;
+        }
+
+        [WebMethod]
+        public bool AlterJob(SummaryTemplate temp)
+        {
+            if (temp == null || string.IsNullOrEmpty(temp.model_content)) return false;
+            return Db.Execute("update summary_template set job_name = @p1, model_type = @p2, model_content = @p3, created_name = @p4 where id = @p0",
+                temp.id, temp.job_name, temp.model_type, temp.model_content, temp.created_name) > 0;
+        }
+
+        [WebMethod]
+        public bool DelTemp(string id)
+        {
+            return Db.Execute("delete from summary_template where id = @p0", id) > 0;
+        }
+
+        [WebMethod]
+        public DataTable GetaroundList(string strWhere, int pageIndex, ref int recordCount, ref int pageCount)
+        {
+            return Db.Page("AroundList", "select id, area_id, area_name, around_type_id, around_type, around_name from around_list", strWhere, "area_name, around_type", pageIndex, ref recordCount, ref pageCount);
+        }
+
+        [WebMethod]
+        public bool DeleteAroundlist(string id)
+        {
+            return Db.Execute("delete from around_list where id = @p0", id) > 0;
+        }
+
+        [WebMethod]
+        public DataTable GetOperLog(string strWhere, int pageIndex, ref int recordCount, ref int pageCount)
+        {
+            return Db.Page("OperLog", "select id, userName, operType, operTime, operInfo from oper_log", strWhere, "operTime desc, id desc", pageIndex, ref recordCount, ref pageCount);
+        }
+
+        [WebMethod]
+        public DataTable GetDecision()
+        {
+            return Db.Table("Decision", "select d.*, a.aName areaName from decision d left join area a on a.id = d.areaId order by d.areaId");
+        }
+
+        /// <summary>Saves the decision settings of an area (one row per area).</summary>
+        [WebMethod]
+        public bool EditDecision(Decision decision)
+        {
+            if (decision == null || decision.areaId == null) return false;
+            object id = decision.id ?? (object)Db.Scalar("select id from decision where areaId = @p0", decision.areaId.ToString());
+            object[] v = { decision.employeeId, decision.employeeName, (decision.setTime ?? DateTime.Now).ToString(Db.DateFormat), decision.protectDay,
+                decision.visitDay, decision.selfNum, decision.selfDay, decision.notVisit, decision.areaId.ToString(), decision.rProtectDay,
+                decision.rVisitDay, decision.rSelfNum, decision.rSelfDay, decision.rNotVisit };
+            const string columns = "employeeId, employeeName, setTime, protectDay, visitDay, selfNum, selfDay, notVisit, areaId, rProtectDay, rVisitDay, rSelfNum, rSelfDay, rNotVisit";
+            if (id == null) return Db.Insert("decision", columns, v) > 0;
+            var args = new List<object>(v) { id };
+            var sets = new List<string>();
+            string[] names = columns.Split(',');
+            for (int i = 0; i < names.Length; i++) sets.Add(names[i].Trim() + " = @p" + i);
+            return Db.Execute("update decision set " + string.Join(", ", sets) + " where id = @p" + names.Length, args.ToArray()) > 0;
+        }
+
+        [WebMethod]
+        public DataTable GetCreateHtmlProject()
+        {
+            return Db.Table("Project", "select id, projectName, url from create_html_project order by id");
+        }
+
+        [WebMethod]
+        public string GetMapUrl()
+        {
+            return (Db.Scalar("select value from sys_config where name = 'MapUrl'") ?? "").ToString();
+        }
+
+        [WebMethod]
+        public DataTable GetEmpListByOrgId(string orgId)
+        {
+            return Db.Table("Employee", EmployeeView + " where e.orgId = @p0 and e.status = '1' order by e.fullName", orgId);
+        }
+
+        [WebMethod]
+        public DataTable GetEmployeeListByArea(string areaId)
+        {
+            return Db.Table("Employee", EmployeeView + " where e.areaId = @p0 and e.status = '1' order by e.fullName", areaId);
+        }
+
+        /// <summary>strWhere is the caller's " and roleName=..." fragment.</summary>
+        [WebMethod]
+        public DataTable GetEmployeeListByRoleForReseration(string strWhere, string cityId)
+        {
+            return Db.Table("Employee", "select * from (" + EmployeeView + " where e.cityId = @p0 and e.status = '1') where 1=1 " + Db.Tsql(strWhere) + " order by fullName", cityId);
+        }
+
+        const string EmployeeView = "select e.id, e.fullName, e.sex, e.phone, e.status, e.nativePlace, e.orgId, o.aName orgName, e.roleId, r.fullName roleName, e.areaId, e.cityId"
+            + " from employee e left join org o on o.id = e.orgId left join role r on r.id = e.roleId";
+
+        [WebMethod]
+        public DataTable GetIndexList()
+        {
+            return Db.Table("IndexItem", "select id, itemType, itemId, itemName, userName, created_time from index_item order by id desc");
+        }
+
+        /// <summary>Puts an item on the web front page; the same item only once.</summary>
+        [WebMethod]
+        public bool SaveIndexItem(string itemType, string itemId, string itemName, string userName)
+        {
+            if (string.IsNullOrEmpty(itemId) || Db.Row("select id from index_item where itemType = @p0 and itemId = @p1", itemType, itemId) != null) return false;
+            Db.Insert("index_item", "itemType, itemId, itemName, userName, created_time", itemType, itemId, itemName, userName, Db.Now());
+            Db.Log(userName, "首页" + itemType + "：" + itemName, "新增");
+            return true;
+        }
+
+        [WebMethod]
+        public bool DeleteIndexItem(string id)
+        {
+            return Db.Execute("delete from index_item where id = @p0", id) > 0;
+        }
+
+        [WebMethod]
+        public DataTable getPage_title()
+        {
+            return Db.Table("PageTitle", "select id, title, sortId from page_title order by sortId");
+        }
+
+        [WebMethod]
+        public DataTable getPage_link()
+        {
+            return Db.Table("PageLink", "select id, titleId, title, url, sortId from page_link order by sortId");
+        }
+
+        [WebMethod]
+        public DataTable getPage_friendlink()
+        {
+            return Db.Table("FriendLink", "select id, title, url, picPath, sortId from page_friendlink order by sortId");
+        }
+
+        [WebMethod]
+        public bool insertPage_title(string title, string sortId)
+        {
+            if (string.IsNullOrEmpty(title)) return false;
+            return Db.Insert("page_title", "title, sortId", title, sortId) > 0;
+        }
+
+        [WebMethod]
+        public bool insertPage_page_friendlink(string title, string url, string picPath, string sortId)
+        {
+            if (string.IsNullOrEmpty(title) || string.IsNullOrEmpty(url)) return false;
+            return Db.Insert("page_friendlink", "title, url, picPath, sortId", title, url, picPath, sortId) > 0;
+        }
+
+        [WebMethod]
+        public bool deletePage_title(string id)
+        {
+            Db.Execute("delete from page_link where titleId = @p0", id);
+            return Db.Execute("delete from page_title where id = @p0", id) > 0;
+        }
+
+        /// <summary>Stores the picture; returns its path under the picture base URL.</summary>
+        [WebMethod]
+        public string UploadFileExtend(byte[] bigImage, byte[] smallImage, string fileExtend)
+        {
+            if (bigImage == null || bigImage.Length == 0) return "";
+            return Host.SaveFile(bigImage, fileExtend);
+        }
+
+        /// <summary>Zone names held by more than one zone.</summary>
+        [WebMethod]
+        public DataTable GeRepeatZoneList(string strWhere, int pageIndex, ref int recordCount, ref int pageCount)
+        {
+            return Db.Page("RepeatZone", "select fullname, count(*) zoneCount from zone group by fullname having count(*) > 1", strWhere, "fullname", pageIndex, ref recordCount, ref pageCount);
+        }
+
+        [WebMethod]
+        public DataTable GetMergeZone(string zoneName)
+        {
+            return Db.Table("Zone", "select z.zoneID, z.fullname, z.address, a.aName areaName, (select count(*) from sale_house h where h.zone_id = z.zoneID) houseCount"
+                + " from zone z left join area a on a.id = z.reginId where z.fullname = @p0 order by z.createTime", zoneName);
+        }
+
+        /// <summary>Moves the houses of the merged zones to the kept one and deletes the merged zones.</summary>
+        [WebMethod]
+        public bool MergeZone(string zoneId, string mergeIds, string userName)
+        {
+            var args = new List<object> { zoneId };
+            string ids = Db.In(mergeIds, args);
+            if (args.Count == 1 || Db.Row("select zoneID from zone where zoneID = @p0", zoneId) == null) return false;
+            Db.Execute("update sale_house set zone_id = @p0 where zone_id in " + ids, args.ToArray());
+            Db.Execute("delete from zone where zoneID in " + ids + " and zoneID <> @p0", args.ToArray());
+            Db.Log(userName, "合并小区：" + mergeIds + " 到 " + zoneId, "合并");
+            return true;
+        }
     }
 }

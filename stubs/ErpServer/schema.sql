@@ -31,17 +31,21 @@ create table emp_score (ID integer primary key, empId text, score real, itemName
 -- day ('1') and month ('2') summaries
 create table summary (ID integer primary key, createdate datetime, content text, author text, empId text, role text,
   company text, orgId text, operate text, grade text, summary_type text, checker text, check_time datetime, check_content text);
-create table summary_template (id integer primary key, job_name text, model_type text, model_content text,
+create table summary_template (id text primary key, job_name text, model_type text, model_content text,
   created_time datetime, created_name text);
 create table mobile_send_log (id integer primary key, contents text, send_time datetime, send_admin_id text,
   user_id text, house_id text, send_type integer, mobile text, userName text, cityId text);
 create table sms_template (id integer primary key, smsType text, isSuccess text, isOnline text, title text,
   cityId text, content text);
 create table oper_log (id integer primary key, userName text, operInfo text, operType text, operTime datetime);
-create table decision (id integer primary key, employeeId text, setTime datetime, protectDay text, visitDay text,
+create table decision (id integer primary key, employeeId text, employeeName text, setTime datetime, protectDay text, visitDay text,
   selfNum text, selfDay text, notVisit text, areaId integer, rProtectDay text, rVisitDay text, rSelfNum text,
   rSelfDay text, rNotVisit text);
-create table base_post (id integer primary key, base_name text, base_type text, base_id text, s1 text, s2 text);
+create table base_post (id text primary key, base_name text, base_type text, base_id text, s1 text, s2 text);
+-- web front page: the items put on it (houses, want-buy customers, members), the static page projects
+create table index_item (id integer primary key, itemType text, itemId text, itemName text, userName text, created_time datetime);
+create table create_html_project (id integer primary key, projectName text, url text);
+create table sys_config (name text primary key, value text);
 -- web front page management
 create table page_title (id integer primary key, title text, sortId integer);
 create table page_link (id integer primary key, titleId integer, title text, url text, sortId integer);
@@ -52,6 +56,10 @@ create table member (id text primary key, user_type text, userName text, pwd tex
   check_user text, checkDate datetime, ip text, address text, login_time datetime, current_role text, frist_login text,
   serve_type text, id_card_valid text, scores real, check_state integer default 0, check_emp_id text);
 -- review queues read by the main window's alerts (the other columns belong to their own services)
-create table sale_house (id text primary key, check_state integer default 0, check_emp_id text, created_time datetime);
+create table sale_house (id text primary key, zone_id text, check_state integer default 0, check_emp_id text, created_time datetime);
 create table reservation (id text primary key, check_state integer default 0, check_emp_id text, created_time datetime);
 create table want_buy (id text primary key, check_state integer default 0, check_emp_id text, created_time datetime);
+create table zone (zoneID text primary key, fullname text, shortName text, address text, reginId text, xpoint real,
+  ypoint real, facilities text, school text, finishYear integer, developer text, propertyCompany text, bussiness text,
+  remark text, busInfo text, depId text, period text, yuan text, yuanType text, fullOtherName text, managementCost real,
+  checkState integer, createTime datetime, updateTime datetime, created_user_id text, create_user_name text);
