@@ -320,6 +320,36 @@ namespace Erp.ReserationManagerSrv {
         }
         
         /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetHouseById", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public SaleHouse GetHouseById(string houseId, string cityId) {
+            object[] results = this.Invoke("GetHouseById", new object[] {
+                        houseId,
+                        cityId});
+            return ((SaleHouse)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetHouseImageForEdit", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public House_picture[] GetHouseImageForEdit(string houseId, string cityId) {
+            object[] results = this.Invoke("GetHouseImageForEdit", new object[] {
+                        houseId,
+                        cityId});
+            return ((House_picture[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveHouse", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool SaveHouse(SaleHouse house, House_picture[] pictures, string operType, string cityId, string userName) {
+            object[] results = this.Invoke("SaveHouse", new object[] {
+                        house,
+                        pictures,
+                        operType,
+                        cityId,
+                        userName});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
         [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetLookInfo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DataTable GetLookInfo(string houseId, string type, string cityId) {
             object[] results = this.Invoke("GetLookInfo", new object[] {
@@ -436,6 +466,16 @@ namespace Erp.ReserationManagerSrv {
             object[] results = this.Invoke("GetMemberById", new object[] {
                         memberId});
             return ((Member)(results[0]));
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveMember", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool SaveMember(Member member, string operType, string userName) {
+            object[] results = this.Invoke("SaveMember", new object[] {
+                        member,
+                        operType,
+                        userName});
+            return ((bool)(results[0]));
         }
         
         /// <remarks/>
