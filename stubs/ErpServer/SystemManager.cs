@@ -203,7 +203,7 @@ namespace ErpServer
         {
             if (log == null || string.IsNullOrEmpty(mobile) || string.IsNullOrEmpty(content)) return false;
             Db.Insert("mobile_send_log", "contents, send_time, send_admin_id, user_id, house_id, send_type, mobile, userName, cityId",
-                content, (log.send_time ?? DateTime.Now).ToString(Db.DateFormat), log.send_admin_id, log.user_id, log.house_id,
+                log.contents ?? content, (log.send_time ?? DateTime.Now).ToString(Db.DateFormat), log.send_admin_id, log.user_id, log.house_id,
                 log.send_type, mobile, userName, cityId);
             return true;
         }

@@ -1,0 +1,315 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>Drives the program's screens: pumps their loading threads and answers their message boxes.</summary>
+    static class Ui
+    {
+        static readonly List<string> messages = new List<string>();
+        /// <summary>Answers the next modal dialog that is not a message box.</summary>
+        public static Action<Form> OnDialog;
+
+        static Ui() { new Thread(Watch) { IsBackground = true }.Start(); }
+
+        /// <summary>Message boxes are answered with their first button (OK, Yes) and their texts kept.</summary>
+        static void Watch()
+        {
+            var seen = new HashSet<Form>();
+            while (true)
+            {
+                Thread.Sleep(100);
+                Form[] forms;
+                try { forms = Application.OpenForms.Cast<Form>().ToArray(); } catch { continue; }
+                foreach (Form f in forms)
+                {
+                    if (seen.Contains(f) || !f.IsHandleCreated || !f.Visible) continue;
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        seen.Add(f);
+                        f.BeginInvoke(new Action(() =>
+                        {
+                            lock (messages) messages.Add((string)Field(f, "msgbox_text"));
+                            ((Button[])Field(f, "buttons"))[0].PerformClick();
+                        }));
+                    }
+                    else if (f.Modal && OnDialog != null)
+                    {
+                        seen.Add(f);
+                        Action<Form> answer = OnDialog;
+                        OnDialog = null;
+                        f.BeginInvoke(new Action(() => answer(f)));
+                    }
+                }
+            }
+        }
+
+        /// <summary>Runs the action and waits for the message box it shows.</summary>
+        public static void Expect(string message, Action action)
+        {
+            int n;
+            lock (messages) n = messages.Count;
+            action();
+            Until(() => { lock (messages) return messages.Skip(n).Contains(message); });
+        }
+
+        public static void Until(Func<bool> done, int ms = 30000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (watch.ElapsedMilliseconds > ms) throw new TimeoutException();
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        public static T Open<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static object Field(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (f != null) return f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        public static T Get<T>(object form, string name) { return (T)Field(form, name); }
+        public static void Click(object form, string button) { Get<ToolStripItem>(form, button).PerformClick(); Application.DoEvents(); }
+        public static void Type(object form, string box, string text) { Get<Control>(form, box).Text = text; }
+
+        /// <summary>The rows a grid shows, once its loading thread has bound them.</summary>
+        public static DataTable Rows(object form, string grid, Func<DataTable, bool> until = null)
+        {
+            DataGridView g = Get<DataGridView>(form, grid);
+            Until(() => g.DataSource is DataTable && (until == null || until((DataTable)g.DataSource)));
+            return (DataTable)g.DataSource;
+        }
+    }
+
+    /// <summary>The jobs of the system, OA and SMS screens, each through the program's screen against the stand-in.</summary>
+    [Collection("Server")]
+    public class SystemJobsTests : IDisposable
+    {
+        readonly ServerFixture server;
+
+        public SystemJobsTests(ServerFixture server)
+        {
+            this.server = server;
+            server.LogInAsAdmin();
+        }
+
+        public void Dispose()
+        {
+            Program.expectExit = true;
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
+            Program.expectExit = false;
+        }
+
+        static bool Has(DataTable dt, string column, string value) { return dt.Rows.Cast<DataRow>().Any(r => r[column].ToString() == value); }
+
+        [Fact]
+        public void Job01_LogInAndChangePassword()
+        {
+            Assert.Equal("管理员", Program.LoginInfo.EmpName);
+            Assert.Equal(Convert.ToInt32(server.Query("select count(*) from menu").Rows[0][0]), Program.LoginInfo.Authority.Rows.Count);
+            Assert.Equal(8, Program.Region.Rows.Count);
+
+            var frm = Ui.Open(new SysMgr.AlterPWD());
+            Ui.Type(frm, "txt_oldPwd", "admin");
+            Ui.Type(frm, "txt_newPwd", "admin2");
+            Ui.Type(frm, "txt_confirmPwd", "admin2");
+            Ui.Expect("修改密码成功!", () => Ui.Click(frm, "toolbn_Save"));
+            using (var login = new FrmLogin()) Assert.Null(login.Login("admin", "admin2"));
+            server.Execute("update users set pwd = 'admin' where userName = 'admin'");
+        }
+
+        [Fact]
+        public void Job02_MainWindowShowsMenusAndReviewAlert()
+        {
+            server.Execute("insert into reservation (id, check_state, check_emp_id) values ('job02', 0, @p0)", Program.LoginInfo.EmpId);
+            var main = Ui.Open(new FrmMain());
+            var bar = Ui.Get<Control>(main, "bar1");
+            Ui.Until(() => bar.Controls.Cast<Control>().Any(c => c.Text == "您有新预约需要审核！"));
+            var menu = Ui.Get<MenuStrip>(main, "menuStrip1");
+            Assert.Contains(menu.Items.Cast<ToolStripItem>(), i => i.Text == "系统管理" && i.Visible);
+        }
+
+        [Fact]
+        public void Job16_SendSmsAndListTheSendLog()
+        {
+            var frm = Ui.Open(new SysMgr.FrmMessageList());
+            Ui.Rows(frm, "dgvMessageList");
+            Ui.Type(frm, "txt_mobile", "13800138016");
+            Ui.Type(frm, "txt_content", "看房提醒");
+            Ui.Expect("短信发送成功！", () => Ui.Click(frm, "toolbn_Send"));
+            DataTable rows = Ui.Rows(frm, "dgvMessageList", dt => Has(dt, "mobile", "13800138016"));
+            Assert.Contains("看房提醒", rows.Rows.Cast<DataRow>().First(r => r["mobile"].ToString() == "13800138016")["contents"].ToString());
+        }
+
+        [Fact]
+        public void Job19_WriteApproveAndListDaySummary()
+        {
+            var write = Ui.Open(new OAMgr.SummaryMgr.WriteDaySummary("写日清", "add", null));
+            Ui.Type(write, "txt_content", "今日带看两组");
+            Ui.Expect("提交成功!", () => Ui.Click(write, "toolbn_Save"));
+            var list = Ui.Open(new OAMgr.SummaryMgr.DaySummary());
+            DataTable rows = Ui.Rows(list, "dgvSummaryList", dt => Has(dt, "content", "今日带看两组"));
+            string id = rows.Rows.Cast<DataRow>().First(r => r["content"].ToString() == "今日带看两组")["id"].ToString();
+            var check = Ui.Open(new OAMgr.SummaryMgr.SummaryDetail("审批日志", "check", id, "day"));
+            Ui.Get<Control>(check, "cbo_grade").Text = "优";
+            Ui.Click(check, "toolbn_Check");
+            Ui.Until(() => server.Query("select grade from summary where ID = @p0", id).Rows[0][0].ToString() == "优");
+        }
+
+        [Fact]
+        public void Job20_AddDictionaryEntry()
+        {
+            server.Execute("insert into dict_type (aName) values ('装修程度')");
+            var edit = Ui.Open(new SysMgr.Form_Dict("add"));
+            var types = Ui.Get<ComboBox>(edit, "cbo_aName");
+            types.SelectedIndex = types.FindStringExact("装修程度");
+            Ui.Type(edit, "txt_Text", "精装修");
+            Ui.Expect("新增系统字典成功!", () => Ui.Click(edit, "toolbn_Save"));
+            var list = Ui.Open(new SysMgr.SysDict());
+            Assert.True(Has(Ui.Rows(list, "dgvDictList"), "displayText", "精装修"));
+        }
+
+        [Fact]
+        public void Job21_AddSystemType()
+        {
+            var edit = Ui.Open(new SysMgr.FrmSysTypeEdit("新增系统类型", ""));
+            Ui.Type(edit, "txt_typeName", "室内图");
+            Ui.Get<ComboBox>(edit, "cbo_baseType").Text = "图片类型";
+            Ui.Get<ComboBox>(edit, "cbo_bePartOf").Text = "房源";
+            Ui.Type(edit, "txt_sort", "1");
+            Ui.Click(edit, "toolbn_Save");
+            Ui.Until(() => server.Query("select * from sys_type where type_name = '室内图'").Rows.Count == 1);
+            var list = Ui.Open(new SysMgr.FrmSysType());
+            Assert.True(Has(Ui.Rows(list, "dgvTypeList", dt => Has(dt, "type_name", "室内图")), "be_part_of", "房源"));
+        }
+
+        [Fact]
+        public void Job22_SaveOrganisationAndRole()
+        {
+            var org = Ui.Open(new SysMgr.FrmOrg());
+            Ui.Click(org, "toolbn_New");
+            Ui.Type(org, "txt_aName", "政务区店");
+            Ui.Type(org, "txt_sortId", "2");
+            Ui.Expect("保存成功", () => Ui.Click(org, "toolbn_Save"));
+            Assert.Single(server.Query("select * from org where aName = '政务区店'").Rows);
+
+            var role = Ui.Open(new SysMgr.FrmRoleEdit());
+            Ui.Until(() => Ui.Get<TreeView>(role, "tvMenu").Nodes.Count > 0);
+            Ui.Type(role, "txt_RoleName", "店长");
+            Ui.Expect("保存成功", () => Ui.Click(role, "bn_Save"));
+            var list = Ui.Open(new SysMgr.FrmRolesList());
+            Assert.True(Has(Ui.Rows(list, "dgvRoleList"), "fullName", "店长"));
+        }
+
+        [Fact]
+        public void Job23_QuestionTypeAndAnswer()
+        {
+            var type = Ui.Open(new SysMgr.FrmQuestionTypeEdit("新增栏目", 0, "问题分类"));
+            Ui.Type(type, "txt_typeName", "贷款问题");
+            Ui.Expect("保存成功", () => Ui.Click(type, "tsb_saveType"));
+            string typeId = server.Query("select id from question_type where typeName = '贷款问题'").Rows[0][0].ToString();
+            server.Execute("insert into question (qtitle, typeId, createTime) values ('首付几成', @p0, '2026-01-01 10:00:00')", typeId);
+            string qid = server.Query("select id from question where qtitle = '首付几成'").Rows[0][0].ToString();
+
+            var answer = Ui.Open(new SysMgr.FrmAnswerEdit(qid, "add"));
+            Assert.Equal("首付几成", Ui.Get<Control>(answer, "txt_question").Text);
+            Ui.Type(answer, "txt_answer", "首套三成");
+            Ui.Expect("保存成功", () => Ui.Click(answer, "tsb_save"));
+            var list = Ui.Open(new SysMgr.FrmAnswerList(qid, "首付几成"));
+            Assert.True(Has(Ui.Rows(list, "dgvAnswerList"), "acontent", "首套三成"));
+        }
+
+        [Fact]
+        public void Job24_AroundTypeAndFacility()
+        {
+            var type = Ui.Open(new SysMgr.FrmAroundTypeEdit(""));
+            Ui.Type(type, "txt_name", "医院");
+            Ui.Click(type, "toolbn_Save");
+            Ui.Until(() => server.Query("select * from around_type where around_type = '医院'").Rows.Count == 1);
+
+            var edit = Ui.Open(new SysMgr.FrmAroundEdit(""));
+            var types = Ui.Get<ComboBox>(edit, "cbo_Type");
+            types.SelectedIndex = types.FindStringExact("医院");
+            Ui.Type(edit, "txt_name", "省立医院");
+            Ui.Expect("新增配套成功!", () => Ui.Click(edit, "toolbn_Save"));
+            var list = Ui.Open(new SysMgr.FrmAroundList());
+            Assert.True(Has(Ui.Rows(list, "dgvAroundList", dt => Has(dt, "around_name", "省立医院")), "around_type", "医院"));
+        }
+
+        [Fact]
+        public void Job25_AgentPointsList()
+        {
+            server.Execute("insert into emp_score (empId, score, itemName, scoreTime) values (@p0, 5, '带看', '2026-01-02 09:00:00')", Program.LoginInfo.EmpId);
+            var frm = Ui.Open(new SysMgr.FrmEmpScore { CurrentMenuId = "110218" });
+            DataTable rows = Ui.Rows(frm, "dgvEmpScore", dt => Has(dt, "itemName", "带看"));
+            Assert.Equal("管理员", rows.Rows.Cast<DataRow>().First(r => r["itemName"].ToString() == "带看")["fullName"].ToString());
+        }
+
+        [Fact]
+        public void Job26_DecisionSavedAndLogged()
+        {
+            var frm = Ui.Open(new SysMgr.FrmDecisionEdit());
+            Ui.Rows(frm, "dgvDecision");
+            Ui.Get<ComboBox>(frm, "cbo_area").SelectedValue = "340102";
+            foreach (string box in new[] { "txt_protectDay", "txt_visitDay", "txt_selfNum", "txt_selfDay", "txt_notVisit",
+                "txt_rProtectDay", "txt_rVisitDay", "txt_rSelfNum", "txt_rSelfDay", "txt_rNotVisit" }) Ui.Type(frm, box, "15");
+            Ui.Click(frm, "toolbn_Save");
+            Assert.True(Has(Ui.Rows(frm, "dgvDecision", dt => Has(dt, "areaName", "包河区")), "protectDay", "15"));
+
+            var log = Ui.Open(new SysMgr.FrmOperLog());
+            Assert.True(Has(Ui.Rows(log, "dgvLogList"), "operType", "登录"));
+        }
+
+        [Fact]
+        public void Job27_PageManagementTitle()
+        {
+            var frm = Ui.Open(new pageManage.FrmManage());
+            Ui.Rows(frm, "dgvTitle");
+            Ui.Type(frm, "txt_title", "热门楼盘");
+            Ui.Type(frm, "txt_titleSort", "1");
+            Ui.Get<Button>(frm, "btn_addTitle").PerformClick();
+            Assert.True(Has(Ui.Rows(frm, "dgvTitle", dt => Has(dt, "title", "热门楼盘")), "sortId", "1"));
+        }
+
+        [Fact]
+        public void WrongPasswordIsRefused()
+        {
+            using (var login = new FrmLogin())
+                Assert.Equal("用户名或密码错误", login.Login("admin", "wrong"));
+        }
+
+        [Fact]
+        public void EmptyRequiredFieldIsRefusedBeforeAnyCall()
+        {
+            int logged = server.Query("select * from oper_log").Rows.Count;
+            var edit = Ui.Open(new SysMgr.FrmSysTypeEdit("新增系统类型", ""));
+            Ui.Get<ComboBox>(edit, "cbo_bePartOf").Text = "房源";
+            Ui.Type(edit, "txt_sort", "1");
+            Ui.Expect("请输入有效的值!", () => Ui.Click(edit, "toolbn_Save"));
+            Assert.Empty(server.Query("select * from sys_type where type_name = ''").Rows);
+            Assert.Equal(logged, server.Query("select * from oper_log").Rows.Count);
+            using (var login = new FrmLogin())
+                Assert.Equal("请输入用户名！", login.Login("", "admin"));
+        }
+    }
+}
