@@ -51,6 +51,8 @@ namespace Erp
             {
                 login.Dispose();
                 Application.Run(new FrmMain());
+                //主窗体关闭（退出或重新登录）后停止呼叫控件，释放其 UDP 端口，进程才能结束
+                agentx.Stop();
             }
         }
     }
