@@ -21,7 +21,7 @@ namespace Erp.ReserationMgr
             this.IsChecked = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.fullName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.phone = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.nativePlace = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.orgName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.toolStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvEmployee)).BeginInit();
             this.SuspendLayout();
@@ -51,7 +51,7 @@ namespace Erp.ReserationMgr
             this.IsChecked,
             this.fullName,
             this.phone,
-            this.nativePlace});
+            this.orgName});
             this.dgvEmployee.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvEmployee.Name = "dgvEmployee";
             this.dgvEmployee.ReadOnly = true;
@@ -84,13 +84,13 @@ namespace Erp.ReserationMgr
             this.phone.ReadOnly = true;
             this.phone.Width = 110;
             // 
-            // nativePlace
+            // orgName
             // 
-            this.nativePlace.DataPropertyName = "nativePlace";
-            this.nativePlace.HeaderText = "所属门店";
-            this.nativePlace.Name = "nativePlace";
-            this.nativePlace.ReadOnly = true;
-            this.nativePlace.Width = 160;
+            this.orgName.DataPropertyName = "orgName";
+            this.orgName.HeaderText = "所属门店";
+            this.orgName.Name = "orgName";
+            this.orgName.ReadOnly = true;
+            this.orgName.Width = 160;
             // 
             // FrmEmployeeForWantbuy
             // 
@@ -114,6 +114,6 @@ namespace Erp.ReserationMgr
         private System.Windows.Forms.DataGridViewCheckBoxColumn IsChecked;
         private System.Windows.Forms.DataGridViewTextBoxColumn fullName;
         private System.Windows.Forms.DataGridViewTextBoxColumn phone;
-        private System.Windows.Forms.DataGridViewTextBoxColumn nativePlace;
+        private System.Windows.Forms.DataGridViewTextBoxColumn orgName;
     }
 }
