@@ -56,9 +56,54 @@ create table member (id text primary key, user_type text, userName text, pwd tex
   check_user text, checkDate datetime, ip text, address text, login_time datetime, current_role text, frist_login text,
   serve_type text, id_card_valid text, scores real, check_state integer default 0, check_emp_id text);
 -- review queues read by the main window's alerts (the other columns belong to their own services)
-create table sale_house (id text primary key, zone_id text, check_state integer default 0, check_emp_id text, created_time datetime);
-create table reservation (id text primary key, check_state integer default 0, check_emp_id text, created_time datetime);
-create table want_buy (id text primary key, check_state integer default 0, check_emp_id text, created_time datetime);
+-- sale houses: check_state 1 on sale, 2 sold, 3 paused, 4 invalid, 5 repeated, 9 deleted; verify_state 0 unreviewed, 1 reviewed;
+-- check_emp_id the customer-service employee the review is assigned to (check_add_time when)
+create table sale_house (id text primary key, zone_id text, check_state integer default 1, check_emp_id text, created_time datetime,
+  verify_state integer default 0, cityId text, area_id text, copy_ZoneName text, copy_regionName text, copy_EmployeeName text,
+  employee_id text, created_user_id text, create_user_name text, block_num text, unit_no integer, room_no text, floor integer,
+  floor_total integer, house_room integer, house_lobby integer, house_kitchen integer, house_washroom integer, house_balcony integer,
+  house_area real, price real, total_price real, min_price real, decorate text, management_type text, house_base_type text,
+  house_quale text, house_type text, house_towards text, build_type text, address text, vip_id text, vip_tel text, house_title text,
+  house_remark text, house_source integer, check_name text, check_time datetime, check_add_time datetime,
+  follow_count integer default 0, follow_time datetime, look_count integer default 0, selfLook_count integer default 0, update_time datetime);
+create table house_picture (id integer primary key, houseId text, pictureFileName text, createDate datetime, creator text,
+  picure_type text, IsFirst integer default 0);
+create table sale_house_follow (id integer primary key, houseId text, followId text, follower text, contents text, followDate datetime,
+  check_state text, checker text, checkDate datetime, advice text, areaId integer, areaName text, departId integer, departName text,
+  pre_check_state text);
+create table follow_picture (id integer primary key, followId text, houseId text, pictureFileName text, createDate datetime,
+  creator text, pictureType text, checker text, checkDate datetime, is_check boolean default 0, IsFirst integer default 0);
+-- field trips to a house: lookType 1 showing a customer (带看), 2 the agent's own look (自看)
+create table look_house (id integer primary key, lookType text, house_id text, userId text, userName text, user_mobile text,
+  contents text, created_user_id text, created_user_name text, created_time datetime);
+-- reservations: check_state 0 to review, 1 success, 2 failed, 3 kept, 4 invalid, 9 cancelled; is_effect reviewed;
+-- orderType 客户预约 (house_id a sale house) or 业主预约 (house_id a want-buy)
+create table reservation (id text primary key, check_state integer default 0, check_emp_id text, created_time datetime,
+  orderType text, house_id text, employee_id text, sale_user_id text, buy_user_id text, contents text, reservation_time datetime,
+  suggest text, is_effect boolean default 0, check_admin_id text, check_admin text, check_time datetime, reservation_address text,
+  source text, delay_time datetime, custom_service text, employee_name text, employee_tel text, sale_user_name text,
+  sale_user_tel text, buy_user_name text, buy_user_tel text, house_review text, cityId text, check_add_time datetime);
+create table reservation_follow (id integer primary key, reservationId text, followerId text, follower text, contents text,
+  followDate datetime, check_state text, checker text, checkDate datetime, advice text, departId integer, departName text);
+-- want-buy customers: check_state '1' buying, '2' bought, '3' stopped, '4' invalid, '9' deleted; verify_state 0/1 reviewed
+create table want_buy (id text primary key, check_state text default '1', check_emp_id text, created_time datetime,
+  verify_state integer default 0, cityId text, userId text, zone_id text, zone_name text, management_type text, house_min_area real,
+  house_max_area real, regin_id text, regin_name text, house_room integer, house_lobby integer, house_kitchen integer,
+  house_washroom integer, house_balcony integer, house_towards text, decorate text, min_floor integer, max_floor integer,
+  min_price real, max_price real, min_total_price real, max_total_price real, pay_type text, remark text, created_userid text,
+  created_name text, update_time datetime, employee_id text, employee_name text, employee_mobile text, is_school boolean default 0,
+  is_recommand integer default 0, sourceFrom text, house_base_type text, is_loan boolean default 0, is_crash boolean default 0,
+  follow_count integer default 0, follow_time datetime, social_security integer, user_name text, user_mobile text, buyTitle text,
+  bussiness_id text, bussiness_name text, schoolId text, schoolName text, check_empId text, check_empName text,
+  is_top boolean default 0, check_time datetime, top_time datetime, collect_count integer default 0, look_count integer default 0,
+  check_add_time datetime);
+create table want_buy_picture (id integer primary key, buyId text, pictureFileName text, createdId text, createdTime datetime,
+  buyPicType text, IsFirst integer default 0);
+create table want_buy_follow (id integer primary key, buyId text, followId text, follower text, contents text, followDate datetime,
+  check_state text, areaId text, areaName text, departId text, departName text);
+-- phone self-service entries left through the IVR: sync_state 0 new, 1 in hand, 2 done, 4 invalid
+create table dy_auto_input (id text primary key, caller_num text, fun_text text, call_time datetime, area_id text, kind_text text,
+  type_text text, fit_text text, meter_text text, price_text text, sync_state text default '0');
 create table zone (zoneID text primary key, fullname text, shortName text, address text, reginId text, xpoint real,
   ypoint real, facilities text, school text, finishYear integer, developer text, propertyCompany text, bussiness text,
   remark text, busInfo text, depId text, period text, yuan text, yuanType text, fullOtherName text, managementCost real,
