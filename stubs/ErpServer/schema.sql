@@ -65,7 +65,11 @@ create table sale_house (id text primary key, zone_id text, check_state integer 
   house_area real, price real, total_price real, min_price real, decorate text, management_type text, house_base_type text,
   house_quale text, house_type text, house_towards text, build_type text, address text, vip_id text, vip_tel text, house_title text,
   house_remark text, house_source integer, check_name text, check_time datetime, check_add_time datetime,
-  follow_count integer default 0, follow_time datetime, look_count integer default 0, selfLook_count integer default 0, update_time datetime);
+  follow_count integer default 0, follow_time datetime, look_count integer default 0, selfLook_count integer default 0, update_time datetime,
+  is_recommend integer default 0, is_tax integer default 0, is_key integer default 0, is_school integer default 0, is_bag integer default 0,
+  is_subway integer default 0, is_only integer default 0, is_crash integer default 0);
+-- an employee's favourite sale houses
+create table house_collect (id integer primary key, houseId text, empId text, collect_time datetime, unique (houseId, empId));
 create table house_picture (id integer primary key, houseId text, pictureFileName text, createDate datetime, creator text,
   picure_type text, IsFirst integer default 0);
 create table sale_house_follow (id integer primary key, houseId text, followId text, follower text, contents text, followDate datetime,
@@ -108,3 +112,13 @@ create table zone (zoneID text primary key, fullname text, shortName text, addre
   ypoint real, facilities text, school text, finishYear integer, developer text, propertyCompany text, bussiness text,
   remark text, busInfo text, depId text, period text, yuan text, yuanType text, fullOtherName text, managementCost real,
   checkState integer, createTime datetime, updateTime datetime, created_user_id text, create_user_name text);
+-- zone follow-ups; their pictures are the zone's pictures of type '7' (followId the follow-up that brought them)
+create table zone_follow (id integer primary key, zoneId text, followId text, follower text, contents text, followDate datetime,
+  areaId integer, areaName text, departId integer, departName text);
+create table zone_picture (id integer primary key, zoneId text, followId text, bigPicPath text, smallPicPath text, createdId text,
+  createdTime datetime, checkerId text, checkTime datetime, zonePicType text, isCheck boolean default 0, IsFirst integer default 0);
+-- rent houses: check_state as sale houses (1 on rent, 2 rented, 3 paused, 4 invalid, 9 deleted); total_price the monthly rent
+create table rent_house (id text primary key, zone_id text, cityId text, area_id text, copy_ZoneName text, copy_regionName text,
+  copy_EmployeeName text, employee_id text, block_num text, room_no text, floor integer, floor_total integer, house_room integer,
+  house_lobby integer, house_area real, total_price real, pay_type text, decorate text, vip_tel text, check_state integer default 1,
+  verify_state integer default 0, created_time datetime, update_time datetime);
