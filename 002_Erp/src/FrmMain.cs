@@ -490,7 +490,7 @@ namespace Erp
         /// </summary>
         private void menuStrip1_ItemAdded(object sender, ToolStripItemEventArgs e)
         {
-            if (e.Item.Text.Length == 0 || e.Item.Text == "还原(&R)" || e.Item.Text == "最小化(&N)")
+            if (string.IsNullOrEmpty(e.Item.Text) || e.Item.Text == "还原(&R)" || e.Item.Text == "最小化(&N)")
             {
                 e.Item.Visible = false;
             }
