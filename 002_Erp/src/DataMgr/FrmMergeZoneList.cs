@@ -139,7 +139,7 @@ namespace Erp.DataMgr
         {
             dgvZoneList.DataSource = null;
             if (lastCell == null || !(bool)lastCell.Value) return;
-            string fullname = (dgvRepeatList.DataSource as DataTable).Rows[lastCell.RowIndex]["fullname"].ToString();
+            string fullname = ((DataRowView)dgvRepeatList.Rows[lastCell.RowIndex].DataBoundItem).Row["fullname"].ToString();
             dgvZoneList.DataSource = sysService.GetMergeZone(fullname);
         }
 
@@ -166,11 +166,11 @@ namespace Erp.DataMgr
                 MessageBox.Show("请先选择重名小区，再勾选要保留的小区", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            string keepId = dt.Rows[keepRow]["zoneID"].ToString();
+            string keepId = ((DataRowView)dgvZoneList.Rows[keepRow].DataBoundItem).Row["zoneID"].ToString();
             string mergeIds = "";
-            for (int i = 0; i < dt.Rows.Count; i++)
+            foreach (DataRow row in dt.Rows)
             {
-                if (i != keepRow) mergeIds += dt.Rows[i]["zoneID"].ToString() + ",";
+                if (row["zoneID"].ToString() != keepId) mergeIds += row["zoneID"].ToString() + ",";
             }
             mergeIds = mergeIds.TrimEnd(',');
             if (MessageBox.Show("确定将其余" + (dt.Rows.Count - 1) + "个同名小区合并到所保留的小区吗?", "确认操作", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;

@@ -143,7 +143,7 @@ namespace Erp.HouseFollowMgr
                 MessageBox.Show("请选择要跟进的记录", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            DataRow row = (dgvFollowList.DataSource as DataTable).Rows[checkrow];
+            DataRow row = ((DataRowView)dgvFollowList.Rows[checkrow].DataBoundItem).Row;
             FrmFollowUpEdit frm = new FrmFollowUpEdit(row["houseId"].ToString(), row["areaId"].ToString(), row["check_state"].ToString(), row["areaName"].ToString());
             if (frm.ShowDialog() == DialogResult.OK) IniBindGrid();
             frm.Dispose();

@@ -141,7 +141,7 @@ namespace Erp.HouseMgr
                 MessageBox.Show("请选择要跟进的记录", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            DataRow row = (dgvCollectList.DataSource as DataTable).Rows[checkrow];
+            DataRow row = ((DataRowView)dgvCollectList.Rows[checkrow].DataBoundItem).Row;
             FrmFollowUpEdit frm = new FrmFollowUpEdit(row["id"].ToString(), row["area_id"].ToString(), row["check_state"].ToString(), row["copy_regionName"].ToString());
             if (frm.ShowDialog() == DialogResult.OK) IniBindGrid();
             frm.Dispose();
@@ -159,7 +159,7 @@ namespace Erp.HouseMgr
                 return;
             }
             if (MessageBox.Show("确定要取消收藏吗?", "确认操作", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
-            string houseId = (dgvCollectList.DataSource as DataTable).Rows[checkrow]["id"].ToString();
+            string houseId = ((DataRowView)dgvCollectList.Rows[checkrow].DataBoundItem).Row["id"].ToString();
             if (houseService.DelCollect(houseId, Program.LoginInfo.EmpId))
                 IniBindGrid();
             else

@@ -137,7 +137,7 @@ namespace Erp.HouseMgr
                 MessageBox.Show("请选择要跟进的记录", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            DataRow row = (dgvHouseList.DataSource as DataTable).Rows[checkrow];
+            DataRow row = ((DataRowView)dgvHouseList.Rows[checkrow].DataBoundItem).Row;
             FrmFollowUpEdit frm = new FrmFollowUpEdit(row["id"].ToString(), row["area_id"].ToString(), row["check_state"].ToString(), row["copy_regionName"].ToString());
             if (frm.ShowDialog() == DialogResult.OK) IniBindGrid();
             frm.Dispose();
@@ -154,7 +154,7 @@ namespace Erp.HouseMgr
                 MessageBox.Show("请选择要收藏的房源", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            string houseId = (dgvHouseList.DataSource as DataTable).Rows[checkrow]["id"].ToString();
+            string houseId = ((DataRowView)dgvHouseList.Rows[checkrow].DataBoundItem).Row["id"].ToString();
             if (houseService.AddCollect(houseId, Program.LoginInfo.EmpId))
                 MessageBox.Show("收藏成功", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             else

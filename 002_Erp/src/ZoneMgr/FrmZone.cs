@@ -141,7 +141,7 @@ namespace Erp.ZoneMgr
                 MessageBox.Show("请选择要查看的小区", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            DataRow row = (dgvZoneList.DataSource as DataTable).Rows[checkrow];
+            DataRow row = ((DataRowView)dgvZoneList.Rows[checkrow].DataBoundItem).Row;
             FrmZoneDetailsShow frm = new FrmZoneDetailsShow("小区详情-" + row["fullname"].ToString(), row["zoneID"].ToString());
             frm.ShowDialog();
             frm.Dispose();
