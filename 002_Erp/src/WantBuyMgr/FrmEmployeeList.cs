@@ -58,7 +58,7 @@ namespace Erp.WantBuyMgr
                 MessageBox.Show("请选择员工", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            string empId = (dgvEmployee.DataSource as DataTable).Rows[row]["id"].ToString();
+            string empId = ((DataRowView)dgvEmployee.Rows[row].DataBoundItem)["id"].ToString();
             if (buyService.SaveAllot(_buyId, _buyUserId, empId, _allotType, Program.LoginInfo.UserName))
             {
                 MessageBox.Show("分配成功", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
