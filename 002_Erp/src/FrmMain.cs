@@ -33,6 +33,10 @@ namespace Erp
         {
             this.Office2007ColorTable = DevComponents.DotNetBar.Rendering.eOffice2007ColorScheme.Black;
             InitializeComponent();
+            // Mono's IsMdiContainer adds an MdiClient of its own and hosts the children there, leaving
+            // the designer's mdiClient1 empty on top of it; that one takes mdiClient1's place.
+            foreach (Control c in this.Controls)
+                if (c is MdiClient && c != mdiClient1) { this.Controls.Remove(mdiClient1); c.BringToFront(); break; }
             int time = 30000;
             // Falls back to a 30000 ms poll interval; the check converts an int to a string, so it
             // passes for any value, including 0, and clocktime always replaces the default.
