@@ -151,7 +151,13 @@ namespace Erp.HouseFollowMgr
 
         private void dgvFollowList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0) toolbn_follow_Click(sender, e);
+            if (e.RowIndex < 0) return;
+            //双击的行即为选中行
+            DataGridViewCell cell = dgvFollowList.Rows[e.RowIndex].Cells[0];
+            if (lastCell != null && lastCell != cell) lastCell.Value = false;
+            cell.Value = true;
+            lastCell = cell;
+            toolbn_follow_Click(sender, e);
         }
 
         private void dgvFollowList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

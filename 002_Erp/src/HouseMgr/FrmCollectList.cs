@@ -168,7 +168,13 @@ namespace Erp.HouseMgr
 
         private void dgvCollectList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0) toolbn_follow_Click(sender, e);
+            if (e.RowIndex < 0) return;
+            //双击的行即为选中行
+            DataGridViewCell cell = dgvCollectList.Rows[e.RowIndex].Cells[0];
+            if (lastCell != null && lastCell != cell) lastCell.Value = false;
+            cell.Value = true;
+            lastCell = cell;
+            toolbn_follow_Click(sender, e);
         }
 
         private void dgvCollectList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

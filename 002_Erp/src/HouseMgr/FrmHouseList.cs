@@ -177,6 +177,11 @@ namespace Erp.HouseMgr
         private void dgvHouseList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0) return;
+            //双击的行即为选中行
+            DataGridViewCell cell = dgvHouseList.Rows[e.RowIndex].Cells[0];
+            if (lastCell != null && lastCell != cell) lastCell.Value = false;
+            cell.Value = true;
+            lastCell = cell;
             toolbn_follow_Click(sender, e);
         }
 

@@ -149,7 +149,13 @@ namespace Erp.ZoneMgr
 
         private void dgvZoneList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0) toolbn_details_Click(sender, e);
+            if (e.RowIndex < 0) return;
+            //双击的行即为选中行
+            DataGridViewCell cell = dgvZoneList.Rows[e.RowIndex].Cells[0];
+            if (lastCell != null && lastCell != cell) lastCell.Value = false;
+            cell.Value = true;
+            lastCell = cell;
+            toolbn_details_Click(sender, e);
         }
     }
 }
