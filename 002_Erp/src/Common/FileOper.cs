@@ -34,7 +34,8 @@ namespace Common
                 int w = Math.Max(1, (int)(src.Width * scale)), h = Math.Max(1, (int)(src.Height * scale));
                 using (Bitmap bmp = new Bitmap(src, w, h))
                 {
-                    bmp.Save(targetPath, ImageFormat.Jpeg);
+                    // System.Drawing hands the path to libgdiplus as is under Mono (no MONO_IOMAP): callers build it with '\\'
+                    bmp.Save(targetPath.Replace('\\', Path.DirectorySeparatorChar), ImageFormat.Jpeg);
                 }
             }
         }
