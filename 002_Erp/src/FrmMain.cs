@@ -165,7 +165,8 @@ namespace Erp
                 lastPoint = new Point(this.Width - 110, 0);
                 // hot.gif is loaded from the application folder each time a row starts, and a
                 // missing file throws.
-                lb.Image = Image.FromFile(Application.StartupPath + "\\hot.gif");
+                // Path.Combine: libgdiplus opens the file itself, where MONO_IOMAP does not map a backslash.
+                lb.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "hot.gif"));
                 lb.ImageAlign = ContentAlignment.MiddleLeft;
             }
             lb.Padding = new Padding(10, 5, 0, 0);
