@@ -77,9 +77,17 @@ create table sale_house_follow (id integer primary key, houseId text, followId t
   pre_check_state text);
 create table follow_picture (id integer primary key, followId text, houseId text, pictureFileName text, createDate datetime,
   creator text, pictureType text, checker text, checkDate datetime, is_check boolean default 0, IsFirst integer default 0);
--- field trips to a house: lookType 1 showing a customer (带看), 2 the agent's own look (自看)
+-- field trips (外出): lookType 出售带看 (showing a customer), 出售自看 (the agent's own look), 出售陪看, 其他事项, 其他陪同;
+-- return_type 0 out, 1 back, 2 cancelled, 3 sent back by the review; check_state 0 to review, 1 passed, 2 failed
 create table look_house (id integer primary key, lookType text, house_id text, userId text, userName text, user_mobile text,
-  contents text, created_user_id text, created_user_name text, created_time datetime);
+  contents text, created_user_id text, created_user_name text, created_time datetime, house_name text, sale_user_id text,
+  sale_user_name text, sale_user_mobile text, buy_id text, accompany_id text, company_name text, created_user_mobile text,
+  return_type text default '0', return_time datetime, owner_comment text, is_owner_comment boolean default 0, is_owner_admin_id text,
+  buy_comment text, is_buy_comment boolean default 0, is_buy_admin_id text, house_comment text, is_house_comment boolean default 0,
+  is_house_admin_id text, check_state text default '0', checker text, check_time datetime, suggest text, is_read boolean default 0,
+  read_admin_id text, read_contents text, read_time datetime);
+create table look_house_picture (id integer primary key, lookId integer, pictureFileName text, picureType text, creator text,
+  createDate datetime, isCheck boolean default 0, isFirst integer default 0);
 -- reservations: check_state 0 to review, 1 success, 2 failed, 3 kept, 4 invalid, 9 cancelled; is_effect reviewed;
 -- orderType 客户预约 (house_id a sale house) or 业主预约 (house_id a want-buy)
 create table reservation (id text primary key, check_state integer default 0, check_emp_id text, created_time datetime,
@@ -102,7 +110,7 @@ create table want_buy (id text primary key, check_state text default '1', check_
   is_top boolean default 0, check_time datetime, top_time datetime, collect_count integer default 0, look_count integer default 0,
   check_add_time datetime);
 create table want_buy_picture (id integer primary key, buyId text, pictureFileName text, createdId text, createdTime datetime,
-  buyPicType text, IsFirst integer default 0);
+  buyPicType text, IsFirst integer default 0, followId text);
 create table want_buy_follow (id integer primary key, buyId text, followId text, follower text, contents text, followDate datetime,
   check_state text, areaId text, areaName text, departId text, departName text);
 -- phone self-service entries left through the IVR: sync_state 0 new, 1 in hand, 2 done, 4 invalid
@@ -122,3 +130,31 @@ create table rent_house (id text primary key, zone_id text, cityId text, area_id
   copy_EmployeeName text, employee_id text, block_num text, room_no text, floor integer, floor_total integer, house_room integer,
   house_lobby integer, house_area real, total_price real, pay_type text, decorate text, vip_tel text, check_state integer default 1,
   verify_state integer default 0, created_time datetime, update_time datetime);
+-- sale contracts (合同): operation '0' cancelled, '1' disputed, '3' returned (退单); urgent marked urgent (加急)
+create table contract (ID text primary key, archivesNum text, emp_contractNum text, houseID text, house_title text,
+  house_address text, house_max_floor integer, house_min_floor integer, permit_date datetime, house_totle_price real,
+  house_price real, house_area real, house_quale text, house_supply_departID text, house_supply_departName text,
+  house_supply_empID text, house_supply_empName text, sale_user_ID text, sale_fullName text, sale_mobile text,
+  sale_idCard text, buy_user_ID text, buy_fullName text, buy_mobile text, buy_idCard text, buy_source text,
+  sign_deaprtID text, sign_departName text, sign_empID text, sign_empName text, sign_empMobile text,
+  sign_chargesType integer, sign_salePrice real, sign_buyPrice real, sign_totalPrice real, sign_payment text,
+  sign_loanPrice real, sign_separatePrice real, appoint_repayTime datetime, appoint_managedTime datetime,
+  appoint_transferTime datetime, appoint_nextpriceTime datetime, appoint_downPayment real, check_state boolean default 0,
+  created_time datetime, archives text, remark text, isEnd boolean default 0, payment integer, deposit real,
+  buy_purchase_price real, benchmark_price real, estimate_price real, buy_houseCount integer, sale_houseCount integer,
+  payment_scale real, repayment_bank text, repayment_price real, cancel_suboffice text, cancel_benchmark real,
+  cancel_price real, cancel_business_tax integer, cancel_repayment_ratio real, tax_suboffice text, tax_business real,
+  tax_land_value_added real, tax_self real, hosting_suboffice text, hosting_price real, finance_buy_price real,
+  finance_buy_billNo text, finance_buy_received integer, finance_sale_price real, finance_sale_billNo text,
+  finance_sale_received integer, finance_assessment_fees real, finance_billNo text, finance_assessment_received integer,
+  finance_reality_price real, transfer_suboffice text, transfer_deed_tax real, transfer_land_yield_price real,
+  transfer_transaction_price real, transfer_transfer_registration_price real, transfer_acceptanceNo text,
+  receiver_property_No text, loan_bank text, loan_customerMgr_Name text, loan_price real, loan_commission real,
+  loan_totalPrice real, charge_buy_price real, charge_buy_billNo text, charge_buy_received integer, charge_sale_price real,
+  charge_sale_billNo text, charge_sale_received integer, charge_assessment_fees real, charge_billNo text,
+  charge_assessment_received integer, charge_reality_price real, hypothec_suboffice text, hypothec_registration_price real,
+  receiptor_people text, collect_fund_tail real, operation text, urgent boolean default 0, create_empID text,
+  create_empName text, updateTime datetime);
+-- a contract's attachments and follow-ups (the contract list's 合同附件 and 合同跟进 tabs)
+create table contract_annex (id integer primary key, contractId text, attachment_name text, attachmentPath text, created_time datetime);
+create table contract_follow (id integer primary key, contractId text, follow_empName text, followTime datetime, followContent text);

@@ -5,6 +5,8 @@ namespace Erp.OutGoingManagerSrv {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public class LookHouse {
+        /// <summary>外出记录编号：GetLookHouseById 带回，回执、审核、批阅保存时按它更新。</summary>
+        public string id { get; set; }
         public string lookType { get; set; }
         public string house_id { get; set; }
         public string house_name { get; set; }

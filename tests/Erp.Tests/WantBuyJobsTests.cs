@@ -1,0 +1,166 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Erp.Tests
+{
+    /// <summary>What the sale-side tests (want-buys, field trips, contracts) share: a second store in 蜀山区 with an agent who can
+    /// log in and a colleague, clicking a grid row as the user does, pressing buttons.</summary>
+    static class SaleSide
+    {
+        /// <summary>张经纪 and his colleague 李同事: employee ids begin with their store's id, as the screens expect (BuyDetails, ContractEdit).</summary>
+        public const string Agent = "3401010010000000000701", Colleague = "3401010010000000000702";
+
+        /// <summary>Logs in as 张经纪 of the store 340101001 (蜀山区), creating the store, him and his colleague once.</summary>
+        public static void LogInAsAgent(ServerFixture server)
+        {
+            server.Execute("insert or ignore into org (id, aName, parentId, status, isDept, cityId) values (340101001, '蜀山店', 1, '1', '0', '3401')");
+            server.Execute("insert or ignore into employee (id, fullName, phone, orgId, roleId, status, areaId, cityId) values"
+                + " (@p0, '张经纪', '13900000701', 340101001, 1, '1', '340101', '3401'), (@p1, '李同事', '13900000702', 340101001, 1, '1', '340101', '3401')", Agent, Colleague);
+            server.Execute("insert or ignore into users (id, userName, pwd, empId) values ('u0701', 'agent07', 'agent', @p0)", Agent);
+            using (var login = new FrmLogin()) Assert.Null(login.Login("agent07", "agent"));
+        }
+
+        /// <summary>Clicks the grid's row whose column has the value (the screen ticks it and loads its details).</summary>
+        public static DataRow Pick(object form, string grid, string column, string value)
+        {
+            DataGridView g = Ui.Get<DataGridView>(form, grid);
+            DataTable rows = Ui.Rows(form, grid, dt => dt.Rows.Cast<DataRow>().Any(r => r[column].ToString() == value));
+            int i = rows.Rows.IndexOf(rows.Rows.Cast<DataRow>().First(r => r[column].ToString() == value));
+            Ui.Until(() => g.Rows.Count > i);
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new DataGridViewCellEventArgs(1, i) });
+            Application.DoEvents();
+            return rows.Rows[i];
+        }
+
+        /// <summary>Runs the action and waits until the screen has bound the grid afresh.</summary>
+        public static void Reload(object form, string grid, Action action)
+        {
+            DataGridView g = Ui.Get<DataGridView>(form, grid);
+            object before = g.DataSource;
+            action();
+            Ui.Until(() => g.DataSource is DataTable && g.DataSource != before);
+        }
+
+        /// <summary>Presses a tool-strip or form button.</summary>
+        public static void Press(object form, string name)
+        {
+            object c = Ui.Field(form, name);
+            if (c is ToolStripItem) ((ToolStripItem)c).PerformClick(); else ((Button)c).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Presses the button that opens a dialog and lets answer fill it in (on its own thread's turn).</summary>
+        public static void Dialog(object form, string button, Action<Form> answer)
+        {
+            bool done = false;
+            Ui.OnDialog = f => { try { answer(f); } finally { done = true; } };
+            Press(form, button);
+            Ui.Until(() => done);
+        }
+    }
+
+    /// <summary>Job 7, the sale side's want-buy customers (WantBuyMgr.WantBuyList from its menus), against the stand-in.</summary>
+    [Collection("Server")]
+    public class WantBuyJobsTests : IDisposable
+    {
+        readonly ServerFixture server;
+
+        public WantBuyJobsTests(ServerFixture server)
+        {
+            this.server = server;
+            server.LogInAsAdmin();
+        }
+
+        public void Dispose()
+        {
+            Program.expectExit = true;
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
+            Program.expectExit = false;
+        }
+
+        string Value(string sql, params object[] args) { return server.Query(sql, args).Rows[0][0].ToString(); }
+
+        static WantBuyMgr.WantBuyList List(string menuId)
+        {
+            var list = new WantBuyMgr.WantBuyList { CurrentMenuId = menuId, Text = "求购客户" };
+            // the state icons are read from Application.StartupPath\images, which under the test host is not the program's folder
+            Ui.Get<DataGridView>(list, "dgvBuylist").Columns["check_state"].Visible = false;
+            return Ui.Open(list);
+        }
+
+        /// <summary>New want-buy through BuyEdit as the list's 新增 opens it.</summary>
+        static void New(WantBuyMgr.WantBuyList list, string name, string mobile)
+        {
+            SaleSide.Dialog(list, "toolbn_New", edit =>
+            {
+                Ui.Type(edit, "txt_user_name", name);
+                Ui.Type(edit, "txt_user_mobile", mobile);
+                Ui.Get<ComboBox>(edit, "cb_regin").SelectedValue = "340101";
+                Ui.Type(edit, "txt_zone_name", "翡翠湖");
+                Ui.Type(edit, "txt_house_room", "3");
+                Ui.Type(edit, "txt_house_lobby", "2");
+                Ui.Type(edit, "txt_min_total_price", "80");
+                Ui.Type(edit, "txt_max_total_price", "120");
+                Ui.Expect("保存成功", () => SaleSide.Press(edit, "tsb_save"));
+            });
+        }
+
+        [Fact]
+        public void Job07_WantBuyListDetailsReviewFollowRecommendAllotDelete()
+        {
+            SaleSide.LogInAsAgent(server);
+            var all = List("11030101");
+            New(all, "求购甲07", "13700000701");
+            string id = Value("select id from want_buy where user_name = '求购甲07'");
+            Assert.Equal("13900000701", Value("select employee_mobile from want_buy where id = @p0", id));
+
+            var pending = List("11030105");
+            SaleSide.Pick(pending, "dgvBuylist", "id", id);
+            SaleSide.Dialog(pending, "tsb_check", edit => Ui.Expect("保存成功", () => SaleSide.Press(edit, "tsb_save")));
+            Assert.Equal("1", Value("select verify_state from want_buy where id = @p0", id));
+
+            Ui.Type(all, "txt_userName_JS", "求购甲07");
+            Ui.Get<Button>(all, "btnQuery").PerformClick();
+            Assert.Single(Ui.Rows(all, "dgvBuylist", dt => dt.Rows.Count == 1 && dt.Rows[0]["verify_state"].ToString() == "1").Rows);
+            SaleSide.Pick(all, "dgvBuylist", "id", id);
+            Ui.Until(() => Ui.Get<Label>(all, "lb_name").Text.StartsWith("求购甲07"));
+            Assert.Equal("翡翠湖", Ui.Get<Label>(all, "lb_fullname").Text);
+
+            SaleSide.Reload(all, "dgvBuylist", () => SaleSide.Dialog(all, "toolStripButton1", follow =>
+            {
+                Ui.Type(follow, "txtContent", "客户想看学区房");
+                Ui.Expect("保存成功", () => SaleSide.Press(follow, "bnSave"));
+            }));
+            Ui.Until(() => Ui.Get<Panel>(all, "panel2").Controls.Count == 1);
+            Assert.Equal("1", Value("select follow_count from want_buy where id = @p0", id));
+
+            SaleSide.Pick(all, "dgvBuylist", "id", id);
+            SaleSide.Reload(all, "dgvBuylist", () => Ui.Expect("确定推荐吗?", () => SaleSide.Press(all, "toolStripButton13")));
+            Assert.Equal("1", Value("select is_recommand from want_buy where id = @p0", id));
+            Assert.True(Ui.Rows(List("11030103"), "dgvBuylist", dt => dt.Rows.Cast<DataRow>().Any(r => r["id"].ToString() == id)).Rows.Count > 0);
+
+            SaleSide.Pick(all, "dgvBuylist", "id", id);
+            SaleSide.Reload(all, "dgvBuylist", () => SaleSide.Dialog(all, "tsb_Allot", pick =>
+            {
+                SaleSide.Pick(pick, "dgvEmployee", "id", SaleSide.Colleague);
+                Ui.Expect("分配成功", () => SaleSide.Press(pick, "tbtn_Save"));
+            }));
+            Assert.Equal("李同事", Value("select employee_name from want_buy where id = @p0", id));
+
+            var details = Ui.Open(new WantBuyMgr.BuyDetails("求购详情", id, "340101"));
+            Ui.Until(() => Ui.Get<Panel>(details, "panel_Follow").Controls.Count == 1);
+
+            SaleSide.Pick(all, "dgvBuylist", "id", id);
+            Ui.Expect("确定删除吗?", () => SaleSide.Press(all, "tsb_Del"));
+            Assert.Equal("9", Value("select check_state from want_buy where id = @p0", id));
+            var deleted = List("11030106");
+            SaleSide.Pick(deleted, "dgvBuylist", "id", id);
+            Ui.Expect("确定还原吗?", () => SaleSide.Press(deleted, "toolStripButton15"));
+            Assert.Equal("1", Value("select check_state from want_buy where id = @p0", id));
+        }
+    }
+}
