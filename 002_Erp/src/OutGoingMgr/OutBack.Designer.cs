@@ -1680,7 +1680,7 @@ namespace Erp.OutGoingMgr
                             if (control.Name == picName)
                             {
                                 PictureBox control_pb = (PictureBox)control;
-                                control_pb.ImageLocation = Application.StartupPath + "\\Images\\outIco\\" + index + "1.jpg";
+                                control_pb.ImageLocation = (Application.StartupPath + "\\Images\\outIco\\" + index + "1.jpg").Replace('\\', System.IO.Path.DirectorySeparatorChar);
                             }
                         }
                     }
@@ -1694,7 +1694,7 @@ namespace Erp.OutGoingMgr
                             if (control.Name == picName)
                             {
                                 PictureBox control_pb = (PictureBox)control;
-                                control_pb.ImageLocation = Application.StartupPath + "\\Images\\outIco\\" + index + "1.jpg";
+                                control_pb.ImageLocation = (Application.StartupPath + "\\Images\\outIco\\" + index + "1.jpg").Replace('\\', System.IO.Path.DirectorySeparatorChar);
                             }
                         }
                     }
@@ -1797,7 +1797,7 @@ namespace Erp.OutGoingMgr
                                     if (control.Name == picName)
                                     {
                                         PictureBox control_pb = (PictureBox)control;
-                                        control_pb.ImageLocation = Application.StartupPath + "\\Images\\outIco\\" + pb.Name + "2.jpg";
+                                        control_pb.ImageLocation = (Application.StartupPath + "\\Images\\outIco\\" + pb.Name + "2.jpg").Replace('\\', System.IO.Path.DirectorySeparatorChar);
                                     }
                                 }
                             }
@@ -1823,7 +1823,7 @@ namespace Erp.OutGoingMgr
                                     if (control.Name == picName)
                                     {
                                         PictureBox control_pb = (PictureBox)control;
-                                        control_pb.ImageLocation = Application.StartupPath + "\\Images\\outIco\\" + pb.Name + "2.jpg";
+                                        control_pb.ImageLocation = (Application.StartupPath + "\\Images\\outIco\\" + pb.Name + "2.jpg").Replace('\\', System.IO.Path.DirectorySeparatorChar);
                                     }
                                 }
                             }

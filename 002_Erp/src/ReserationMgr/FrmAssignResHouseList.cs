@@ -142,7 +142,7 @@ namespace Erp.ReserationMgr
             InitialGrid();
             ShowLoading(dgvHouseList);
             initialCursor = this.Cursor;
-            images_house.ImageLocation = Application.StartupPath + "\\images\\saleshow_nopic.jpg";
+            images_house.ImageLocation = (Application.StartupPath + "\\images\\saleshow_nopic.jpg").Replace('\\', System.IO.Path.DirectorySeparatorChar);
             dtCity = sysService.GetCityList();
             cmbCity.DisplayMember = "aName";
             cmbCity.ValueMember = "id";
@@ -270,7 +270,7 @@ namespace Erp.ReserationMgr
         }
         public Image GetImage(string path)
         {
-            return Image.FromFile(path);
+            return Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
         }
         //鼠标移动到行背景色变化
         private void dgvHouseList_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
@@ -355,7 +355,7 @@ namespace Erp.ReserationMgr
                 else
                 {
                     ImageIndex = -1;
-                    images_house.ImageLocation = Application.StartupPath + "\\images\\saleshow_nopic.jpg";
+                    images_house.ImageLocation = (Application.StartupPath + "\\images\\saleshow_nopic.jpg").Replace('\\', System.IO.Path.DirectorySeparatorChar);
                 }
 
                 if (!String.IsNullOrEmpty(lb_total_price.Text))
@@ -436,13 +436,13 @@ namespace Erp.ReserationMgr
             Bitmap cursor;
             if (e.X < images_house.Location.X + images_house.Width / 2)
             {
-                cursor = (Bitmap)Image.FromFile(Application.StartupPath + "\\images\\imageBack.png");
+                cursor = (Bitmap)Image.FromFile((Application.StartupPath + "\\images\\imageBack.png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 SetCursor(cursor, new Point(16, 36));
                 Direction = "back";
             }
             else
             {
-                cursor = (Bitmap)Image.FromFile(Application.StartupPath + "\\images\\next.png");
+                cursor = (Bitmap)Image.FromFile((Application.StartupPath + "\\images\\next.png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 SetCursor(cursor, new Point(16, 36));
                 Direction = "next";
             }

@@ -204,7 +204,7 @@ namespace Erp.ReserationMgr
         /// <returns></returns>
         public Image GetImage(string path)
         {
-            Image img = Image.FromFile(path);
+            Image img = Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
             return img;
         }
 

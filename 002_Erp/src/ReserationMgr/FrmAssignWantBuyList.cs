@@ -544,7 +544,7 @@ namespace Erp.ReserationMgr
         }
         public Image GetImage(string path)
         {
-            return Image.FromFile(path);
+            return Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
 
         }
         #endregion

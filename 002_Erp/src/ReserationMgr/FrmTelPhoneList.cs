@@ -208,7 +208,7 @@ namespace Erp.ReserationMgr
  
         public Image GetImage(string path)
         {
-            return Image.FromFile(path);
+            return Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
         }
  
         private void dgvBuylist_CellMouseEnter(object sender, DataGridViewCellEventArgs e)

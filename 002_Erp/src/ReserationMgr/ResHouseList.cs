@@ -87,7 +87,7 @@ namespace Erp.ReserationMgr
             ShowLoading(dgvHouseList);
 
             initialCursor = this.Cursor;
-            images_house.ImageLocation = Application.StartupPath + "\\images\\saleshow_nopic.jpg";
+            images_house.ImageLocation = (Application.StartupPath + "\\images\\saleshow_nopic.jpg").Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             dtCity = sysService.GetCityList();
             this.cmbCity.DisplayMember = "aName";
@@ -276,7 +276,7 @@ namespace Erp.ReserationMgr
         /// <returns></returns>
         public System.Drawing.Image GetImage(string path)
         {
-            return System.Drawing.Image.FromFile(path);
+            return System.Drawing.Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
         }
        
         #region 鼠标点击事件
@@ -390,7 +390,7 @@ namespace Erp.ReserationMgr
                 else
                 {
                     ImageIndex = -1;
-                    images_house.ImageLocation = Application.StartupPath + "\\images\\saleshow_nopic.jpg";
+                    images_house.ImageLocation = (Application.StartupPath + "\\images\\saleshow_nopic.jpg").Replace('\\', System.IO.Path.DirectorySeparatorChar);
                 }
                 if (!string.IsNullOrEmpty(lb_total_price.Text))
                 {
@@ -617,13 +617,13 @@ namespace Erp.ReserationMgr
                 return;
             if (e.X < images_house.Location.X + images_house.Width / 2)
             {
-                Bitmap cursor = (Bitmap)Image.FromFile(Application.StartupPath + "\\images\\imageBack.png");
+                Bitmap cursor = (Bitmap)Image.FromFile((Application.StartupPath + "\\images\\imageBack.png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 SetCursor(cursor, new Point(16, 36));
                 Direction = "back";
             }
             else
             {
-                Bitmap cursor = (Bitmap)Image.FromFile(Application.StartupPath + "\\images\\next.png");
+                Bitmap cursor = (Bitmap)Image.FromFile((Application.StartupPath + "\\images\\next.png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 SetCursor(cursor, new Point(16, 36));
                 Direction = "next";
             }

@@ -284,7 +284,7 @@ namespace Erp.ReserationMgr
         {
             // Image.FromFile keeps the file open for the image's lifetime, and a new image is
             // loaded every time a cell is formatted.
-            return Image.FromFile(path);
+            return Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
         }
 
         #region 页码相关
@@ -353,14 +353,14 @@ namespace Erp.ReserationMgr
             if (e.X < pictureBox2.Location.X + pictureBox2.Width / 2)
             {
                 //向前
-                cur = (Bitmap)Image.FromFile(Application.StartupPath + "\\images\\imageBack.png");
+                cur = (Bitmap)Image.FromFile((Application.StartupPath + "\\images\\imageBack.png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 SetCursor(cur, new Point(16, 36));
                 Direction = "back";
             }
             else
             {
                 //向后
-                cur = (Bitmap)Image.FromFile(Application.StartupPath + "\\images\\next.png");
+                cur = (Bitmap)Image.FromFile((Application.StartupPath + "\\images\\next.png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 SetCursor(cur, new Point(16, 36));
                 Direction = "next";
             }

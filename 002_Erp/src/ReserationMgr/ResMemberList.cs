@@ -200,7 +200,7 @@ namespace Erp.ReserationMgr
         /// <returns>图片</returns>
         public System.Drawing.Image GetImage(string path)
         {
-            System.Drawing.Image img = System.Drawing.Image.FromFile(path);
+            System.Drawing.Image img = System.Drawing.Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
             return img;
         }
         /// <summary>

@@ -313,7 +313,7 @@ namespace Erp.ReserationMgr
         {
             // The image is read from disk on every call, and this method runs each time a status
             // cell is formatted.
-            System.Drawing.Image img = System.Drawing.Image.FromFile(path);
+            System.Drawing.Image img = System.Drawing.Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
 
             return img;
         }

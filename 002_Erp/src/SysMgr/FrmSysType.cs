@@ -118,7 +118,7 @@ namespace Erp.SysMgr
 
         public Image GetImage(string path)
         {
-            return Image.FromFile(path);//根据路径获得图像对象
+            return Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));//根据路径获得图像对象
         }
 
         #region 鼠标移动效果

@@ -679,7 +679,7 @@ namespace Erp.WantBuyMgr
         /// <returns></returns> 
         public Image GetImage(string path)
         {
-            System.Drawing.Image img = System.Drawing.Image.FromFile(path);
+            System.Drawing.Image img = System.Drawing.Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
             return img;
         }
 
@@ -801,13 +801,13 @@ namespace Erp.WantBuyMgr
             if (ImageIndex == -1) return;
             if (e.X < pictureBox2.Location.X + pictureBox2.Width / 2)
             {
-                Bitmap bt = (Bitmap)Image.FromFile(Application.StartupPath + "\\images\\imageBack.png");
+                Bitmap bt = (Bitmap)Image.FromFile((Application.StartupPath + "\\images\\imageBack.png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 SetCursor(bt, new Point(16, 36));
                 Direction = "back";
             }
             else
             {
-                Bitmap bt = (Bitmap)Image.FromFile(Application.StartupPath + "\\images\\next.png");
+                Bitmap bt = (Bitmap)Image.FromFile((Application.StartupPath + "\\images\\next.png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 SetCursor(bt, new Point(16, 36));
                 Direction = "next";
             }

@@ -200,7 +200,7 @@ namespace Erp.ZoneMgr
             // half meaning back and the right half meaning next.
             if (e.X < this.images_house.Location.X + this.images_house.Width / 2)
             {
-                image = (Bitmap)Image.FromFile(Application.StartupPath + "\\images\\imageBack.png");
+                image = (Bitmap)Image.FromFile((Application.StartupPath + "\\images\\imageBack.png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 SetCursor(image, new Point(16, 36));
                 // The direction is only recorded here; images_house_Click reads it to decide which
                 // way to step.
@@ -208,7 +208,7 @@ namespace Erp.ZoneMgr
             }
             else
             {
-                image = (Bitmap)Image.FromFile(Application.StartupPath + "\\images\\next.png");
+                image = (Bitmap)Image.FromFile((Application.StartupPath + "\\images\\next.png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 SetCursor(image, new Point(16, 36));
                 Direction = "next";
             }
