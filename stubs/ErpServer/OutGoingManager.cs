@@ -109,9 +109,11 @@ namespace ErpServer
                     Obj.check_state = "0";
                     Obj.is_read = false;
                     List<FieldInfo> stored = ReserationManager.Stored("look_house", Obj);
-                    var values = new List<object> { Db.Now() };
+                    // a trip not back yet has its return time equal to its start (the screens show 未归)
+                    string now = Db.Now();
+                    var values = new List<object> { now, now };
                     foreach (FieldInfo f in stored) values.Add(ReserationManager.Value(f, Obj));
-                    Obj.id = Db.Insert("look_house", "created_time, " + string.Join(", ", stored.ConvertAll(f => f.Name)), values.ToArray()).ToString();
+                    Obj.id = Db.Insert("look_house", "created_time, return_time, " + string.Join(", ", stored.ConvertAll(f => f.Name)), values.ToArray()).ToString();
                     SavePictures(Obj.id, Obj2);
                     Db.Log(Obj.created_user_name, "外出：" + Obj.id + " " + Obj.contents, "新增");
                     return true;
