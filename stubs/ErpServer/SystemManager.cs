@@ -74,7 +74,8 @@ namespace ErpServer
 
         static DataTable UnChecked(string name, string table, bool wanted, string empId)
         {
-            return Db.Table(name, "select * from " + table + " where check_state = 0 and check_emp_id = @p0" + (wanted ? "" : " and 0"), empId);
+            // the review queue as the service centre's list shows it (ReserationManager)
+            return ReserationManager.Pending(name, table, wanted ? empId : null);
         }
 
         [WebMethod]
