@@ -48,7 +48,8 @@ namespace ErpServer
         {
             var ds = new DataSet();
             ds.Tables.Add(Db.Table("Region", "select id, aName from area where cityId = @p0 order by sortId", cityId));
-            ds.Tables.Add(Db.Table("AllStore", "select id, aName, parentId, cityId from org where status = '1' order by sortId"));
+            // store ids as text, as the screens compare them with their "-1" placeholder and LoginInfo.OrgId
+            ds.Tables.Add(Db.Table("AllStore", "select cast(id as text) id, aName, parentId, cityId from org where status = '1' order by sortId"));
             ds.Tables.Add(Db.Table("SysType", "select ID as Id, type_name, base_type, be_part_of, sort from sys_type order by sort"));
             ds.Tables.Add(Db.Table("SMSTemplate", "select id, smsType, isSuccess, isOnline, title, cityId, content from sms_template"));
             return ds;
