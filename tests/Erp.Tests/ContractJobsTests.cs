@@ -59,6 +59,7 @@ namespace Erp.Tests
                 Ui.Get<DateTimePicker>(edit, "txt_appoint_repayTime").Value = DateTime.Today.AddDays(-1);
                 Ui.Get<DateTimePicker>(edit, "txt_appoint_transferTime").Value = DateTime.Today.AddDays(10);
                 SaleSide.Press(edit, "btn_nextStep");
+                if (edit.DialogResult != DialogResult.OK) edit.Close();   // refused: the form stays open with what was typed
             });
         }
 
@@ -86,6 +87,19 @@ namespace Erp.Tests
 
             SaleSide.Reload(list, "dgvcontract", () => SaleSide.Press(list, "tsb_removeContract"));
             Assert.Equal("0", Value("select operation from contract where archivesNum = 'HT18'"));
+        }
+
+        [Fact]
+        public void ContractWithTakenArchiveNumberOrNoSaleHouseIsRefused()
+        {
+            HouseOwnerAndBuyer("19");
+            New(List(), "19", "HT19");
+            Ui.Expect("保存失败!", () => New(List(), "19", "HT19"));
+            Assert.Single(server.Query("select * from contract where archivesNum = 'HT19'").Rows);
+            var contract = ServiceFactory.ContractService;
+            Assert.False(contract.SaveContract(new Erp.ContractManagerSrv.Contract { archivesNum = "HT19b", houseID = "no-such-house" }));
+            Assert.False(ServiceFactory.WantBuyService.RemoveContract("no-such-contract", "admin", "0"));
+            Assert.Equal(0, ServiceFactory.WantBuyService.UrgentContract("no-such-contract", "admin"));
         }
     }
 }

@@ -125,5 +125,54 @@ namespace Erp.Tests
             Assert.Single(ServiceFactory.OutGoingService.GetLookHousePictureByID(id));
             Assert.True(SaleSide.Pick(List("11040501"), "dgvOutList", "created_user_name", "李同事") != null);
         }
+
+        /// <summary>An errand (其他事项) through FrmOutDetails.</summary>
+        static void NewErrand(FrmBase list, string place)
+        {
+            SaleSide.Dialog(list, "toolbn_New", details =>
+            {
+                Ui.Get<RadioButton>(details, "rbtn_other").Checked = true;
+                Ui.Type(details, "txtToAddress", place);
+                Ui.Type(details, "txtPerson", "王主任");
+                Ui.Type(details, "txtContent", "过户");
+                Ui.Expect("新增外出成功", () => SaleSide.Press(details, "btn_save"));
+            });
+        }
+
+        [Fact]
+        public void CancelledTripCannotBeReturnedOrReviewed()
+        {
+            var errands = List("11040601");
+            SaleSide.Reload(errands, "dgvOutList", () => NewErrand(errands, "房产局"));
+            string id = SaleSide.Pick(errands, "dgvOutList", "contents", "管理员去房产局,找王主任,办理过户相关事项。")["id"].ToString();
+            Ui.Expect("外出还未返回,您不能审核！", () => SaleSide.Press(errands, "btnCheck"));
+            LookHouse trip = ServiceFactory.OutGoingService.GetLookHouseById(id);
+            trip.check_state = "1";
+            Assert.False(ServiceFactory.OutGoingService.SaveLookHouse(trip, new LookHousePicture[0], "check"));
+
+            SaleSide.Reload(errands, "dgvOutList", () => Ui.Expect("您确认取消此次外出记录吗?", () => SaleSide.Press(errands, "btnCancle")));
+            Assert.Equal("已取消", SaleSide.Pick(errands, "dgvOutList", "id", id)["return_type"].ToString());
+            Ui.Expect("您已经取消返回，无须返回", () => SaleSide.Press(errands, "btnBack"));
+            trip = ServiceFactory.OutGoingService.GetLookHouseById(id);
+            trip.house_comment = "回来了";
+            Assert.False(ServiceFactory.OutGoingService.SaveLookHouse(trip, new LookHousePicture[0], "back"));
+            Assert.False(ServiceFactory.OutGoingService.CancelLookHouseById("2", id));
+        }
+
+        [Fact]
+        public void OwnTripIsNotReadByItsAgentNorListedAmongJuniors()
+        {
+            var errands = List("11040601");
+            SaleSide.Reload(errands, "dgvOutList", () => NewErrand(errands, "银行"));
+            string id = SaleSide.Pick(errands, "dgvOutList", "contents", "管理员去银行,找王主任,办理过户相关事项。")["id"].ToString();
+            LookHouse trip = ServiceFactory.OutGoingService.GetLookHouseById(id);
+            trip.is_read = true;
+            trip.read_contents = "未审先阅";
+            Assert.False(ServiceFactory.OutGoingService.SaveLookHouse(trip, null, "read"));
+            // returned and reviewed (job 8 does both through their screens)
+            server.Execute("update look_house set return_type = '1', check_state = '1' where id = @p0", id);
+            Ui.Expect("自己填写的外出记录，本人不能批阅。请找上级领导批阅此条记录！", () => SaleSide.Press(errands, "btnRead"));
+            Assert.DoesNotContain(Ui.Rows(List("11040302"), "dgvOutList").Rows.Cast<DataRow>(), r => r["id"].ToString() == id);
+        }
     }
 }

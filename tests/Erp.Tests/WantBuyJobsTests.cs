@@ -162,5 +162,47 @@ namespace Erp.Tests
             Ui.Expect("确定还原吗?", () => SaleSide.Press(deleted, "toolStripButton15"));
             Assert.Equal("1", Value("select check_state from want_buy where id = @p0", id));
         }
+
+        /// <summary>A want-buy saved through the service as BuyEdit saves it (by the admin, in 蜀山区).</summary>
+        string Saved(string name, string mobile)
+        {
+            var buy = new Erp.WantBuyManagerSrv.WantBuy { user_name = name, user_mobile = mobile, regin_id = "340101", employee_id = Program.LoginInfo.EmpId,
+                created_userid = Program.LoginInfo.EmpId, min_total_price = 50, max_total_price = 90 };
+            Assert.True(ServiceFactory.WantBuyService.SaveBuy(buy, "add", Program.LoginInfo.UserName));
+            return Value("select id from want_buy where user_name = @p0", name);
+        }
+
+        [Fact]
+        public void EachMenuListsTheWantBuysOfItsState()
+        {
+            var buy = ServiceFactory.WantBuyService;
+            string bought = Saved("成交客户07", "13700000711"), stopped = Saved("暂停客户07", "13700000712"), deleted = Saved("删除客户07", "13700000713");
+            Assert.True(ServiceFactory.WantBuyFollowService.SaveFollow(bought, "2", "已买到房", "340101", "蜀山区", "1", "管理员", "1", "总部", "admin"));
+            Assert.True(ServiceFactory.WantBuyFollowService.SaveFollow(stopped, "3", "暂不买了", "340101", "蜀山区", "1", "管理员", "1", "总部", "admin"));
+            Assert.True(buy.DeleteWantBuy(deleted, "admin"));
+            foreach (var menu in new[] { new[] { "11030107", bought }, new[] { "11030108", stopped }, new[] { "11030106", deleted } })
+            {
+                DataTable rows = Ui.Rows(List(menu[0]), "dgvBuylist", dt => dt.Rows.Cast<DataRow>().Any(r => r["id"].ToString() == menu[1]));
+                Assert.All(new[] { bought, stopped, deleted }.Where(id => id != menu[1]), id => Assert.DoesNotContain(rows.Rows.Cast<DataRow>(), r => r["id"].ToString() == id));
+            }
+            Assert.DoesNotContain(Ui.Rows(List("11030101"), "dgvBuylist").Rows.Cast<DataRow>(), r => r["id"].ToString() == deleted);
+        }
+
+        [Fact]
+        public void StateChangesAlreadyDoneOrOnMissingItemsAreRefused()
+        {
+            var buy = ServiceFactory.WantBuyService;
+            string id = Saved("规则客户07", "13700000721");
+            Assert.False(buy.UnCommWantBuy(id, "admin"));
+            Assert.True(buy.CommWantBuy(id, "admin"));
+            Assert.False(buy.CommWantBuy(id, "admin"));
+            Assert.False(buy.UnDeleteWantBuy(id, "admin"));
+            Assert.True(buy.DeleteWantBuy(id, "admin"));
+            Assert.False(buy.DeleteWantBuy(id, "admin"));
+            Assert.False(ServiceFactory.WantBuyFollowService.SaveFollow(id, "1", "删除后跟进", "", "", "1", "管理员", "1", "总部", "admin"));
+            Assert.False(buy.SaveAllot(id, "", "no-such-employee", 1, "admin"));
+            Assert.False(buy.SaveBuy(new Erp.WantBuyManagerSrv.WantBuy { user_name = "无电话" }, "add", "admin"));
+            Assert.False(buy.SaveBuy(new Erp.WantBuyManagerSrv.WantBuy { id = "no-such-id", user_name = "无此求购", user_mobile = "13700000722" }, "edit", "admin"));
+        }
     }
 }
