@@ -124,6 +124,58 @@ namespace ErpServer
         [XmlElement(IsNullable = true)] public DateTime? created_time;
         public string created_name;
     }
+
+    [XmlType(Namespace = "http://tempuri.org/")]
+    public class ZoneFollow
+    {
+        public string zoneId, followId, follower, contents;
+        [XmlElement(IsNullable = true)] public DateTime? followDate;
+        [XmlElement(IsNullable = true)] public long? areaId;
+        public string areaName;
+        [XmlElement(IsNullable = true)] public long? departId;
+        public string departName;
+    }
+
+    [XmlType(Namespace = "http://tempuri.org/")]
+    public class ZonePicture
+    {
+        public string id, zoneId, bigPicPath, smallPicPath, createdId;
+        [XmlElement(IsNullable = true)] public DateTime? createdTime;
+        public string checkerId;
+        [XmlElement(IsNullable = true)] public DateTime? checkTime;
+        public string zonePicType;
+        [XmlElement(IsNullable = true)] public bool? isCheck;
+        [XmlElement(IsNullable = true)] public int? IsFirst;
+    }
+}
+
+// The sale-house follow-up classes of HouseFollowManager, apart from the service centre's classes of the same names.
+namespace ErpServer.HouseFollow
+{
+    [XmlType(Namespace = "http://tempuri.org/")]
+    public class SaleHouseFollow
+    {
+        public string id, houseId, followId, follower, contents;
+        [XmlElement(IsNullable = true)] public DateTime? followDate;
+        public string check_state, checker;
+        [XmlElement(IsNullable = true)] public DateTime? checkDate;
+        public string advice;
+        [XmlElement(IsNullable = true)] public long? areaId;
+        public string areaName;
+        [XmlElement(IsNullable = true)] public long? departId;
+        public string departName, pre_check_state;
+    }
+
+    [XmlType(Namespace = "http://tempuri.org/")]
+    public class Follow_picture
+    {
+        public string id, followId, houseId, pictureFileName;
+        [XmlElement(IsNullable = true)] public DateTime? createDate;
+        public string creator, pictureType, checker;
+        [XmlElement(IsNullable = true)] public DateTime? checkDate;
+        public bool is_check;
+        [XmlElement(IsNullable = true)] public int? IsFirst;
+    }
 }
 
 // The field-trip and contract classes of OutGoingManager and ContractManager.
