@@ -909,7 +909,6 @@ namespace Erp.WantBuyMgr
 			this.toolStripButton9.Size = new global::System.Drawing.Size(49, 22);
 			this.toolStripButton9.Tag = "修改";
 			this.toolStripButton9.Text = "修改";
-			this.toolStripButton9.Visible = false;
 			this.toolStripButton9.Click += new global::System.EventHandler(this.tsbEdit_Click);
 			this.tsb_check.Image = global::Erp.Properties.Resources.People;
 			this.tsb_check.ImageTransparentColor = global::System.Drawing.Color.Magenta;
@@ -931,14 +930,12 @@ namespace Erp.WantBuyMgr
 			this.toolStripButton13.Size = new global::System.Drawing.Size(49, 22);
 			this.toolStripButton13.Tag = "推荐";
 			this.toolStripButton13.Text = "推荐";
-			this.toolStripButton13.Visible = false;
 			this.toolStripButton13.Click += new global::System.EventHandler(this.toolStripButton13_Click);
 			this.toolStripButton14.ImageTransparentColor = global::System.Drawing.Color.Magenta;
 			this.toolStripButton14.Name = "toolStripButton14";
 			this.toolStripButton14.Size = new global::System.Drawing.Size(73, 22);
 			this.toolStripButton14.Tag = "取消推荐";
 			this.toolStripButton14.Text = "取消推荐";
-			this.toolStripButton14.Visible = false;
 			this.toolStripButton14.Click += new global::System.EventHandler(this.toolStripButton14_Click);
 			this.toolStripButton15.ImageTransparentColor = global::System.Drawing.Color.Magenta;
 			this.toolStripButton15.Name = "toolStripButton15";
