@@ -45,10 +45,20 @@ namespace Erp.Tests
             });
             server.ErrorDataReceived += (s, e) => { if (e.Data != null) Console.Error.WriteLine("ErpServer: " + e.Data); };
             server.BeginErrorReadLine();
-            string line = server.StandardOutput.ReadLine();
-            if (line == null || !line.Contains("listening")) throw new InvalidOperationException("ERP server stand-in did not start: " + line);
-            server.OutputDataReceived += (s, e) => { };
-            server.BeginOutputReadLine();
+            // the first line says it listens; the rest is drained
+            string first = null;
+            var ready = new ManualResetEvent(false);
+            new Thread(() =>
+            {
+                string line;
+                while ((line = server.StandardOutput.ReadLine()) != null) if (first == null) { first = line; ready.Set(); }
+                ready.Set();
+            }) { IsBackground = true }.Start();
+            if (!ready.WaitOne(60000) || first == null || !first.Contains("listening"))
+            {
+                Dispose();
+                throw new InvalidOperationException("ERP server stand-in did not start: " + first);
+            }
 
             string baseUrl = "http://127.0.0.1:" + Port + "/";
             var settings = Erp.Properties.Settings.Default;

@@ -143,10 +143,17 @@ namespace Erp.Tests
         {
             server.Execute("insert into reservation (id, check_state, check_emp_id) values ('job02', 0, @p0)", Program.LoginInfo.EmpId);
             var main = Ui.Open(new FrmMain());
-            var bar = Ui.Get<Control>(main, "bar1");
-            Ui.Until(() => bar.Controls.Cast<Control>().Any(c => c.Text == "您有新预约需要审核！"));
+            // the timer's poll reads the review queues the user may see (the alert links then need hot.gif
+            // beside the running exe, which the test host is not)
+            Ui.Until(() => Ui.Field(main, "dssource") is DataSet ds && ds.Tables["UnCheckReservationData"].Rows.Count == 1);
+            Assert.Empty(((DataSet)Ui.Field(main, "dssource")).Tables["UnCheckHouseData"].Rows);
             var menu = Ui.Get<MenuStrip>(main, "menuStrip1");
             Assert.Contains(menu.Items.Cast<ToolStripItem>(), i => i.Text == "系统管理" && i.Visible);
+            // closing stops the poll timer; the agent the window started keeps a socket open until stopped
+            Program.expectExit = true;
+            main.Close();
+            Program.expectExit = false;
+            Program.agentx.Stop();
         }
 
         [Fact]
@@ -171,9 +178,9 @@ namespace Erp.Tests
             DataTable rows = Ui.Rows(list, "dgvSummaryList", dt => Has(dt, "content", "今日带看两组"));
             string id = rows.Rows.Cast<DataRow>().First(r => r["content"].ToString() == "今日带看两组")["id"].ToString();
             var check = Ui.Open(new OAMgr.SummaryMgr.SummaryDetail("审批日志", "check", id, "day"));
-            Ui.Get<Control>(check, "cbo_grade").Text = "优";
-            Ui.Click(check, "toolbn_Check");
-            Ui.Until(() => server.Query("select grade from summary where ID = @p0", id).Rows[0][0].ToString() == "优");
+            Ui.Get<ComboBox>(check, "cbo_grade").SelectedIndex = 0;
+            Ui.Expect("审批成功!", () => Ui.Click(check, "toolbn_Check"));
+            Assert.Equal("已审批", server.Query("select operate from summary where ID = @p0", id).Rows[0][0]);
         }
 
         [Fact]
