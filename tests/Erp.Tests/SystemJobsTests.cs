@@ -89,6 +89,10 @@ namespace Erp.Tests
         }
 
         public static T Get<T>(object form, string name) { return (T)Field(form, name); }
+        public static void Call(object form, string method, params object[] args)
+        {
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(form, args);
+        }
         public static void Click(object form, string button) { Get<ToolStripItem>(form, button).PerformClick(); Application.DoEvents(); }
         public static void Type(object form, string box, string text) { Get<Control>(form, box).Text = text; }
 
@@ -288,8 +292,25 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void Job27_PageManagementTitle()
+        public void Job27_FrontPageMemberAndPageTitle()
         {
+            server.Execute("insert into member (id, fullName, mobile, register_time) values ('m27', '李四', '13900000027', '2026-01-03 08:00:00')");
+            var edit = Ui.Open(new indexOp.FrmEdit());
+            Ui.Rows(edit, "dgvIndexList");
+            // the member picker: tick 李四 as a click on its row does, then 确定
+            Action<Form> pick = null;
+            pick = f =>
+            {
+                var grid = Ui.Get<DataGridView>(f, "dgvBuylist");
+                int row = grid.DataSource is DataTable dt ? dt.Rows.IndexOf(dt.Rows.Cast<DataRow>().FirstOrDefault(r => r["id"].ToString() == "m27")) : -1;
+                if (row < 0) { f.BeginInvoke(new Action(() => { Thread.Sleep(20); pick(f); })); return; }
+                Ui.Call(f, "dgvBuylist_CellContentClick", grid, new DataGridViewCellEventArgs(0, row));
+                Ui.Click(f, "tbtn_Save");
+            };
+            Ui.OnDialog = pick;
+            Ui.Click(edit, "toolbn_Member");
+            Assert.True(Has(Ui.Rows(edit, "dgvIndexList", dt => Has(dt, "itemId", "m27")), "itemName", "李四"));
+
             var frm = Ui.Open(new pageManage.FrmManage());
             Ui.Rows(frm, "dgvTitle");
             Ui.Type(frm, "txt_title", "热门楼盘");
