@@ -650,7 +650,7 @@ namespace ErpServer
                 + " from zone z left join area a on a.id = z.reginId where z.fullname = @p0 order by z.createTime", zoneName);
         }
 
-        /// <summary>Moves the houses of the merged zones to the kept one and deletes the merged zones.</summary>
+        /// <summary>Moves the houses, follow-ups and pictures of the merged zones to the kept one and deletes the merged zones.</summary>
         [WebMethod]
         public bool MergeZone(string zoneId, string mergeIds, string userName)
         {
@@ -658,6 +658,9 @@ namespace ErpServer
             string ids = Db.In(mergeIds, args);
             if (args.Count == 1 || Db.Row("select zoneID from zone where zoneID = @p0", zoneId) == null) return false;
             Db.Execute("update sale_house set zone_id = @p0 where zone_id in " + ids, args.ToArray());
+            Db.Execute("update rent_house set zone_id = @p0 where zone_id in " + ids, args.ToArray());
+            Db.Execute("update zone_follow set zoneId = @p0 where zoneId in " + ids, args.ToArray());
+            Db.Execute("update zone_picture set zoneId = @p0 where zoneId in " + ids, args.ToArray());
             Db.Execute("delete from zone where zoneID in " + ids + " and zoneID <> @p0", args.ToArray());
             Db.Log(userName, "合并小区：" + mergeIds + " 到 " + zoneId, "合并");
             return true;

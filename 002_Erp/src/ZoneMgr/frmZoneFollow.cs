@@ -148,7 +148,7 @@ namespace Erp.ZoneMgr
             // local compressed file. Image.FromFile keeps that file locked while the image is in
             // use.
             this.imageList1.Images.Add(uploadFileName,
-                Image.FromFile((GetImage(uploadFileName, serverUrl))));
+                Image.FromFile((GetImage(uploadFileName, serverUrl)).Replace('\\', Path.DirectorySeparatorChar)));
             //添加图片到listview
             this.listView1.Items.Add(uploadFileName, listView1.LargeImageList.Images.Count - 1);
             this.listView1.Items[listView1.Items.Count - 1].Tag = uploadFileName;
