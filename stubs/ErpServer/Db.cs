@@ -47,6 +47,8 @@ namespace ErpServer
                     {
                         var values = new object[reader.FieldCount];
                         reader.GetValues(values);
+                        // Mono.Data.Sqlite hands REAL columns out as float (1.8 becomes 1.7999999523): take them as double
+                        for (int i = 0; i < values.Length; i++) if (values[i] is float) values[i] = reader.GetDouble(i);
                         rows.Add(values);
                     }
                     for (int i = 0; i < reader.FieldCount; i++)

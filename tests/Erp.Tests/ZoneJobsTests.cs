@@ -32,7 +32,7 @@ namespace Erp.Tests
         void Zone(string id, string name)
         {
             server.Execute("insert into zone (zoneID, fullname, fullOtherName, address, reginId, depId, developer, propertyCompany, finishYear,"
-                + " managementCost, xpoint, ypoint, remark, createTime) values (@p0, @p1, '别名', '长江西路1号', '340101', '1', '万科', '万科物业', 2010, 1.5,"
+                + " managementCost, xpoint, ypoint, remark, createTime) values (@p0, @p1, '别名', '长江西路1号', '340101', '1', '万科', '万科物业', 2010, 1.8,"
                 + " 117.2, 31.8, '近地铁', '2026-01-03 09:00:00')", id, name);
         }
 
@@ -56,6 +56,7 @@ namespace Erp.Tests
             var details = Ui.Open(new ZoneMgr.FrmZoneDetailsShow("小区详情-" + zone["fullname"], zone["zoneID"].ToString()));
             Assert.Equal("J17家园", Ui.Get<Control>(details, "txt_fullname").Text);
             Assert.Equal("万科物业", Ui.Get<Control>(details, "txt_propertyCompany").Text);
+            Assert.Equal("1.8", Ui.Get<Control>(details, "txt_managementCost").Text);
             Assert.Equal("j17h", ((DataTable)Ui.Get<DataGridView>(details, "dgvhouselistByZone").DataSource).Rows.Cast<DataRow>().Single()["id"]);
             Assert.Empty(Follows(details));
 
