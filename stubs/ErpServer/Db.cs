@@ -181,14 +181,12 @@ namespace ErpServer
         static readonly Regex dateLike = new Regex(@"^\d{1,4}[-/.]\d{1,2}[-/.]\d{1,4}");
 
         /// <summary>The one place where the T-SQL idioms of the client's where clauses become SQLite:
-        /// Convert(DateTime, x), getdate(), isnull(, bit compared with 'true'/'false', and date literals in the
-        /// client's culture (stored dates are yyyy-MM-dd HH:mm:ss text).</summary>
+        /// Convert(DateTime, x), bit compared with 'true'/'false', and date literals in the client's culture
+        /// (stored dates are yyyy-MM-dd HH:mm:ss text).</summary>
         public static string Tsql(string sql)
         {
             if (string.IsNullOrEmpty(sql)) return sql;
             sql = convertDate.Replace(sql, "$1");
-            sql = Regex.Replace(sql, @"getdate\s*\(\s*\)", "datetime('now','localtime')", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\bisnull\s*\(", "ifnull(", RegexOptions.IgnoreCase);
             return literal.Replace(sql, m =>
             {
                 string v = m.Groups[1].Value;
