@@ -731,9 +731,10 @@ namespace ErpServer
         static bool Claim(string table, string empId)
         {
             if (string.IsNullOrEmpty(empId)) return false;
-            string time = table == "member" ? "" : ", check_add_time = @p1";
-            return Db.Execute("update " + table + " set check_emp_id = @p0" + time + " where id in (select id from " + table + " where " + Waiting(table)
-                + " and ifnull(check_emp_id, '') = '' order by created_time limit " + Db.PageSize + ")", empId, Db.Now()) > 0;
+            bool member = table == "member";
+            return Db.Execute("update " + table + " set check_emp_id = @p0" + (member ? "" : ", check_add_time = @p1") + " where id in (select id from " + table
+                + " where " + Waiting(table) + " and ifnull(check_emp_id, '') = '' order by " + (member ? "register_time" : "created_time")
+                + " limit " + Db.PageSize + ")", empId, Db.Now()) > 0;
         }
 
         /// <summary>Gives the items (ids as a comma list) to another customer-service employee.</summary>

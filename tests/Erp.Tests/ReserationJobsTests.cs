@@ -69,12 +69,12 @@ namespace Erp.Tests
         [Fact]
         public void Job09_MyReservationsListAndSearch()
         {
-            House("h09", "job09苑", 1);
+            House("ch09", "job09苑", 1);
             server.Execute("insert into reservation (id, orderType, house_id, employee_id, employee_name, buy_user_name, buy_user_tel, reservation_time, cityId, created_time)"
-                + " values ('r09a', '客户预约', 'h09', @p0, '管理员', '王九', '13700000009', @p1, '3401', @p1), ('r09b', '客户预约', 'h09', @p0, '管理员', '李九', '13700000019', @p1, '3401', @p1)",
+                + " values ('cr09a', '客户预约', 'ch09', @p0, '管理员', '王九', '13700000009', @p1, '3401', @p1), ('cr09b', '客户预约', 'ch09', @p0, '管理员', '李九', '13700000019', @p1, '3401', @p1)",
                 Program.LoginInfo.EmpId, Now(1));
             var frm = Open(new ReserationMgr.MyReserationList(), "11040201", "预约管理-我的预约", "dgvReslist", null);
-            DataRow row = Pick(frm, "dgvReslist", "id", "r09a");
+            DataRow row = Pick(frm, "dgvReslist", "id", "cr09a");
             Assert.Equal("job09苑3301", row["houseName"].ToString());
 
             Ui.Type(frm, "txt_buyuserName", "王九");
@@ -82,16 +82,16 @@ namespace Erp.Tests
             Ui.Get<DateTimePicker>(frm, "di_end").Value = DateTime.Today.AddDays(2);
             Ui.Get<Button>(frm, "btnQuery").PerformClick();
             DataTable rows = Ui.Rows(frm, "dgvReslist", dt => dt.Rows.Count == 1);
-            Assert.Equal("r09a", rows.Rows[0]["id"].ToString());
+            Assert.Equal("cr09a", rows.Rows[0]["id"].ToString());
         }
 
         [Fact]
         public void Job10_ServiceCentreHousesReviewStateDeleteUndo()
         {
-            House("h10", "job10花园", 0);
+            House("ch10", "job10花园", 0);
             var pending = Open(new ReserationMgr.ResHouseList(), "11060102", "客服中心-房源管理-待审列表", "dgvHouseList");
-            Pick(pending, "dgvHouseList", "id", "h10");
-            Assert.Equal(Program.LoginInfo.EmpId, Value("select check_emp_id from sale_house where id = 'h10'"));
+            Pick(pending, "dgvHouseList", "id", "ch10");
+            Assert.Equal(Program.LoginInfo.EmpId, Value("select check_emp_id from sale_house where id = 'ch10'"));
             Ui.OnDialog = edit =>
             {
                 Ui.Type(edit, "txt_price", "1.3");
@@ -99,22 +99,304 @@ namespace Erp.Tests
                 Done(edit);
             };
             Ui.Click(pending, "btn_check");
-            Ui.Until(() => Value("select verify_state from sale_house where id = 'h10'") == "1");
-            Assert.Equal("管理员", Value("select check_name from sale_house where id = 'h10'"));
-            Assert.Equal("1.3", Value("select price from sale_house where id = 'h10'"));
+            Ui.Until(() => Value("select verify_state from sale_house where id = 'ch10'") == "1");
+            Assert.Equal("管理员", Value("select check_name from sale_house where id = 'ch10'"));
+            Assert.Equal("1.3", Value("select price from sale_house where id = 'ch10'"));
 
             var list = Open(new ReserationMgr.ResHouseList(), "11060101", "客服中心-房源管理-房源列表", "dgvHouseList");
-            Pick(list, "dgvHouseList", "id", "h10");
-            Ui.Expect("标记无效成功", () => Ui.Click(list, "tsb_state"));
-            Assert.Equal("4", Value("select check_state from sale_house where id = 'h10'"));
-            Pick(list, "dgvHouseList", "id", "h10");
-            Ui.Expect("删除成功", () => Ui.Click(list, "btn_Del"));
-            Pick(list, "dgvHouseList", "id", "h10");
-            Ui.Expect("还原删除成功", () => Ui.Click(list, "btn_Undo"));
-            Assert.Equal("1", Value("select check_state from sale_house where id = 'h10'"));
-            Pick(list, "dgvHouseList", "id", "h10");
-            Ui.Expect("反审成功", () => Ui.Click(list, "tsb_reverse"));
-            Assert.Equal("0", Value("select verify_state from sale_house where id = 'h10'"));
+            Pick(list, "dgvHouseList", "id", "ch10");
+            Reload(list, "dgvHouseList", () => Expect("标记无效成功", () => Ui.Click(list, "tsb_state")));
+            Assert.Equal("4", Value("select check_state from sale_house where id = 'ch10'"));
+            Pick(list, "dgvHouseList", "id", "ch10");
+            Reload(list, "dgvHouseList", () => Expect("删除成功", () => Ui.Click(list, "btn_Del")));
+            Pick(list, "dgvHouseList", "id", "ch10");
+            Reload(list, "dgvHouseList", () => Expect("还原删除成功", () => Ui.Click(list, "btn_Undo")));
+            Assert.Equal("1", Value("select check_state from sale_house where id = 'ch10'"));
+            Pick(list, "dgvHouseList", "id", "ch10");
+            Expect("反审成功", () => Ui.Click(list, "tsb_reverse"));
+            Assert.Equal("0", Value("select verify_state from sale_house where id = 'ch10'"));
+        }
+            void Member(string id, string name, string mobile, string state = "1", string source = "网站")
+        {
+            server.Execute("insert into member (id, userName, fullName, sex, mobile, user_type, user_source, user_state, register_time)"
+                + " values (@p0, @p2, @p1, '男', @p2, '买家', @p3, @p4, @p5)", id, name, mobile, source, state, Now());
+        }
+
+        void WantBuy(string id, string memberId, string name, string mobile, int verify)
+        {
+            server.Execute("insert into want_buy (id, cityId, userId, user_name, user_mobile, regin_id, regin_name, zone_name, house_room, house_lobby,"
+                + " min_total_price, max_total_price, house_min_area, house_max_area, sourceFrom, created_userid, created_name, check_state, verify_state, created_time)"
+                + " values (@p0, '3401', @p1, @p2, @p3, '340101', '蜀山区', '翡翠湖', 3, 2, 80, 120, 90, 130, 'ERP', @p5, '管理员', '1', @p4, @p6)",
+                id, memberId, name, mobile, verify, Program.LoginInfo.EmpId, Now());
+        }
+
+        void Reservation(string id, string houseId, string buyer, string time, int state = 0)
+        {
+            server.Execute("insert into reservation (id, orderType, house_id, sale_user_id, buy_user_id, sale_user_name, sale_user_tel, buy_user_name, buy_user_tel,"
+                + " employee_id, employee_name, employee_tel, reservation_time, reservation_address, source, contents, check_state, cityId, created_time)"
+                + " values (@p0, '客户预约', @p1, 'cm11s', 'cm11b', '赵业主', '13600000011', @p2, '13700000011', @p3, '管理员', '13900000001', @p4, '长江西路1号',"
+                + " '网站', '看房', @p5, '3401', @p6)", id, houseId, buyer, Program.LoginInfo.EmpId, time, state, Now());
+        }
+
+        /// <summary>Ui.Expect, telling the messages shown instead when the expected one does not come.</summary>
+        static void Expect(string message, Action action)
+        {
+            try { Ui.Expect(message, action); }
+            catch (TimeoutException)
+            {
+                var shown = (System.Collections.Generic.List<string>)typeof(Ui).GetField("messages", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                lock (shown) throw new Exception("expected \"" + message + "\", shown: " + string.Join(" | ", shown.Skip(Math.Max(0, shown.Count - 5))));
+            }
+        }
+
+        static void Choose(object form, string combo, string text)
+        {
+            ComboBox c = Ui.Get<ComboBox>(form, combo);
+            c.SelectedIndex = c.FindStringExact(text);
+        }
+
+        /// <summary>Runs the action and waits until the screen has bound the grid afresh.</summary>
+        static DataTable Reload(object form, string grid, Action action)
+        {
+            DataGridView g = Ui.Get<DataGridView>(form, grid);
+            object before = g.DataSource;
+            action();
+            Ui.Until(() => g.DataSource is DataTable && g.DataSource != before);
+            return (DataTable)g.DataSource;
+        }
+
+        [Fact]
+        public void Job11_ReservationsReviewFollowFailCancelDelete()
+        {
+            House("ch11", "job11园", 1);
+            Member("cm11s", "赵业主", "13600000011");
+            Member("cm11b", "钱客户", "13700000011");
+            Reservation("cr11", "ch11", "钱客户", Now(1));
+            Reservation("cr11f", "ch11", "孙客户", Now(1), 1);
+            var pending = Open(new ReserationMgr.ReserationList(), "11060202", "客服中心-预约管理-待审预约", "dgvReslist", null);
+            Pick(pending, "dgvReslist", "id", "cr11");
+            Assert.Equal(Program.LoginInfo.EmpId, Value("select check_emp_id from reservation where id = 'cr11'"));
+            Ui.OnDialog = details =>
+            {
+                Ui.OnDialog = sms => sms.Close();
+                Ui.Click(details, "tsb_save");
+                Ui.OnDialog = follow =>
+                {
+                    Ui.Type(follow, "txtContent", "客户改约后天");
+                    Ui.Get<DateTimePicker>(follow, "dtp_time").Value = DateTime.Today.AddDays(2).AddHours(10);
+                    Ui.Click(follow, "bnSave");
+                };
+                Ui.Click(details, "toolbn_writefollowup");
+                Done(details);
+            };
+            Ui.Click(pending, "tsb_check");
+            Assert.Equal("True", Value("select is_effect from reservation where id = 'cr11'"));
+            Assert.Equal("管理员", Value("select check_admin from reservation where id = 'cr11'"));
+            Assert.Equal("客户改约后天", Value("select contents from reservation_follow where reservationId = 'cr11'"));
+            Assert.Equal(DateTime.Today.AddDays(2).AddHours(10), server.Query("select delay_time from reservation where id = 'cr11'").Rows[0][0]);
+
+            var list = Open(new ReserationMgr.ReserationList(), "11060201", "客服中心-预约管理-预约列表", "dgvReslist", null);
+            Pick(list, "dgvReslist", "id", "cr11f");
+            Ui.OnDialog = fail =>
+            {
+                Ui.Type(fail, "txt_content", "业主出差");
+                Ui.Click(fail, "bnSave");
+            };
+            Reload(list, "dgvReslist", () => Ui.Click(list, "tsb_fail"));
+            Assert.Equal("2", Value("select check_state from reservation where id = 'cr11f'"));
+            Assert.Equal("业主出差", Value("select suggest from reservation where id = 'cr11f'"));
+            Pick(list, "dgvReslist", "id", "cr11f");
+            Reload(list, "dgvReslist", () => Expect("取消预约成功", () => Ui.Click(list, "tsb_setstate")));
+            Assert.Equal("9", Value("select check_state from reservation where id = 'cr11f'"));
+            Pick(list, "dgvReslist", "id", "cr11f");
+            Expect("删除成功", () => Ui.Click(list, "tsb_Del"));
+            Assert.Empty(server.Query("select * from reservation where id = 'cr11f'").Rows);
+        }
+
+        [Fact]
+        public void Job12_ServiceCentreWantBuyFollowInvalidDeleteUndo()
+        {
+            Member("cm12", "周求购", "13700000012");
+            WantBuy("cw12", "cm12", "周求购", "13700000012", 0);
+            var pending = Open(new ReserationMgr.ResWantBuyList(), "11060302", "客服中心-求购管理-待审客户", "dgvBuylist", "status");
+            Pick(pending, "dgvBuylist", "id", "cw12");
+            Assert.Equal(Program.LoginInfo.EmpId, Value("select check_emp_id from want_buy where id = 'cw12'"));
+            Ui.Until(() => Ui.Get<Control>(pending, "lbl_id_card").Text != "" && Ui.Get<Control>(pending, "lb_name").Text == "(男)");
+            Ui.OnDialog = follow =>
+            {
+                Ui.Get<RadioButton>(follow, "rb_stop").Checked = true;
+                Ui.Type(follow, "txtContent", "暂不考虑");
+                Ui.Click(follow, "bnSave");
+            };
+            Ui.Click(pending, "toolStripButton12");
+            Assert.Equal("3", Value("select check_state from want_buy where id = 'cw12'"));
+            Assert.Equal("暂不考虑", Value("select contents from want_buy_follow where buyId = 'cw12'"));
+
+            var list = Open(new ReserationMgr.ResWantBuyList(), "11060301", "客服中心-求购管理-求购列表", "dgvBuylist", "status");
+            Pick(list, "dgvBuylist", "id", "cw12");
+            Reload(list, "dgvBuylist", () => Ui.Click(list, "tsb_setstate"));
+            Assert.Equal("4", Value("select check_state from want_buy where id = 'cw12'"));
+            Pick(list, "dgvBuylist", "id", "cw12");
+            Ui.Click(list, "tsb_Del");
+            Assert.Equal("9", Value("select check_state from want_buy where id = 'cw12'"));
+            var deleted = Open(new ReserationMgr.ResWantBuyList(), "11060305", "客服中心-求购管理-已删客户", "dgvBuylist", "status");
+            Pick(deleted, "dgvBuylist", "id", "cw12");
+            Expect("已还原求购！", () => Ui.Click(deleted, "toolStripButton15"));
+            Assert.Equal("1", Value("select check_state from want_buy where id = 'cw12'"));
+        }
+
+        [Fact]
+        public void Job13_MembersReviewInvalidDelete()
+        {
+            Member("cm13", "吴会员", "13700000013", "0");
+            var pending = Open(new ReserationMgr.ResMemberList(), "11060401", "会员管理-待审会员", "dgvMemberlist", null);
+            Pick(pending, "dgvMemberlist", "id", "cm13");
+            Ui.OnDialog = edit =>
+            {
+                Ui.Type(edit, "txt_email", "wu@example.com");
+                Ui.Click(edit, "tsb_save");
+                Done(edit);
+            };
+            Ui.Click(pending, "tsb_check");
+            Assert.Equal("1", Value("select user_state from member where id = 'cm13'"));
+            Assert.Equal("wu@example.com", Value("select email from member where id = 'cm13'"));
+            Assert.Equal("管理员", Value("select check_user from member where id = 'cm13'"));
+
+            var list = Open(new ReserationMgr.ResMemberList(), "11060402", "会员管理-已审会员", "dgvMemberlist", null);
+            Pick(list, "dgvMemberlist", "id", "cm13");
+            Expect("标记无效成功", () => Ui.Click(list, "tsb_setstate"));
+            Assert.Equal("4", Value("select user_state from member where id = 'cm13'"));
+            var invalid = Open(new ReserationMgr.ResMemberList(), "11060403", "会员管理-无效会员", "dgvMemberlist", null);
+            Pick(invalid, "dgvMemberlist", "id", "cm13");
+            Ui.Click(invalid, "tsb_Del");
+            Assert.Equal("9", Value("select user_state from member where id = 'cm13'"));
+        }
+
+        void Phone(string id, string caller, string area, string state = "0")
+        {
+            server.Execute("insert into dy_auto_input (id, caller_num, fun_text, call_time, area_id, kind_text, type_text, fit_text, meter_text, price_text, sync_state)"
+                + " values (@p0, @p1, '出售', @p2, @p3, '住宅', '3', '简装', '90', '100', @p4)", id, caller, Now(), area, state);
+        }
+
+        [Fact]
+        public void Job14_PhoneSelfServiceCheckInvalidDelete()
+        {
+            Phone("cd14a", "13500000014", "340102");
+            Phone("cd14b", "13500000024", "340102");
+            var frm = Open(new ReserationMgr.FrmTelPhoneList(), "110606", "客服中心-电话自助服务", "dgvMemberlist", null);
+            Pick(frm, "dgvMemberlist", "id", "cd14a");
+            Reload(frm, "dgvMemberlist", () => Expect("操作成功！", () => Ui.Click(frm, "tsb_check")));
+            Assert.Equal("2", Value("select sync_state from dy_auto_input where id = 'cd14a'"));
+            Pick(frm, "dgvMemberlist", "id", "cd14b");
+            Reload(frm, "dgvMemberlist", () => Expect("标记无效成功", () => Ui.Click(frm, "tsb_setstate")));
+            Assert.Equal("4", Value("select sync_state from dy_auto_input where id = 'cd14b'"));
+            Pick(frm, "dgvMemberlist", "id", "cd14b");
+            Expect("成功！", () => Ui.Click(frm, "tsb_Del"));
+            Assert.Empty(server.Query("select * from dy_auto_input where id = 'cd14b'").Rows);
+        }
+
+        [Fact]
+        public void Job15_CallThroughCallPhoneAndSoftphone()
+        {
+            Phone("cd15", "13500000015", "340103");
+            Softphone.Phone phone = null;
+            Ui.Until(() => { try { phone = new Softphone.Phone("8001", 300); return true; } catch (System.Net.Sockets.SocketException) { return false; } });
+            using (phone)
+            {
+                new System.Threading.Thread(phone.Run) { IsBackground = true }.Start();
+                var frm = Open(new ReserationMgr.FrmTelPhoneList(), "110606", "客服中心-电话自助服务", "dgvMemberlist", null);
+                Pick(frm, "dgvMemberlist", "id", "cd15");
+                Ui.Click(frm, "btn_call");
+                Form call = null;
+                Ui.Until(() => (call = Application.OpenForms.OfType<ReserationMgr.CallPhone>().FirstOrDefault()) != null);
+                Assert.Equal("13500000015", Ui.Get<Control>(call, "lab_tel").Text);
+                Ui.Get<Button>(call, "btncall").PerformClick();
+                Ui.Until(() => Ui.Get<Control>(call, "lab_talktime").Text.StartsWith("00:00:0"));
+                Ui.Get<Button>(call, "btnstop").PerformClick();
+                Ui.Until(() => Ui.Get<Control>(call, "btncall").Text == "立即呼叫");
+                call.Close();
+            }
+        }
+
+        [Fact]
+        public void Job16_ComposeAndSendWantBuySms()
+        {
+            server.Execute("insert into sms_template (smsType, isSuccess, isOnline, title, cityId, content) values ('求购', 'true', 'true', '求购登记', '3401', '您求购的{0}已登记({1})，账号{2}')");
+            server.LogInAsAdmin();
+            Member("cm16", "郑短信", "13700000016");
+            WantBuy("cw16", "cm16", "郑短信", "13700000016", 1);
+            var buy = ServiceFactory.ReserationMgrService.GetWantBuysById("cw16", "3401");
+            var sms = Ui.Open(new ReserationMgr.SendMessage("2", "cw16", "3401", (ReserationManagerSrv.WantBuy)buy[0], (ReserationManagerSrv.Member)buy[1]));
+            Assert.StartsWith("您求购的翡翠湖80-120万已登记", Ui.Get<Control>(sms, "txt_Content").Text);
+            Expect("短信发送成功！", () => Ui.Click(sms, "bnSave"));
+            DataRow sent = server.Query("select * from mobile_send_log where mobile = '13700000016'").Rows[0];
+            Assert.EndsWith("账号13700000016", sent["contents"].ToString());
+            Assert.Equal("3", sent["send_type"].ToString());
+        }
+
+        [Fact]
+        public void SearchWhereFragmentsSelectRows()
+        {
+            House("ch17", "job17苑", 1);
+            Reservation("cr17a", "ch17", "冯甲", Now(3), 1);
+            Reservation("cr17b", "ch17", "冯乙", Now(3), 0);
+            Reservation("cr17c", "ch17", "冯丙", Now(30), 1);
+            server.Execute("update reservation set is_effect = 1 where id = 'cr17a'");
+            var list = Open(new ReserationMgr.ReserationList(), "11060201", "客服中心-预约管理-预约列表", "dgvReslist", null);
+            Ui.Rows(list, "dgvReslist");
+            Ui.Type(list, "txt_buyuserName", "冯");
+            Ui.Get<DateTimePicker>(list, "di_begin").Value = DateTime.Today.AddDays(2);
+            Ui.Get<DateTimePicker>(list, "di_end").Value = DateTime.Today.AddDays(4);
+            Choose(list, "cb_checkstate", "已审");
+            DataTable rows = Reload(list, "dgvReslist", () => Ui.Get<Button>(list, "btnQuery").PerformClick());
+            Assert.Equal(new[] { "cr17a" }, rows.Rows.Cast<DataRow>().Select(r => r["id"].ToString()).ToArray());
+
+            House("ch17b", "job17苑", 1);
+            server.Execute("update sale_house set house_room = 4, house_area = 140, total_price = 210, follow_count = 1, follow_time = @p0 where id = 'ch17b'", Now(-3));
+            var houses = Open(new ReserationMgr.ResHouseList(), "11060101", "客服中心-房源管理-房源列表", "dgvHouseList");
+            Ui.Rows(houses, "dgvHouseList");
+            Ui.Type(houses, "txt_zone", "job17");
+            Ui.Type(houses, "txt_room", "4");
+            Ui.Type(houses, "txt_areamin", "120");
+            Ui.Type(houses, "txt_areamax", "150");
+            Choose(houses, "cmb_gj", "一周");
+            rows = Reload(houses, "dgvHouseList", () => Ui.Get<Button>(houses, "btnQuery").PerformClick());
+            Assert.Equal(new[] { "ch17b" }, rows.Rows.Cast<DataRow>().Select(r => r["id"].ToString()).ToArray());
+        }
+
+        [Fact]
+        public void PagingCountsAndNextPage()
+        {
+            for (int i = 0; i < 25; i++) Phone("cd18-" + i, "135000018" + i.ToString("00"), "340108");
+            var frm = Open(new ReserationMgr.FrmTelPhoneList(), "110606", "客服中心-电话自助服务", "dgvMemberlist", null);
+            Ui.Rows(frm, "dgvMemberlist");
+            Ui.Get<ComboBox>(frm, "cmbRegion").SelectedValue = "340108";
+            DataTable rows = Reload(frm, "dgvMemberlist", () => Ui.Get<Button>(frm, "btnQuery").PerformClick());
+            Assert.Equal(20, rows.Rows.Count);
+            Assert.Equal("每页显示20条 共25条", Ui.Get<ToolStripItem>(frm, "StripLabel_Count").Text);
+            Assert.Equal("第1页 共2页", Ui.Get<ToolStripItem>(frm, "StripLabel_Page").Text);
+            rows = Reload(frm, "dgvMemberlist", () => Ui.Click(frm, "bnNextPage"));
+            Assert.Equal(5, rows.Rows.Count);
+            Assert.Equal("第2页 共2页", Ui.Get<ToolStripItem>(frm, "StripLabel_Page").Text);
+        }
+
+        [Fact]
+        public void RefusedStateChanges()
+        {
+            Phone("cd19", "13500000019", "340104", "2");
+            var phones = Open(new ReserationMgr.FrmTelPhoneList(), "110606", "客服中心-电话自助服务", "dgvMemberlist", null);
+            Pick(phones, "dgvMemberlist", "id", "cd19");
+            int logged = server.Query("select * from oper_log").Rows.Count;
+            Expect("该条信息已审核！", () => Ui.Click(phones, "tsb_check"));
+
+            House("ch19", "job19苑", 0);
+            server.Execute("update sale_house set check_state = 9 where id = 'ch19'");
+            var houses = Open(new ReserationMgr.ResHouseList(), "11060101", "客服中心-房源管理-房源列表", "dgvHouseList");
+            Pick(houses, "dgvHouseList", "id", "ch19");
+            Expect("标记无效失败", () => Ui.Click(houses, "tsb_state"));
+            Assert.Equal("9", Value("select check_state from sale_house where id = 'ch19'"));
+            Expect("反审失败", () => Ui.Click(houses, "tsb_reverse"));
+            Assert.Equal(logged, server.Query("select * from oper_log").Rows.Count);
         }
     }
 }
