@@ -315,6 +315,8 @@ namespace Erp.Tests
                 Ui.Get<Button>(call, "btnstop").PerformClick();
                 Ui.Until(() => Ui.Get<Control>(call, "btncall").Text == "立即呼叫");
                 call.Close();
+                // as Program does when the main window closes: the started call control keeps the process alive
+                Program.agentx.Stop();
             }
         }
 
