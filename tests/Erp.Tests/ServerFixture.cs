@@ -8,6 +8,10 @@ using System.Threading;
 using Mono.Data.Sqlite;
 using Xunit;
 
+// the tests share the program's statics (settings, login, cached tables), its open forms and one message-box watcher:
+// the collections run one after the other, not beside each other
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Erp.Tests
 {
     /// <summary>
