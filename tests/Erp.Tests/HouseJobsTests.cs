@@ -64,6 +64,14 @@ namespace Erp.Tests
             return file;
         }
 
+        /// <summary>Lets more requests to the stand-in run at once. A picture box's load started on a test thread other than
+        /// the one WinForms first ran on never gets its completion (Mono posts it to that first thread) and keeps its
+        /// connection; with the default two per host the later calls to the server then wait until they time out.</summary>
+        public static void Connections()
+        {
+            ServicePointManager.FindServicePoint(new Uri(Common.Configure.Const_ServiceLocation)).ConnectionLimit = 64;
+        }
+
         /// <summary>What the picture base URL serves under the path.</summary>
         public static byte[] Served(string path)
         {
@@ -90,6 +98,7 @@ namespace Erp.Tests
         {
             this.server = server;
             server.LogInAsAdmin();
+            Screens.Connections();
         }
 
         public void Dispose()

@@ -16,6 +16,7 @@ namespace Erp.Tests
         {
             this.server = server;
             server.LogInAsAdmin();
+            Screens.Connections();
         }
 
         public void Dispose()

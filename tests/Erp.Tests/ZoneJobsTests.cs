@@ -18,6 +18,7 @@ namespace Erp.Tests
         {
             this.server = server;
             server.LogInAsAdmin();
+            Screens.Connections();
         }
 
         public void Dispose()
