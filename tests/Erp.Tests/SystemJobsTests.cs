@@ -145,6 +145,9 @@ namespace Erp.Tests
         [Fact]
         public void Job02_MainWindowShowsMenusAndReviewAlert()
         {
+            // one database serves the whole run: what earlier classes left in the user's review queues is handed back first
+            foreach (string table in new[] { "sale_house", "reservation", "member", "want_buy" })
+                server.Execute("update " + table + " set check_emp_id = null where check_emp_id = @p0", Program.LoginInfo.EmpId);
             server.Execute("insert into reservation (id, check_state, check_emp_id) values ('job02', 0, @p0)", Program.LoginInfo.EmpId);
             var main = Ui.Open(new FrmMain());
             // the timer's poll reads the review queues the user may see (the alert links then need hot.gif
