@@ -535,17 +535,17 @@ namespace ErpServer
             return Zones("School", "school", text, cityId);
         }
 
-        /// <summary>The zones of a school district (id is the district's name, as GetBuySchoolList gives it).</summary>
+        /// <summary>The zones of a school district (id as GetBuySchoolList gives it).</summary>
         [WebMethod]
         public DataTable GetAroundList(string id, string cityId)
         {
-            return Db.Table("Around", "select zoneID zoneid, fullname fullNameTogether, reginId from zone where school = @p0 order by fullname", id);
+            return Db.Table("Around", "select zoneID zoneid, fullname fullNameTogether, reginId from zone where schoolId = @p0 order by fullname", id);
         }
 
-        /// <summary>Zones (column fullname, id = zoneID) or the business/school districts the zones name (id = the name), matching text.</summary>
+        /// <summary>Zones (column fullname, id = zoneID) or the business/school districts the zones name (id = bussinessId/schoolId), matching text.</summary>
         static DataTable Zones(string name, string column, string text, string cityId)
         {
-            string id = column == "fullname" ? "z.zoneID" : "z." + column;
+            string id = column == "fullname" ? "z.zoneID" : "z." + column + "Id";
             return Db.Table(name, "select " + id + " id, z." + column + " fullNameTogether, min(z.reginId) reginId from zone z left join area a on a.id = z.reginId"
                 + " where ifnull(z." + column + ", '') <> '' and z." + column + " like '%' || @p0 || '%' and (@p1 = '' or a.cityId = @p1)"
                 + " group by " + id + ", z." + column + " order by z." + column, text ?? "", cityId ?? "");
@@ -804,12 +804,14 @@ namespace ErpServer
             return list.ToArray();
         }
 
-        /// <summary>A field's value as stored (dates as text, flags as 0/1).</summary>
+        /// <summary>A field's value as stored (dates as text, flags as 0/1, a missing string as "").</summary>
         internal static object Value(FieldInfo f, object o)
         {
             object v = f.GetValue(o);
             if (v is DateTime) return Text((DateTime)v);
             if (v is bool) return (bool)v ? 1 : 0;
+            // no NULL in the string columns: the client reads them back as strings
+            if (v == null && f.FieldType == typeof(string)) return "";
             return v;
         }
 

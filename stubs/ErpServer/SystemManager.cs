@@ -51,7 +51,7 @@ namespace ErpServer
             // store ids as text, as the screens compare them with their "-1" placeholder and LoginInfo.OrgId
             ds.Tables.Add(Db.Table("AllStore", "select cast(id as text) id, aName, parentId, cityId from org where status = '1' order by sortId"));
             ds.Tables.Add(Db.Table("SysType", "select ID as Id, type_name, base_type, be_part_of, sort from sys_type order by sort"));
-            ds.Tables.Add(Db.Table("SMSTemplate", "select id, smsType, isSuccess, isOnline, title, cityId, content from sms_template"));
+            ds.Tables.Add(Db.Table("SMSTemplate", "select id, smsType, isSuccess, isOnline, title, cityId, content, smallType from sms_template"));
             return ds;
         }
 

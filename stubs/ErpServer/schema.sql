@@ -35,8 +35,9 @@ create table summary_template (id text primary key, job_name text, model_type te
   created_time datetime, created_name text);
 create table mobile_send_log (id integer primary key, contents text, send_time datetime, send_admin_id text,
   user_id text, house_id text, send_type integer, mobile text, userName text, cityId text);
+-- smsType 求购/预约; the reservation templates are for one party each (smallType 经纪人, 客户, 业主)
 create table sms_template (id integer primary key, smsType text, isSuccess text, isOnline text, title text,
-  cityId text, content text);
+  cityId text, content text, smallType text);
 create table oper_log (id integer primary key, userName text, operInfo text, operType text, operTime datetime);
 create table decision (id integer primary key, employeeId text, employeeName text, setTime datetime, protectDay text, visitDay text,
   selfNum text, selfDay text, notVisit text, areaId integer, rProtectDay text, rVisitDay text, rSelfNum text,
@@ -51,9 +52,9 @@ create table page_title (id integer primary key, title text, sortId integer);
 create table page_link (id integer primary key, titleId integer, title text, url text, sortId integer);
 create table page_friendlink (id integer primary key, title text, url text, picPath text, sortId integer);
 create table member (id text primary key, user_type text, userName text, pwd text, fullName text, sex text,
-  birthday datetime, home_town text, id_card text, tel text, mobile text, qq text, email text, personal_house text,
+  birthday datetime, home_town text default '', id_card text default '', tel text, mobile text, qq text, email text, personal_house text default '',
   user_source text, user_photo text, register_time datetime, user_state text default '0', check_user_id text,
-  check_user text, checkDate datetime, ip text, address text, login_time datetime, current_role text, frist_login text,
+  check_user text, checkDate datetime, ip text, address text default '', login_time datetime, current_role text, frist_login text,
   serve_type text, id_card_valid text, scores real, check_state integer default 0, check_emp_id text);
 -- review queues read by the main window's alerts (the other columns belong to their own services)
 -- sale houses: check_state 1 on sale, 2 sold, 3 paused, 4 invalid, 5 repeated, 9 deleted; verify_state 0 unreviewed, 1 reviewed;
@@ -99,14 +100,14 @@ create table reservation_follow (id integer primary key, reservationId text, fol
   followDate datetime, check_state text, checker text, checkDate datetime, advice text, departId integer, departName text);
 -- want-buy customers: check_state '1' buying, '2' bought, '3' stopped, '4' invalid, '9' deleted; verify_state 0/1 reviewed
 create table want_buy (id text primary key, check_state text default '1', check_emp_id text, created_time datetime,
-  verify_state integer default 0, cityId text, userId text, zone_id text, zone_name text, management_type text, house_min_area real,
+  verify_state integer default 0, cityId text, userId text, zone_id text default '', zone_name text, management_type text default '', house_min_area real,
   house_max_area real, regin_id text, regin_name text, house_room integer, house_lobby integer, house_kitchen integer,
-  house_washroom integer, house_balcony integer, house_towards text, decorate text, min_floor integer, max_floor integer,
+  house_washroom integer, house_balcony integer, house_towards text default '', decorate text default '', min_floor integer, max_floor integer,
   min_price real, max_price real, min_total_price real, max_total_price real, pay_type text, remark text, created_userid text,
   created_name text, update_time datetime, employee_id text, employee_name text, employee_mobile text, is_school boolean default 0,
-  is_recommand integer default 0, sourceFrom text, house_base_type text, is_loan boolean default 0, is_crash boolean default 0,
+  is_recommand integer default 0, sourceFrom text, house_base_type text default '', is_loan boolean default 0, is_crash boolean default 0,
   follow_count integer default 0, follow_time datetime, social_security integer, user_name text, user_mobile text, buyTitle text,
-  bussiness_id text, bussiness_name text, schoolId text, schoolName text, check_empId text, check_empName text,
+  bussiness_id text default '', bussiness_name text default '', schoolId text default '', schoolName text default '', check_empId text, check_empName text,
   is_top boolean default 0, check_time datetime, top_time datetime, collect_count integer default 0, look_count integer default 0,
   check_add_time datetime);
 create table want_buy_picture (id integer primary key, buyId text, pictureFileName text, createdId text, createdTime datetime,
@@ -116,8 +117,9 @@ create table want_buy_follow (id integer primary key, buyId text, followId text,
 -- phone self-service entries left through the IVR: sync_state 0 new, 1 in hand, 2 done, 4 invalid
 create table dy_auto_input (id text primary key, caller_num text, fun_text text, call_time datetime, area_id text, kind_text text,
   type_text text, fit_text text, meter_text text, price_text text, sync_state text default '0');
+-- zones; bussiness and school name the zone's business and school districts, bussinessId and schoolId their ids
 create table zone (zoneID text primary key, fullname text, shortName text, address text, reginId text, xpoint real,
-  ypoint real, facilities text, school text, finishYear integer, developer text, propertyCompany text, bussiness text,
+  ypoint real, facilities text, school text, schoolId text, finishYear integer, developer text, propertyCompany text, bussiness text, bussinessId text,
   remark text, busInfo text, depId text, period text, yuan text, yuanType text, fullOtherName text, managementCost real,
   checkState integer, createTime datetime, updateTime datetime, created_user_id text, create_user_name text);
 -- zone follow-ups; their pictures are the zone's pictures of type '7' (followId the follow-up that brought them)

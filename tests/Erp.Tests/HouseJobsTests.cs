@@ -120,13 +120,14 @@ namespace Erp.Tests
         [Fact]
         public void Job03_EachSaleHouseMenuListsItsHouses()
         {
-            Screens.House(server, "j03a", "J03甲", 1, 1, "1", "is_tax");
+            string me = Program.LoginInfo.EmpId;
+            Screens.House(server, "j03a", "J03甲", 1, 1, me, "is_tax");
             server.Execute("update sale_house set is_recommend = 1 where id = 'j03a'");
             Screens.House(server, "j03b", "J03乙", 1, 1, "2", "is_key");
             server.Execute("update sale_house set is_school = 1, is_bag = 1, is_subway = 1 where id = 'j03b'");
-            Screens.House(server, "j03c", "J03丙", 4, 1, "1");
+            Screens.House(server, "j03c", "J03丙", 4, 1, me);
             Screens.House(server, "j03d", "J03丁", 1, 0, "2");
-            Screens.House(server, "j03e", "J03戊", 9, 1, "1");
+            Screens.House(server, "j03e", "J03戊", 9, 1, me);
             Screens.House(server, "j03f", "J03己", 3, 1, "2");
             var expected = new Dictionary<string, string>
             {

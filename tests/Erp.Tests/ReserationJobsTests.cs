@@ -50,6 +50,13 @@ namespace Erp.Tests
             return Ui.Open(form);
         }
 
+        /// <summary>Queries the house list on the zone name, as a user finds a house among many.</summary>
+        static void Search(FrmBase list, string zone)
+        {
+            Ui.Type(list, "txt_zone", zone);
+            Reload(list, "dgvHouseList", () => Ui.Get<Button>(list, "btnQuery").PerformClick());
+        }
+
         /// <summary>Closes a dialog its own code left open (e.g. after going on to the next row).</summary>
         static void Done(Form dialog)
         {
@@ -104,6 +111,7 @@ namespace Erp.Tests
             Assert.Equal("1.3", Value("select price from sale_house where id = 'ch10'"));
 
             var list = Open(new ReserationMgr.ResHouseList(), "11060101", "客服中心-房源管理-房源列表", "dgvHouseList");
+            Search(list, "job10花园");
             Pick(list, "dgvHouseList", "id", "ch10");
             Reload(list, "dgvHouseList", () => Expect("标记无效成功", () => Ui.Click(list, "tsb_state")));
             Assert.Equal("4", Value("select check_state from sale_house where id = 'ch10'"));
@@ -323,16 +331,14 @@ namespace Erp.Tests
         [Fact]
         public void Job16_ComposeAndSendWantBuySms()
         {
-            server.Execute("insert into sms_template (smsType, isSuccess, isOnline, title, cityId, content) values ('求购', 'true', 'true', '求购登记', '3401', '您求购的{0}已登记({1})，账号{2}')");
-            server.LogInAsAdmin();
             Member("cm16", "郑短信", "13700000016");
             WantBuy("cw16", "cm16", "郑短信", "13700000016", 1);
             var buy = ServiceFactory.ReserationMgrService.GetWantBuysById("cw16", "3401");
             var sms = Ui.Open(new ReserationMgr.SendMessage("2", "cw16", "3401", (ReserationManagerSrv.WantBuy)buy[0], (ReserationManagerSrv.Member)buy[1]));
-            Assert.StartsWith("您求购的翡翠湖80-120万已登记", Ui.Get<Control>(sms, "txt_Content").Text);
+            Assert.StartsWith("您在网站登记的求购翡翠湖80-120万已审核通过", Ui.Get<Control>(sms, "txt_Content").Text);
             Expect("短信发送成功！", () => Ui.Click(sms, "bnSave"));
             DataRow sent = server.Query("select * from mobile_send_log where mobile = '13700000016'").Rows[0];
-            Assert.EndsWith("账号13700000016", sent["contents"].ToString());
+            Assert.EndsWith("账号13700000016可登录查看。", sent["contents"].ToString());
             Assert.Equal("3", sent["send_type"].ToString());
         }
 
@@ -394,6 +400,7 @@ namespace Erp.Tests
             House("ch19", "job19苑", 0);
             server.Execute("update sale_house set check_state = 9 where id = 'ch19'");
             var houses = Open(new ReserationMgr.ResHouseList(), "11060101", "客服中心-房源管理-房源列表", "dgvHouseList");
+            Search(houses, "job19苑");
             Pick(houses, "dgvHouseList", "id", "ch19");
             Expect("标记无效失败", () => Ui.Click(houses, "tsb_state"));
             Assert.Equal("9", Value("select check_state from sale_house where id = 'ch19'"));

@@ -207,14 +207,14 @@ namespace Erp.Tests
         public void Job21_AddSystemType()
         {
             var edit = Ui.Open(new SysMgr.FrmSysTypeEdit("新增系统类型", ""));
-            Ui.Type(edit, "txt_typeName", "室内图");
+            Ui.Type(edit, "txt_typeName", "小区图");
             Ui.Get<ComboBox>(edit, "cbo_baseType").Text = "图片类型";
             Ui.Get<ComboBox>(edit, "cbo_bePartOf").Text = "房源";
             Ui.Type(edit, "txt_sort", "1");
             Ui.Click(edit, "toolbn_Save");
-            Ui.Until(() => server.Query("select * from sys_type where type_name = '室内图'").Rows.Count == 1);
+            Ui.Until(() => server.Query("select * from sys_type where type_name = '小区图'").Rows.Count == 1);
             var list = Ui.Open(new SysMgr.FrmSysType());
-            Assert.True(Has(Ui.Rows(list, "dgvTypeList", dt => Has(dt, "type_name", "室内图")), "be_part_of", "房源"));
+            Assert.True(Has(Ui.Rows(list, "dgvTypeList", dt => Has(dt, "type_name", "小区图")), "be_part_of", "房源"));
         }
 
         [Fact]

@@ -33,7 +33,7 @@ namespace Erp.Tests
         void Zone(string id, string name)
         {
             server.Execute("insert into zone (zoneID, fullname, fullOtherName, address, reginId, depId, developer, propertyCompany, finishYear,"
-                + " managementCost, xpoint, ypoint, remark, createTime) values (@p0, @p1, '别名', '长江西路1号', '340101', '1', '万科', '万科物业', 2010, 1.8,"
+                + " managementCost, xpoint, ypoint, remark, createTime) values (@p0, @p1, '别名', '长江西路1号', '340101', '340100001', '万科', '万科物业', 2010, 1.8,"
                 + " 117.2, 31.8, '近地铁', '2026-01-03 09:00:00')", id, name);
         }
 
