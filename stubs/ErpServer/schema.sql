@@ -51,9 +51,9 @@ create table sys_config (name text primary key, value text);
 create table page_title (id integer primary key, title text, sortId integer);
 create table page_link (id integer primary key, titleId integer, title text, url text, sortId integer);
 create table page_friendlink (id integer primary key, title text, url text, picPath text, sortId integer);
-create table member (id text primary key, user_type text, userName text, pwd text, fullName text, sex text,
+create table member (id text primary key, user_type text, userName text, pwd text, fullName text, sex text default '',
   birthday datetime, home_town text default '', id_card text default '', tel text, mobile text, qq text, email text, personal_house text default '',
-  user_source text, user_photo text, register_time datetime, user_state text default '0', check_user_id text,
+  user_source text default '', user_photo text, register_time datetime, user_state text default '0', check_user_id text,
   check_user text, checkDate datetime, ip text, address text default '', login_time datetime, current_role text, frist_login text,
   serve_type text, id_card_valid text, scores real, check_state integer default 0, check_emp_id text);
 -- review queues read by the main window's alerts (the other columns belong to their own services)

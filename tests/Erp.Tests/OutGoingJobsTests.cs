@@ -43,9 +43,9 @@ namespace Erp.Tests
                 + " values (@p0, @p1, '2', '202', @p2, '139000008' || @p3, '潜山路8号', 1, 1, @p4)", "h" + n, "外出小区" + n, "m" + n, n, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             var buy = new Erp.WantBuyManagerSrv.WantBuy { user_name = "买家" + n, user_mobile = "137000008" + n, sourceFrom = "门店", regin_id = "340101",
                 employee_id = SaleSide.Agent, created_userid = SaleSide.Agent, min_total_price = 80, max_total_price = 120 };
-            Assert.True(ServiceFactory.WantBuyService.SaveBuy(buy, "add", "agent07"));
+            Assert.True(ServiceFactory.WantBuyService.SaveBuy(buy, "add", "agent"));
             buy = ServiceFactory.WantBuyService.GetWantBuyModel(Value("select id from want_buy where user_name = @p0", "买家" + n));
-            Assert.True(ServiceFactory.WantBuyService.SaveBuy(buy, "check", "agent07"));
+            Assert.True(ServiceFactory.WantBuyService.SaveBuy(buy, "check", "agent"));
         }
 
         /// <summary>A new showing through FrmOutDetails as the list's 新增 opens it, with its customer, house and colleague pickers.</summary>
@@ -79,14 +79,14 @@ namespace Erp.Tests
         [Fact]
         public void Job08_ShowingWithColleagueReturnedWithPicturesReviewedAndRead()
         {
-            SaleSide.LogInAsAgent(server);
+            SaleSide.LogInAsAgent();
             HouseAndCustomer("08");
             var mine = List("11040301");
             SaleSide.Reload(mine, "dgvOutList", () => NewShowing(mine, "08"));
             DataRow row = SaleSide.Pick(mine, "dgvOutList", "userName", "买家08");
             string id = row["id"].ToString();
             Assert.Equal("未返回", row["return_type"].ToString());
-            Assert.Equal("张经纪看了外出小区082202的房源.", row["contents"].ToString());
+            Assert.Equal("周经纪看了外出小区082202的房源.", row["contents"].ToString());
             Assert.Equal("出售陪看", Value("select lookType from look_house where created_user_id = @p0 and house_id = 'h08'", SaleSide.Colleague));
 
             string picture = ServiceFactory.OutGoingService.UploadFileExtend(new byte[] { 1, 2, 3 }, new byte[] { 1 }, ".png");
@@ -123,7 +123,7 @@ namespace Erp.Tests
             Assert.Equal("已批阅记录详实", Ui.Get<Label>(show, "lb_read_contents").Text);
             Assert.Equal("通过", Ui.Get<Label>(show, "lb_suggest").Text);
             Assert.Single(ServiceFactory.OutGoingService.GetLookHousePictureByID(id));
-            Assert.True(SaleSide.Pick(List("11040501"), "dgvOutList", "created_user_name", "李同事") != null);
+            Assert.True(SaleSide.Pick(List("11040501"), "dgvOutList", "created_user_name", "吴经纪") != null);
         }
 
         /// <summary>An errand (其他事项) through FrmOutDetails.</summary>

@@ -253,6 +253,36 @@ namespace Erp.Tests
             Assert.Equal("1", Value("select check_state from want_buy where id = 'cw12'"));
         }
 
+        /// <summary>Opens the review dialog on the list's row and reads its zone, business and school boxes once the want-buy is loaded.</summary>
+        static string[] Districts(FrmBase list, string id, string customer)
+        {
+            Pick(list, "dgvBuylist", "id", id);
+            string[] shown = null;
+            Ui.OnDialog = edit =>
+            {
+                Ui.Until(() => Ui.Get<Control>(edit, "txtUserName").Text == customer);
+                shown = new[] { "txt_zone", "txt_business", "txt_school" }.Select(box => Ui.Get<Control>(edit, box).Text).ToArray();
+                Done(edit);
+            };
+            Ui.Click(list, "tsb_check");
+            Ui.Until(() => shown != null);
+            return shown;
+        }
+
+        [Fact]
+        public void Job12_WantBuyEditShowsSeededDistrictsAndOpensSaleSideWantBuys()
+        {
+            var list = Open(new ReserationMgr.ResWantBuyList(), "11060301", "客服中心-求购管理-求购列表", "dgvBuylist", "status");
+            Assert.Equal(new[] { "翡翠湖花园", "三里庵商圈", "一六八中学" }, Districts(list, "wb001", "钱买家"));
+
+            // the sale side's BuyEdit sends a zone name but no zone id, nor business or school districts, and a new customer
+            var buy = new Erp.WantBuyManagerSrv.WantBuy { user_name = "卫求购", user_mobile = "13700000026", regin_id = "340101", zone_name = "翡翠湖",
+                employee_id = Program.LoginInfo.EmpId, created_userid = Program.LoginInfo.EmpId, min_total_price = 60, max_total_price = 90 };
+            Assert.True(ServiceFactory.WantBuyService.SaveBuy(buy, "add", Program.LoginInfo.UserName));
+            var pending = Open(new ReserationMgr.ResWantBuyList(), "11060302", "客服中心-求购管理-待审客户", "dgvBuylist", "status");
+            Assert.Equal(new[] { "", "", "" }, Districts(pending, Value("select id from want_buy where user_name = '卫求购'"), "卫求购"));
+        }
+
         [Fact]
         public void Job13_MembersReviewInvalidDelete()
         {

@@ -7,21 +7,17 @@ using Xunit;
 
 namespace Erp.Tests
 {
-    /// <summary>What the sale-side tests (want-buys, field trips, contracts) share: a second store in 蜀山区 with an agent who can
-    /// log in and a colleague, clicking a grid row as the user does, pressing buttons.</summary>
+    /// <summary>What the sale-side tests (want-buys, field trips, contracts) share: the seeded store agent who logs in and his
+    /// colleague, clicking a grid row as the user does, pressing buttons.</summary>
     static class SaleSide
     {
-        /// <summary>张经纪 and his colleague 李同事: employee ids begin with their store's id, as the screens expect (BuyDetails, ContractEdit).</summary>
-        public const string Agent = "3401010010000000000701", Colleague = "3401010010000000000702";
+        /// <summary>周经纪 and his colleague 吴经纪 of the seeded store 蜀山店 (340101001, 蜀山区).</summary>
+        public const string Agent = "340101001-20100101-001", Colleague = "340101001-20100101-002";
 
-        /// <summary>Logs in as 张经纪 of the store 340101001 (蜀山区), creating the store, him and his colleague once.</summary>
-        public static void LogInAsAgent(ServerFixture server)
+        /// <summary>Logs in as 周经纪, whose role 经纪人 grants the sale-side menus and their buttons.</summary>
+        public static void LogInAsAgent()
         {
-            server.Execute("insert or ignore into org (id, aName, parentId, status, isDept, cityId) values (340101001, '蜀山店', 1, '1', '0', '3401')");
-            server.Execute("insert or ignore into employee (id, fullName, phone, orgId, roleId, status, areaId, cityId) values"
-                + " (@p0, '张经纪', '13900000701', 340101001, 1, '1', '340101', '3401'), (@p1, '李同事', '13900000702', 340101001, 1, '1', '340101', '3401')", Agent, Colleague);
-            server.Execute("insert or ignore into users (id, userName, pwd, empId) values ('u0701', 'agent07', 'agent', @p0)", Agent);
-            using (var login = new FrmLogin()) Assert.Null(login.Login("agent07", "agent"));
+            using (var login = new FrmLogin()) Assert.Null(login.Login("agent", "agent"));
         }
 
         /// <summary>Clicks the grid's row whose column has the value (the screen ticks it and loads its details).</summary>
@@ -112,11 +108,11 @@ namespace Erp.Tests
         [Fact]
         public void Job07_WantBuyListDetailsReviewFollowRecommendAllotDelete()
         {
-            SaleSide.LogInAsAgent(server);
+            SaleSide.LogInAsAgent();
             var all = List("11030101");
             New(all, "求购甲07", "13700000701");
             string id = Value("select id from want_buy where user_name = '求购甲07'");
-            Assert.Equal("13900000701", Value("select employee_mobile from want_buy where id = @p0", id));
+            Assert.Equal("13900000002", Value("select employee_mobile from want_buy where id = @p0", id));
 
             var pending = List("11030105");
             SaleSide.Pick(pending, "dgvBuylist", "id", id);
@@ -149,7 +145,7 @@ namespace Erp.Tests
                 SaleSide.Pick(pick, "dgvEmployee", "id", SaleSide.Colleague);
                 Ui.Expect("分配成功", () => SaleSide.Press(pick, "tbtn_Save"));
             }));
-            Assert.Equal("李同事", Value("select employee_name from want_buy where id = @p0", id));
+            Assert.Equal("吴经纪", Value("select employee_name from want_buy where id = @p0", id));
 
             var details = Ui.Open(new WantBuyMgr.BuyDetails("求购详情", id, "340101"));
             Ui.Until(() => Ui.Get<Panel>(details, "panel_Follow").Controls.Count == 1);
