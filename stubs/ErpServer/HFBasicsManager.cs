@@ -11,7 +11,8 @@ namespace ErpServer
         [WebMethod]
         public DataTable GetAroundType()
         {
-            return Db.Table("AroundType", "select id, around_type from around_type order by id");
+            // ids as text: the facility edit screen selects the type by a string id, which under Mono matches no integer
+            return Db.Table("AroundType", "select cast(id as text) id, around_type from around_type order by around_type.id");
         }
 
         [WebMethod]

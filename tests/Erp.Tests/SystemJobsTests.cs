@@ -119,12 +119,21 @@ namespace Erp.Tests
 
         public void Dispose()
         {
+            Ui.OnDialog = null;
             Program.expectExit = true;
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
             Program.expectExit = false;
         }
 
         static bool Has(DataTable dt, string column, string value) { return dt.Rows.Cast<DataRow>().Any(r => r[column].ToString() == value); }
+
+        /// <summary>Makes the row whose column has the value the grid's current row, as a click on it does.</summary>
+        static void Select(Form form, string grid, string column, string value)
+        {
+            DataGridView g = Ui.Get<DataGridView>(form, grid);
+            int row = ((DataTable)g.DataSource).Rows.Cast<DataRow>().ToList().FindIndex(r => r[column].ToString() == value);
+            g.CurrentCell = g.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+        }
 
         [Fact]
         public void Job01_LogInAndChangePassword()
@@ -268,6 +277,21 @@ namespace Erp.Tests
             Ui.Expect("新增配套成功!", () => Ui.Click(edit, "toolbn_Save"));
             var list = Ui.Open(new SysMgr.FrmAroundList());
             Assert.True(Has(Ui.Rows(list, "dgvAroundList", dt => Has(dt, "around_name", "省立医院")), "around_type", "医院"));
+
+            // editing from the list: the type box shows the facility's type and the save goes through
+            // (with the type box empty the save throws inside the dialog: the dialog is closed instead)
+            string shownType = null;
+            Ui.OnDialog = f =>
+            {
+                shownType = Ui.Get<ComboBox>(f, "cbo_Type").Text;
+                if (shownType != "医院") { f.Close(); return; }
+                Ui.Type(f, "txt_name", "省立医院东区");
+                Ui.Click(f, "toolbn_Save");
+            };
+            Select(list, "dgvAroundList", "around_name", "省立医院");
+            Ui.Click(list, "toolbn_Edit");
+            Assert.Equal("医院", shownType);
+            Assert.True(Has(Ui.Rows(list, "dgvAroundList", dt => Has(dt, "around_name", "省立医院东区")), "around_type", "医院"));
         }
 
         [Fact]
