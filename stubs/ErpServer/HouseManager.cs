@@ -9,12 +9,13 @@ namespace ErpServer
     [WebService(Namespace = "http://tempuri.org/")]
     public class HouseManager : WebService
     {
-        /// <summary>Sale houses with the columns the house grids show and the where clauses name.</summary>
+        /// <summary>Sale houses with the columns the house grids show and the where clauses name (collect_count: the house's favourites).</summary>
         internal const string HouseView = "select h.*, e.orgId emp_org_id,"
             + " ifnull(h.copy_ZoneName, '') || ifnull(h.block_num, '') || ifnull(h.room_no, '') houseName,"
             + " ifnull(h.house_room, 0) || '室' || ifnull(h.house_lobby, 0) || '厅' housetypeText,"
             + " ifnull(h.floor, '') || '/' || ifnull(h.floor_total, '') floorText, round(ifnull(h.total_price, 0), 2) total_priceText,"
-            + " case h.house_source when 1 then '网站' when 2 then '电话' else '门店' end datasource"
+            + " case h.house_source when 1 then '网站' when 2 then '电话' else '门店' end datasource,"
+            + " (select count(*) from house_collect c where c.houseId = h.id) collect_count"
             + " from sale_house h left join employee e on e.id = h.employee_id";
 
         const string OnSale = " and check_state = 1 and verify_state = 1";

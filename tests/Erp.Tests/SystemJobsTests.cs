@@ -338,6 +338,25 @@ namespace Erp.Tests
             Ui.Click(edit, "toolbn_Member");
             Assert.True(Has(Ui.Rows(edit, "dgvIndexList", dt => Has(dt, "itemId", "m27")), "itemName", "李四"));
 
+            // the house picker: query the house, tick it (it reads the house's favourites count), then 确定
+            Screens.House(server, "j27", "J27花园", 1, 1, Program.LoginInfo.EmpId);
+            server.Execute("insert into house_collect (houseId, empId, collect_time) values ('j27', @p0, '2026-01-03 09:00:00')", Program.LoginInfo.EmpId);
+            object loaded = null;
+            Action<Form> pickHouse = null;
+            pickHouse = f =>
+            {
+                object shown = Ui.Get<DataGridView>(f, "dgvHouseList").DataSource;
+                if (loaded == null && shown != null) { loaded = shown; Ui.Type(f, "txt_zone", "J27花园"); Ui.Get<Button>(f, "btnQuery").PerformClick(); }
+                if (shown == null || shown == loaded) { f.BeginInvoke(new Action(() => { Thread.Sleep(20); pickHouse(f); })); return; }
+                try { Screens.Tick(f, "dgvHouseList", "id", "j27"); }
+                catch (TargetInvocationException) { f.Close(); return; } // a column the tick reads is missing
+                Ui.Click(f, "toolbn_save");
+            };
+            Ui.OnDialog = pickHouse;
+            Ui.Click(edit, "toolbn_House");
+            Assert.Equal("1", indexOp.FrmHouse.collect_count);
+            Assert.True(Has(Ui.Rows(edit, "dgvIndexList", dt => Has(dt, "itemId", "j27")), "itemType", "房源"));
+
             var frm = Ui.Open(new pageManage.FrmManage());
             Ui.Rows(frm, "dgvTitle");
             Ui.Type(frm, "txt_title", "热门楼盘");
