@@ -628,12 +628,14 @@ namespace ErpServer
             return Db.Execute("delete from page_title where id = @p0", id) > 0;
         }
 
-        /// <summary>Stores the picture; returns its path under the picture base URL.</summary>
+        /// <summary>Stores the picture and its small copy (the friend links show "small_" + its name); returns its path under the picture base URL.</summary>
         [WebMethod]
         public string UploadFileExtend(byte[] bigImage, byte[] smallImage, string fileExtend)
         {
             if (bigImage == null || bigImage.Length == 0) return "";
-            return Host.SaveFile(bigImage, fileExtend);
+            string path = Host.SaveFile(bigImage, fileExtend);
+            ReserationManager.SaveSmall(path, smallImage ?? bigImage);
+            return path;
         }
 
         /// <summary>Zone names held by more than one zone.</summary>

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -363,6 +365,20 @@ namespace Erp.Tests
             Ui.Type(frm, "txt_titleSort", "1");
             Ui.Get<Button>(frm, "btn_addTitle").PerformClick();
             Assert.True(Has(Ui.Rows(frm, "dgvTitle", dt => Has(dt, "title", "热门楼盘")), "sortId", "1"));
+
+            // a friend link with a logo: the list shows the logo's small copy, served as the client made it
+            Screens.Connections();
+            string logo = Screens.Picture(Color.Blue);
+            Ui.Get<TabControl>(frm, "tabControl1").SelectedTab = Ui.Get<TabPage>(frm, "tp_friendlink");
+            Screens.PickFile(logo);
+            Ui.Get<Button>(frm, "btn_pic").PerformClick();
+            Ui.Type(frm, "txt_linkTitle", "合肥房产网");
+            Ui.Type(frm, "txt_linkUrl", "http://fang.example.com");
+            Ui.Type(frm, "txt_linkSort", "1");
+            Ui.Get<Button>(frm, "btn_addLink").PerformClick();
+            var link = Ui.Get<FlowLayoutPanel>(frm, "flp_friendlink").Controls.OfType<Ctrl.picitem>().Single(c => Ui.Get<Label>(c, "lb_title").Text.StartsWith("合肥房产网"));
+            string small = Ui.Get<PictureBox>(link, "picB_logo").ImageLocation.Substring(Common.Configure.Const_ServiceLocation.Length);
+            Assert.Equal(File.ReadAllBytes(Path.Combine(Path.GetTempPath(), "small_" + Path.GetFileName(logo))), Screens.Served(small));
         }
 
         [Fact]
