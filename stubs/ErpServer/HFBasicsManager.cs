@@ -1,5 +1,5 @@
 // Stand-in for the ERP server's HFBasicsManager.asmx (around-facility types and facilities), with the web methods the
-// client's proxy calls.
+// client's proxy calls. The changes are logged as the other services' are; these calls carry no user name.
 using System.Data;
 using System.Web.Services;
 
@@ -31,9 +31,10 @@ namespace ErpServer
         public bool add_aroundType(string id, string aroundType, string type)
         {
             if (string.IsNullOrEmpty(aroundType)) return false;
-            if (type == "add") return Db.Insert("around_type", "around_type", aroundType) > 0;
-            if (Db.Execute("update around_type set around_type = @p1 where id = @p0", id, aroundType) == 0) return false;
-            Db.Execute("update around_list set around_type = @p1 where around_type_id = @p0", id, aroundType);
+            if (type == "add") Db.Insert("around_type", "around_type", aroundType);
+            else if (Db.Execute("update around_type set around_type = @p1 where id = @p0", id, aroundType) == 0) return false;
+            else Db.Execute("update around_list set around_type = @p1 where around_type_id = @p0", id, aroundType);
+            Db.Log(null, "周边类型：" + aroundType, type == "add" ? "新增" : "修改");
             return true;
         }
 
@@ -42,15 +43,19 @@ namespace ErpServer
         {
             if (string.IsNullOrEmpty(areaId) || string.IsNullOrEmpty(pid) || string.IsNullOrEmpty(aroundName)) return false;
             if (type == "add")
-                return Db.Insert("around_list", "id, area_id, area_name, around_type_id, around_type, around_name", id, areaId, areaName, pid, typeName, aroundName) > 0;
-            return Db.Execute("update around_list set area_id = @p1, area_name = @p2, around_type_id = @p3, around_type = @p4, around_name = @p5 where id = @p0",
-                id, areaId, areaName, pid, typeName, aroundName) > 0;
+                Db.Insert("around_list", "id, area_id, area_name, around_type_id, around_type, around_name", id, areaId, areaName, pid, typeName, aroundName);
+            else if (Db.Execute("update around_list set area_id = @p1, area_name = @p2, around_type_id = @p3, around_type = @p4, around_name = @p5 where id = @p0",
+                id, areaId, areaName, pid, typeName, aroundName) == 0) return false;
+            Db.Log(null, "周边配套：" + aroundName, type == "add" ? "新增" : "修改");
+            return true;
         }
 
         [WebMethod]
         public bool deleteAroundTypeByID(string id)
         {
-            return Db.Execute("delete from around_type where id = @p0", id) > 0;
+            bool done = Db.Execute("delete from around_type where id = @p0", id) > 0;
+            if (done) Db.Log(null, "周边类型：" + id, "删除");
+            return done;
         }
 
         /// <summary>Whether a facility uses the type.</summary>

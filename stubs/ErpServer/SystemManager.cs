@@ -1,5 +1,6 @@
 // Stand-in for the ERP server's SystemManager.asmx (login, permissions, dictionary, system types, roles,
 // questions and answers, agent points, SMS log, page management), with the web methods the client's proxy calls.
+// Changes are logged (Db.Log) under the user name the call carries; the facility, front-page and page management calls carry none.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -213,7 +214,9 @@ namespace ErpServer
         [WebMethod]
         public bool deletePage_friendlink(string id)
         {
-            return Db.Execute("delete from page_friendlink where id = @p0", id) > 0;
+            bool done = Db.Execute("delete from page_friendlink where id = @p0", id) > 0;
+            if (done) Db.Log(null, "友情链接：" + id, "删除");
+            return done;
         }
 
         [WebMethod]
@@ -500,7 +503,9 @@ namespace ErpServer
         [WebMethod]
         public bool DeleteAroundlist(string id)
         {
-            return Db.Execute("delete from around_list where id = @p0", id) > 0;
+            bool done = Db.Execute("delete from around_list where id = @p0", id) > 0;
+            if (done) Db.Log(null, "周边配套：" + id, "删除");
+            return done;
         }
 
         [WebMethod]
@@ -525,12 +530,17 @@ namespace ErpServer
                 decision.visitDay, decision.selfNum, decision.selfDay, decision.notVisit, decision.areaId.ToString(), decision.rProtectDay,
                 decision.rVisitDay, decision.rSelfNum, decision.rSelfDay, decision.rNotVisit };
             const string columns = "employeeId, employeeName, setTime, protectDay, visitDay, selfNum, selfDay, notVisit, areaId, rProtectDay, rVisitDay, rSelfNum, rSelfDay, rNotVisit";
-            if (id == null) return Db.Insert("decision", columns, v) > 0;
-            var args = new List<object>(v) { id };
-            var sets = new List<string>();
-            string[] names = columns.Split(',');
-            for (int i = 0; i < names.Length; i++) sets.Add(names[i].Trim() + " = @p" + i);
-            return Db.Execute("update decision set " + string.Join(", ", sets) + " where id = @p" + names.Length, args.ToArray()) > 0;
+            if (id == null) Db.Insert("decision", columns, v);
+            else
+            {
+                var args = new List<object>(v) { id };
+                var sets = new List<string>();
+                string[] names = columns.Split(',');
+                for (int i = 0; i < names.Length; i++) sets.Add(names[i].Trim() + " = @p" + i);
+                if (Db.Execute("update decision set " + string.Join(", ", sets) + " where id = @p" + names.Length, args.ToArray()) == 0) return false;
+            }
+            Db.Log(decision.employeeName, "决策设置：" + decision.areaId, id == null ? "新增" : "修改");
+            return true;
         }
 
         [WebMethod]
@@ -586,7 +596,9 @@ namespace ErpServer
         [WebMethod]
         public bool DeleteIndexItem(string id)
         {
-            return Db.Execute("delete from index_item where id = @p0", id) > 0;
+            bool done = Db.Execute("delete from index_item where id = @p0", id) > 0;
+            if (done) Db.Log(null, "首页：" + id, "删除");
+            return done;
         }
 
         [WebMethod]
@@ -611,21 +623,27 @@ namespace ErpServer
         public bool insertPage_title(string title, string sortId)
         {
             if (string.IsNullOrEmpty(title)) return false;
-            return Db.Insert("page_title", "title, sortId", title, sortId) > 0;
+            Db.Insert("page_title", "title, sortId", title, sortId);
+            Db.Log(null, "页面标题：" + title, "新增");
+            return true;
         }
 
         [WebMethod]
         public bool insertPage_page_friendlink(string title, string url, string picPath, string sortId)
         {
             if (string.IsNullOrEmpty(title) || string.IsNullOrEmpty(url)) return false;
-            return Db.Insert("page_friendlink", "title, url, picPath, sortId", title, url, picPath, sortId) > 0;
+            Db.Insert("page_friendlink", "title, url, picPath, sortId", title, url, picPath, sortId);
+            Db.Log(null, "友情链接：" + title, "新增");
+            return true;
         }
 
         [WebMethod]
         public bool deletePage_title(string id)
         {
             Db.Execute("delete from page_link where titleId = @p0", id);
-            return Db.Execute("delete from page_title where id = @p0", id) > 0;
+            bool done = Db.Execute("delete from page_title where id = @p0", id) > 0;
+            if (done) Db.Log(null, "页面标题：" + id, "删除");
+            return done;
         }
 
         /// <summary>Stores the picture and its small copy (the friend links show "small_" + its name); returns its path under the picture base URL.</summary>

@@ -129,12 +129,20 @@ namespace Erp.Tests
 
         static bool Has(DataTable dt, string column, string value) { return dt.Rows.Cast<DataRow>().Any(r => r[column].ToString() == value); }
 
-        /// <summary>Makes the row whose column has the value the grid's current row, as a click on it does.</summary>
-        static void Select(Form form, string grid, string column, string value)
+        /// <summary>Makes the row whose column has the value the grid's current row, as a click on it does; returns the row.</summary>
+        static DataRow Select(Form form, string grid, string column, string value)
         {
             DataGridView g = Ui.Get<DataGridView>(form, grid);
-            int row = ((DataTable)g.DataSource).Rows.Cast<DataRow>().ToList().FindIndex(r => r[column].ToString() == value);
+            var rows = ((DataTable)g.DataSource).Rows.Cast<DataRow>().ToList();
+            int row = rows.FindIndex(r => r[column].ToString() == value);
             g.CurrentCell = g.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            return rows[row];
+        }
+
+        /// <summary>The operation log's lines as operType + operInfo.</summary>
+        HashSet<string> Logged()
+        {
+            return new HashSet<string>(server.Query("select operType || operInfo from oper_log").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
         }
 
         [Fact]
@@ -294,6 +302,9 @@ namespace Erp.Tests
             Ui.Click(list, "toolbn_Edit");
             Assert.Equal("医院", shownType);
             Assert.True(Has(Ui.Rows(list, "dgvAroundList", dt => Has(dt, "around_name", "省立医院东区")), "around_type", "医院"));
+            string facility = Select(list, "dgvAroundList", "around_name", "省立医院东区")["id"].ToString();
+            Ui.Expect("删除成功!", () => Ui.Click(list, "toolbn_Delete"));
+            Assert.Subset(Logged(), new HashSet<string> { "新增周边类型：医院", "新增周边配套：省立医院", "修改周边配套：省立医院东区", "删除周边配套：" + facility });
         }
 
         [Fact]
@@ -317,7 +328,9 @@ namespace Erp.Tests
             Assert.True(Has(Ui.Rows(frm, "dgvDecision", dt => Has(dt, "areaName", "包河区")), "protectDay", "15"));
 
             var log = Ui.Open(new SysMgr.FrmOperLog());
-            Assert.True(Has(Ui.Rows(log, "dgvLogList"), "operType", "登录"));
+            DataTable logged = Ui.Rows(log, "dgvLogList");
+            Assert.True(Has(logged, "operType", "登录"));
+            Assert.True(Has(logged, "operInfo", "决策设置：340102"));
         }
 
         [Fact]
@@ -358,6 +371,9 @@ namespace Erp.Tests
             Ui.Click(edit, "toolbn_House");
             Assert.Equal("1", indexOp.FrmHouse.collect_count);
             Assert.True(Has(Ui.Rows(edit, "dgvIndexList", dt => Has(dt, "itemId", "j27")), "itemType", "房源"));
+            string member = Select(edit, "dgvIndexList", "itemId", "m27")["id"].ToString();
+            Ui.Click(edit, "toolbn_Delete");
+            Ui.Rows(edit, "dgvIndexList", dt => !Has(dt, "itemId", "m27"));
 
             var frm = Ui.Open(new pageManage.FrmManage());
             Ui.Rows(frm, "dgvTitle");
@@ -379,6 +395,8 @@ namespace Erp.Tests
             var link = Ui.Get<FlowLayoutPanel>(frm, "flp_friendlink").Controls.OfType<Ctrl.picitem>().Single(c => Ui.Get<Label>(c, "lb_title").Text.StartsWith("合肥房产网"));
             string small = Ui.Get<PictureBox>(link, "picB_logo").ImageLocation.Substring(Common.Configure.Const_ServiceLocation.Length);
             Assert.Equal(File.ReadAllBytes(Path.Combine(Path.GetTempPath(), "small_" + Path.GetFileName(logo))), Screens.Served(small));
+            Screens.Handle(link, "pic_delete_Click", EventArgs.Empty);
+            Assert.Subset(Logged(), new HashSet<string> { "删除首页：" + member, "新增页面标题：热门楼盘", "新增友情链接：合肥房产网", "删除友情链接：" + Ui.Field(link, "_id") });
         }
 
         [Fact]
