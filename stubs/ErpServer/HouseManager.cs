@@ -18,7 +18,7 @@ namespace ErpServer
             + " (select count(*) from house_collect c where c.houseId = h.id) collect_count"
             + " from sale_house h left join employee e on e.id = h.employee_id";
 
-        const string OnSale = " and check_state = 1 and verify_state = 1";
+        internal const string OnSale = " and check_state = 1 and verify_state = 1";
 
         /// <summary>The houses of the menu that opened the list (Authority's MenuId) and that its data permission lets the user see,
         /// as " and ..." with its values added to args.</summary>

@@ -1,11 +1,14 @@
 // Stand-in for the ERP's web server (the maker's ASP.NET .asmx services, not to be had): a console program
 // that serves the .asmx services the client's proxies call, in process through System.Web.Hosting.ApplicationHost,
-// behind an HttpListener on 127.0.0.1, storing into SQLite, and serving the uploaded pictures under the same base URL.
+// behind an HttpListener on 127.0.0.1, storing into SQLite, and serving the uploaded pictures under the same base URL
+// (and there the static pages of 批生成静态页, generated from the stored data when their project's url is requested).
 // Start: mono ErpServer.exe [--port 18080] [--db erp.db]
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Net;
+using System.Text;
 using System.Threading;
 using System.Web;
 using System.Web.Hosting;
@@ -73,8 +76,10 @@ namespace ErpServer
                 }
                 else
                 {
-                    // uploaded pictures: Const_ServiceLocation + the path the upload returned
+                    // uploaded pictures: Const_ServiceLocation + the path the upload returned; a static page project's url
+                    // gets its page written there first
                     string file = Path.GetFullPath(Path.Combine(files, path.TrimStart('/')));
+                    if (file.StartsWith(files)) Generate(path.TrimStart('/'), file);
                     if (!file.StartsWith(files) || !File.Exists(file)) { res.StatusCode = 404; }
                     else
                     {
@@ -91,6 +96,41 @@ namespace ErpServer
                 try { res.StatusCode = 500; } catch { }
             }
             try { res.Close(); } catch { }
+        }
+
+        /// <summary>When url is a static page project's (create_html_project), writes its page to file from the stored data:
+        /// 首页 the web front page's items and page management's titles with their links and the friend links, 出售房源 the
+        /// sale houses on sale and reviewed, 小区 the zones. One query a project, one table row a record (heading, text, link).</summary>
+        static void Generate(string url, string file)
+        {
+            string project = Db.Scalar("select projectName from create_html_project where url = @p0", url) as string;
+            string sql;
+            switch (project)
+            {
+                case "首页":
+                    sql = "select '首页' || itemType, itemName, '' from index_item"
+                        + " union all select t.title, l.title, l.url from page_title t left join page_link l on l.titleId = t.id"
+                        + " union all select '友情链接', title, url from page_friendlink";
+                    break;
+                case "出售房源":
+                    sql = "select copy_regionName, houseName || ' ' || housetypeText || ' ' || ifnull(house_area, '') || '㎡ ' || total_priceText || '万', ''"
+                        + " from (" + HouseManager.HouseView + ") where 1=1" + HouseManager.OnSale + " order by area_id, created_time desc";
+                    break;
+                case "小区":
+                    sql = "select a.aName, z.fullname || ' ' || ifnull(z.address, ''), '' from zone z left join area a on a.id = z.reginId order by a.sortId, z.fullname";
+                    break;
+                default: return;
+            }
+            var html = new StringBuilder("<!DOCTYPE html>\n<html><head><meta charset=\"utf-8\"><title>" + HttpUtility.HtmlEncode(project)
+                + "</title></head>\n<body><h1>" + HttpUtility.HtmlEncode(project) + "</h1>\n<table>\n");
+            foreach (DataRow r in Db.Table("Page", sql).Rows)
+            {
+                string text = HttpUtility.HtmlEncode(r[1].ToString()), link = r[2].ToString();
+                html.Append("<tr><th>" + HttpUtility.HtmlEncode(r[0].ToString()) + "</th><td>"
+                    + (link == "" ? text : "<a href=\"" + HttpUtility.HtmlAttributeEncode(link) + "\">" + text + "</a>") + "</td></tr>\n");
+            }
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllText(file, html.Append("</table>\n</body></html>\n").ToString());
         }
     }
 

@@ -126,3 +126,4 @@ insert into menu (ID, parentID, fullName, sortID, operBtn) values
   ('110801', '1108', '出售合同管理', 1, '新增;修改;删除;审核');
 insert into role_authority (roleId, menuId, operPermission, dataPermission)
   select 1, ID, case when operBtn = '' then '' else operBtn || ';' end, '2' from menu;
+insert into create_html_project (projectName, url) values ('首页', 'html/index.html'), ('出售房源', 'html/sale.html'), ('小区', 'html/zone.html');

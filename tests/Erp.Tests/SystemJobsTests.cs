@@ -331,6 +331,22 @@ namespace Erp.Tests
             DataTable logged = Ui.Rows(log, "dgvLogList");
             Assert.True(Has(logged, "operType", "登录"));
             Assert.True(Has(logged, "operInfo", "决策设置：340102"));
+
+            // static pages: each seeded project's page is generated from the stored data and written beside the database;
+            // a project the server cannot generate fails with its 404
+            server.Execute("insert into zone (zoneID, fullname, reginId) values ('j26', 'J26<花园>', '340102')");
+            server.Execute("insert into create_html_project (projectName, url) values ('J26', 'html/j26.html')");
+            var html = Ui.Open(new SysMgr.CreateHtmlPage { CurrentMenuId = "110216" });
+            var projects = Ui.Get<DataGridView>(html, "dgvProject");
+            Ui.Rows(html, "dgvProject");
+            Ui.Click(html, "toolbn_All");
+            Ui.Click(html, "toolbn_Create");
+            Ui.Until(() => projects.Rows.Cast<DataGridViewRow>().All(r => (r.Cells["result"].Value ?? "").ToString().StartsWith("生成")));
+            var results = projects.Rows.Cast<DataGridViewRow>().ToDictionary(r => r.Cells["url"].Value.ToString(), r => r.Cells["result"].Value.ToString());
+            foreach (string url in new[] { "html/index.html", "html/sale.html", "html/zone.html" }) Assert.Equal("生成成功", results[url]);
+            Assert.StartsWith("生成失败:", results["html/j26.html"]);
+            Assert.Contains("404", results["html/j26.html"]);
+            Assert.Contains("J26&lt;花园&gt;", File.ReadAllText(Path.Combine(Path.GetDirectoryName(server.DbFile), "erp_files", "html", "zone.html")));
         }
 
         [Fact]
