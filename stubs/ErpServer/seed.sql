@@ -322,3 +322,5 @@ insert into sms_template (smsType, isSuccess, isOnline, title, cityId, content, 
   ('预约', 'false', 'false', '预约失败（业主）', '3401', '因{0}，客户{1}对您{2}房源的预约未能成功，详询经纪人{3}（{4}）。', '业主'),
   ('预约', 'true', 'true', '业主预约成功（客户）', '3401', '有业主的房源符合您的求购{0}，业主电话{1}。', '客户'),
   ('预约', 'true', 'true', '业主预约成功（经纪人）', '3401', '{0}您好，业主约见求购客户{1}（求购{2}），客户电话{3}，业主电话{4}。', '经纪人');
+-- static-page projects (批生成静态页)
+insert into create_html_project (projectName, url) values ('首页', 'html/index.html'), ('出售房源', 'html/sale.html'), ('小区', 'html/zone.html');

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -119,12 +121,29 @@ namespace Erp.Tests
 
         public void Dispose()
         {
+            Ui.OnDialog = null;
             Program.expectExit = true;
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Dispose();
             Program.expectExit = false;
         }
 
         static bool Has(DataTable dt, string column, string value) { return dt.Rows.Cast<DataRow>().Any(r => r[column].ToString() == value); }
+
+        /// <summary>Makes the row whose column has the value the grid's current row, as a click on it does; returns the row.</summary>
+        static DataRow Select(Form form, string grid, string column, string value)
+        {
+            DataGridView g = Ui.Get<DataGridView>(form, grid);
+            var rows = ((DataTable)g.DataSource).Rows.Cast<DataRow>().ToList();
+            int row = rows.FindIndex(r => r[column].ToString() == value);
+            g.CurrentCell = g.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            return rows[row];
+        }
+
+        /// <summary>The operation log's lines as operType + operInfo.</summary>
+        HashSet<string> Logged()
+        {
+            return new HashSet<string>(server.Query("select operType || operInfo from oper_log").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+        }
 
         [Fact]
         public void Job01_LogInAndChangePassword()
@@ -268,6 +287,24 @@ namespace Erp.Tests
             Ui.Expect("新增配套成功!", () => Ui.Click(edit, "toolbn_Save"));
             var list = Ui.Open(new SysMgr.FrmAroundList());
             Assert.True(Has(Ui.Rows(list, "dgvAroundList", dt => Has(dt, "around_name", "省立医院")), "around_type", "医院"));
+
+            // editing from the list: the type box shows the facility's type and the save goes through
+            // (with the type box empty the save throws inside the dialog: the dialog is closed instead)
+            string shownType = null;
+            Ui.OnDialog = f =>
+            {
+                shownType = Ui.Get<ComboBox>(f, "cbo_Type").Text;
+                if (shownType != "医院") { f.Close(); return; }
+                Ui.Type(f, "txt_name", "省立医院东区");
+                Ui.Click(f, "toolbn_Save");
+            };
+            Select(list, "dgvAroundList", "around_name", "省立医院");
+            Ui.Click(list, "toolbn_Edit");
+            Assert.Equal("医院", shownType);
+            Assert.True(Has(Ui.Rows(list, "dgvAroundList", dt => Has(dt, "around_name", "省立医院东区")), "around_type", "医院"));
+            string facility = Select(list, "dgvAroundList", "around_name", "省立医院东区")["id"].ToString();
+            Ui.Expect("删除成功!", () => Ui.Click(list, "toolbn_Delete"));
+            Assert.Subset(Logged(), new HashSet<string> { "新增周边类型：医院", "新增周边配套：省立医院", "修改周边配套：省立医院东区", "删除周边配套：" + facility });
         }
 
         [Fact]
@@ -291,7 +328,25 @@ namespace Erp.Tests
             Assert.True(Has(Ui.Rows(frm, "dgvDecision", dt => Has(dt, "areaName", "包河区")), "protectDay", "15"));
 
             var log = Ui.Open(new SysMgr.FrmOperLog());
-            Assert.True(Has(Ui.Rows(log, "dgvLogList"), "operType", "登录"));
+            DataTable logged = Ui.Rows(log, "dgvLogList");
+            Assert.True(Has(logged, "operType", "登录"));
+            Assert.True(Has(logged, "operInfo", "决策设置：340102"));
+
+            // static pages: each seeded project's page is generated from the stored data and written beside the database;
+            // a project the server cannot generate fails with its 404
+            server.Execute("insert into zone (zoneID, fullname, reginId) values ('j26', 'J26<花园>', '340102')");
+            server.Execute("insert into create_html_project (projectName, url) values ('J26', 'html/j26.html')");
+            var html = Ui.Open(new SysMgr.CreateHtmlPage { CurrentMenuId = "110216" });
+            var projects = Ui.Get<DataGridView>(html, "dgvProject");
+            Ui.Rows(html, "dgvProject");
+            Ui.Click(html, "toolbn_All");
+            Ui.Click(html, "toolbn_Create");
+            Ui.Until(() => projects.Rows.Cast<DataGridViewRow>().All(r => (r.Cells["result"].Value ?? "").ToString().StartsWith("生成")));
+            var results = projects.Rows.Cast<DataGridViewRow>().ToDictionary(r => r.Cells["url"].Value.ToString(), r => r.Cells["result"].Value.ToString());
+            foreach (string url in new[] { "html/index.html", "html/sale.html", "html/zone.html" }) Assert.Equal("生成成功", results[url]);
+            Assert.StartsWith("生成失败:", results["html/j26.html"]);
+            Assert.Contains("404", results["html/j26.html"]);
+            Assert.Contains("J26&lt;花园&gt;", File.ReadAllText(Path.Combine(Path.GetDirectoryName(server.DbFile), "erp_files", "html", "zone.html")));
         }
 
         [Fact]
@@ -314,12 +369,50 @@ namespace Erp.Tests
             Ui.Click(edit, "toolbn_Member");
             Assert.True(Has(Ui.Rows(edit, "dgvIndexList", dt => Has(dt, "itemId", "m27")), "itemName", "李四"));
 
+            // the house picker: query the house, tick it (it reads the house's favourites count), then 确定
+            Screens.House(server, "j27", "J27花园", 1, 1, Program.LoginInfo.EmpId);
+            server.Execute("insert into house_collect (houseId, empId, collect_time) values ('j27', @p0, '2026-01-03 09:00:00')", Program.LoginInfo.EmpId);
+            object loaded = null;
+            Action<Form> pickHouse = null;
+            pickHouse = f =>
+            {
+                object shown = Ui.Get<DataGridView>(f, "dgvHouseList").DataSource;
+                if (loaded == null && shown != null) { loaded = shown; Ui.Type(f, "txt_zone", "J27花园"); Ui.Get<Button>(f, "btnQuery").PerformClick(); }
+                if (shown == null || shown == loaded) { f.BeginInvoke(new Action(() => { Thread.Sleep(20); pickHouse(f); })); return; }
+                try { Screens.Tick(f, "dgvHouseList", "id", "j27"); }
+                catch (TargetInvocationException) { f.Close(); return; } // a column the tick reads is missing
+                Ui.Click(f, "toolbn_save");
+            };
+            Ui.OnDialog = pickHouse;
+            Ui.Click(edit, "toolbn_House");
+            Assert.Equal("1", indexOp.FrmHouse.collect_count);
+            Assert.True(Has(Ui.Rows(edit, "dgvIndexList", dt => Has(dt, "itemId", "j27")), "itemType", "房源"));
+            string member = Select(edit, "dgvIndexList", "itemId", "m27")["id"].ToString();
+            Ui.Click(edit, "toolbn_Delete");
+            Ui.Rows(edit, "dgvIndexList", dt => !Has(dt, "itemId", "m27"));
+
             var frm = Ui.Open(new pageManage.FrmManage());
             Ui.Rows(frm, "dgvTitle");
             Ui.Type(frm, "txt_title", "热门楼盘");
             Ui.Type(frm, "txt_titleSort", "1");
             Ui.Get<Button>(frm, "btn_addTitle").PerformClick();
             Assert.True(Has(Ui.Rows(frm, "dgvTitle", dt => Has(dt, "title", "热门楼盘")), "sortId", "1"));
+
+            // a friend link with a logo: the list shows the logo's small copy, served as the client made it
+            Screens.Connections();
+            string logo = Screens.Picture(Color.Blue);
+            Ui.Get<TabControl>(frm, "tabControl1").SelectedTab = Ui.Get<TabPage>(frm, "tp_friendlink");
+            Screens.PickFile(logo);
+            Ui.Get<Button>(frm, "btn_pic").PerformClick();
+            Ui.Type(frm, "txt_linkTitle", "合肥房产网");
+            Ui.Type(frm, "txt_linkUrl", "http://fang.example.com");
+            Ui.Type(frm, "txt_linkSort", "1");
+            Ui.Get<Button>(frm, "btn_addLink").PerformClick();
+            var link = Ui.Get<FlowLayoutPanel>(frm, "flp_friendlink").Controls.OfType<Ctrl.picitem>().Single(c => Ui.Get<Label>(c, "lb_title").Text.StartsWith("合肥房产网"));
+            string small = Ui.Get<PictureBox>(link, "picB_logo").ImageLocation.Substring(Common.Configure.Const_ServiceLocation.Length);
+            Assert.Equal(File.ReadAllBytes(Path.Combine(Path.GetTempPath(), "small_" + Path.GetFileName(logo))), Screens.Served(small));
+            Screens.Handle(link, "pic_delete_Click", EventArgs.Empty);
+            Assert.Subset(Logged(), new HashSet<string> { "删除首页：" + member, "新增页面标题：热门楼盘", "新增友情链接：合肥房产网", "删除友情链接：" + Ui.Field(link, "_id") });
         }
 
         [Fact]
