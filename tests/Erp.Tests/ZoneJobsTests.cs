@@ -83,6 +83,11 @@ namespace Erp.Tests
             var again = Ui.Open(new ZoneMgr.FrmZoneDetailsShow("小区详情-J17家园", "z17"));
             Assert.Equal(shown, Ui.Get<PictureBox>(again, "images_house").ImageLocation);
             Assert.Single(Follows(again));
+            // the arrow over the picture, from the program's images\next.png (MouseMove reads it from Application.StartupPath,
+            // which under the test host is the host's folder; the build copies the program's images here)
+            Cursor cursor = again.Cursor;
+            Ui.Call(again, "SetCursor", new Bitmap(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images", "next.png")), new Point(16, 36));
+            Assert.NotSame(cursor, again.Cursor);
         }
 
         [Fact]
