@@ -71,6 +71,15 @@ namespace Erp.Tests
             }
         }
 
+        /// <summary>Shows a dialog the program makes and shows at once, answered by answer. The pause lets the stand-in answer
+        /// the loading thread the constructor started before ShowDialog makes the window, as it does on a desktop.</summary>
+        public static void ShowDialog(Form dialog, Action<Form> answer)
+        {
+            OnDialog = answer;
+            Thread.Sleep(500);
+            dialog.ShowDialog();
+        }
+
         public static T Open<T>(T form) where T : Form
         {
             form.Show();
@@ -227,12 +236,21 @@ namespace Erp.Tests
             Ui.Expect("保存成功", () => Ui.Click(org, "toolbn_Save"));
             Assert.Single(server.Query("select * from org where aName = '政务区店'").Rows);
 
-            var role = Ui.Open(new SysMgr.FrmRoleEdit());
-            Ui.Until(() => Ui.Get<TreeView>(role, "tvMenu").Nodes.Count > 0);
-            Ui.Type(role, "txt_RoleName", "店长");
-            Ui.Expect("保存成功", () => Ui.Click(role, "bn_Save"));
+            // 新增 (角色管理) opens the role dialog; a button menu is ticked and clicked as the user does
+            Ui.ShowDialog(new SysMgr.FrmRoleEdit(""), role =>
+            {
+                var tree = Ui.Get<TreeView>(role, "tvMenu");
+                Ui.Until(() => tree.Nodes.Count > 0);
+                TreeNode menu = tree.Nodes[0].Nodes[0];
+                while (menu.ImageIndex != 3) menu = menu.Nodes[0];
+                menu.Checked = true;
+                Screens.Handle(role, "tvMenu_NodeMouseClick", new TreeNodeMouseClickEventArgs(menu, MouseButtons.Left, 1, 0, 0));
+                Ui.Type(role, "txt_RoleName", "店长");
+                Ui.Expect("保存成功", () => Ui.Click(role, "bn_Save"));
+            });
             var list = Ui.Open(new SysMgr.FrmRolesList());
             Assert.True(Has(Ui.Rows(list, "dgvRoleList"), "fullName", "店长"));
+            Assert.Single(server.Query("select * from role_authority a join role r on r.id = a.roleId where r.fullName = '店长'").Rows);
         }
 
         [Fact]
@@ -249,8 +267,30 @@ namespace Erp.Tests
             Assert.Equal("首付几成", Ui.Get<Control>(answer, "txt_question").Text);
             Ui.Type(answer, "txt_answer", "首套三成");
             Ui.Expect("保存成功", () => Ui.Click(answer, "tsb_save"));
-            var list = Ui.Open(new SysMgr.FrmAnswerList(qid, "首付几成"));
-            Assert.True(Has(Ui.Rows(list, "dgvAnswerList"), "acontent", "首套三成"));
+            // 问答管理's 查看回答 shows the answers as a dialog: view one, edit it, delete it
+            string listed = null, viewed = null, edited = null;
+            Ui.ShowDialog(new SysMgr.FrmAnswerList(qid, "首付几成"), list =>
+            {
+                var grid = Ui.Get<DataGridView>(list, "dgvAnswerList");
+                listed = Ui.Rows(list, "dgvAnswerList").Rows[0]["acontent"].ToString();
+                Ui.OnDialog = detail => { viewed = Ui.Get<Control>(detail, "txt_answer").Text; detail.Close(); };
+                Screens.Handle(list, "dgvAnswerList_CellContentClick", new DataGridViewCellEventArgs(grid.Columns["oper"].Index, 0));
+                Action tick = () => Screens.Handle(list, "dgvAnswerList_CellContentClick", new DataGridViewCellEventArgs(grid.Columns["IsChecked"].Index, 0));
+                tick();
+                SaleSide.Reload(list, "dgvAnswerList", () => SaleSide.Dialog(list, "tsb_editAnswer", edit =>
+                {
+                    Ui.Type(edit, "txt_answer", "首套两成");
+                    Ui.Expect("保存成功", () => Ui.Click(edit, "tsb_save"));
+                }));
+                edited = Ui.Rows(list, "dgvAnswerList").Rows[0]["acontent"].ToString();
+                tick();
+                SaleSide.Reload(list, "dgvAnswerList", () => Ui.Expect("删除成功", () => Ui.Click(list, "tsb_del")));
+                list.Close();
+            });
+            Assert.Equal("首套三成", listed);
+            Assert.Equal("首套三成", viewed);
+            Assert.Equal("首套两成", edited);
+            Assert.Empty(server.Query("select * from answer where questionId = @p0", qid).Rows);
         }
 
         [Fact]

@@ -38,6 +38,7 @@ namespace Erp.SysMgr
             this.questionId = qid;
             this.lb_questionTitle.Text = qtitle;
             this.strWhere = this.strWhere + " and questionId='" + (questionId ?? "").Replace("'", "''") + "'";
+            CreateHandle();//线程的Invoke需要窗口句柄，服务应答快于Show时尚未创建
             Thread newthred = new Thread(new ThreadStart(GetGridData));
             newthred.Start();
         }

@@ -47,6 +47,7 @@ namespace Erp.SysMgr
         {
             // The menu fetch runs on a worker thread so the form can show its loading indicator
             // while the service call is in progress.
+            CreateHandle();// made before the thread starts: its Invoke needs it, and a quick answer came before Show made it
             new System.Threading.Thread(GetRoleDataSource).Start();
             ShowLoading(tvMenu);
         }
