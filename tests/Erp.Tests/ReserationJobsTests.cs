@@ -56,6 +56,12 @@ namespace Erp.Tests
             if (dialog.Visible) dialog.Close();
         }
 
+        /// <summary>The ids of the rows the grid is bound to.</summary>
+        static string[] Ids(object form, string grid)
+        {
+            return Ui.Rows(form, grid).Rows.Cast<DataRow>().Select(r => r["id"].ToString()).ToArray();
+        }
+
         string Value(string sql, params object[] args) { return server.Query(sql, args).Rows[0][0].ToString(); }
 
         void House(string id, string zone, int verify)
@@ -89,16 +95,23 @@ namespace Erp.Tests
         public void Job10_ServiceCentreHousesReviewStateDeleteUndo()
         {
             House("ch10", "job10花园", 0);
+            House("ch10n", "job10花园", 0);
+            server.Execute("update sale_house set created_time = @p0 where id = 'ch10'", Now(-1));
             var pending = Open(new ReserationMgr.ResHouseList(), "11060102", "客服中心-房源管理-待审列表", "dgvHouseList");
             Pick(pending, "dgvHouseList", "id", "ch10");
             Assert.Equal(Program.LoginInfo.EmpId, Value("select check_emp_id from sale_house where id = 'ch10'"));
+            string next = null;
             Ui.OnDialog = edit =>
             {
                 Ui.Type(edit, "txt_price", "1.3");
                 Ui.Click(edit, "tsb_save");
+                next = (string)Ui.Field(edit, "houseId");
                 Done(edit);
             };
             Ui.Click(pending, "btn_check");
+            // 继续下一条 (answered Yes) loads the next of the queue, the reviewed house left the list
+            Assert.Equal("ch10n", next);
+            Assert.DoesNotContain("ch10", Ids(pending, "dgvHouseList"));
             Ui.Until(() => Value("select verify_state from sale_house where id = 'ch10'") == "1");
             Assert.Equal("管理员", Value("select check_name from sale_house where id = 'ch10'"));
             Assert.Equal("1.3", Value("select price from sale_house where id = 'ch10'"));
@@ -171,15 +184,19 @@ namespace Erp.Tests
             House("ch11", "job11园", 1);
             Member("cm11s", "赵业主", "13600000011");
             Member("cm11b", "钱客户", "13700000011");
-            Reservation("cr11", "ch11", "钱客户", Now(1));
+            string time = Now(1);
+            Reservation("cr11", "ch11", "钱客户", time);
             Reservation("cr11f", "ch11", "孙客户", Now(1), 1);
+            Reservation("cr11n", "ch11", "李客户", time);
             var pending = Open(new ReserationMgr.ReserationList(), "11060202", "客服中心-预约管理-待审预约", "dgvReslist", null);
             Pick(pending, "dgvReslist", "id", "cr11");
             Assert.Equal(Program.LoginInfo.EmpId, Value("select check_emp_id from reservation where id = 'cr11'"));
+            string next = null;
             Ui.OnDialog = details =>
             {
                 Ui.OnDialog = sms => sms.Close();
                 Ui.Click(details, "tsb_save");
+                next = (string)Ui.Field(details, "resId");
                 Ui.OnDialog = follow =>
                 {
                     Ui.Type(follow, "txtContent", "客户改约后天");
@@ -192,8 +209,11 @@ namespace Erp.Tests
             Ui.Click(pending, "tsb_check");
             Assert.Equal("True", Value("select is_effect from reservation where id = 'cr11'"));
             Assert.Equal("管理员", Value("select check_admin from reservation where id = 'cr11'"));
-            Assert.Equal("客户改约后天", Value("select contents from reservation_follow where reservationId = 'cr11'"));
-            Assert.Equal(DateTime.Today.AddDays(2).AddHours(10), server.Query("select delay_time from reservation where id = 'cr11'").Rows[0][0]);
+            // 继续下一条 (answered Yes) loaded the next of the queue, where the follow-up went; the reviewed one left the list
+            Assert.Equal("cr11n", next);
+            Assert.DoesNotContain("cr11", Ids(pending, "dgvReslist"));
+            Assert.Equal("客户改约后天", Value("select contents from reservation_follow where reservationId = 'cr11n'"));
+            Assert.Equal(DateTime.Today.AddDays(2).AddHours(10), server.Query("select delay_time from reservation where id = 'cr11n'").Rows[0][0]);
 
             var list = Open(new ReserationMgr.ReserationList(), "11060201", "客服中心-预约管理-预约列表", "dgvReslist", null);
             Pick(list, "dgvReslist", "id", "cr11f");
@@ -239,25 +259,37 @@ namespace Erp.Tests
             Pick(list, "dgvBuylist", "id", "cw12");
             Ui.Click(list, "tsb_Del");
             Assert.Equal("9", Value("select check_state from want_buy where id = 'cw12'"));
+            Assert.DoesNotContain("cw12", Ids(list, "dgvBuylist"));
             var deleted = Open(new ReserationMgr.ResWantBuyList(), "11060305", "客服中心-求购管理-已删客户", "dgvBuylist", "status");
             Pick(deleted, "dgvBuylist", "id", "cw12");
             Expect("已还原求购！", () => Ui.Click(deleted, "toolStripButton15"));
             Assert.Equal("1", Value("select check_state from want_buy where id = 'cw12'"));
+            // 分配客服's 删除 as well
+            var assign = Open(new ReserationMgr.FrmAssignWantBuyList(), "11060306", "客服中心-求购管理-分配客服", "dgvBuylist");
+            Pick(assign, "dgvBuylist", "id", "cw12");
+            Ui.Click(assign, "tsb_Del");
+            Assert.DoesNotContain("cw12", Ids(assign, "dgvBuylist"));
         }
 
         [Fact]
         public void Job13_MembersReviewInvalidDelete()
         {
             Member("cm13", "吴会员", "13700000013", "0");
+            Member("cm13n", "郑会员", "13700000113", "0");
+            server.Execute("update member set register_time = @p0 where id = 'cm13n'", Now(-1));
             var pending = Open(new ReserationMgr.ResMemberList(), "11060401", "会员管理-待审会员", "dgvMemberlist", null);
             Pick(pending, "dgvMemberlist", "id", "cm13");
+            string next = null;
             Ui.OnDialog = edit =>
             {
                 Ui.Type(edit, "txt_email", "wu@example.com");
                 Ui.Click(edit, "tsb_save");
+                next = (string)Ui.Field(edit, "memberId");
                 Done(edit);
             };
             Ui.Click(pending, "tsb_check");
+            Assert.Equal("cm13n", next);
+            Assert.DoesNotContain("cm13", Ids(pending, "dgvMemberlist"));
             Assert.Equal("1", Value("select user_state from member where id = 'cm13'"));
             Assert.Equal("wu@example.com", Value("select email from member where id = 'cm13'"));
             Assert.Equal("管理员", Value("select check_user from member where id = 'cm13'"));

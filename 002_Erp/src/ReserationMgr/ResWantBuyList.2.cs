@@ -499,7 +499,7 @@ namespace Erp.ReserationMgr
                     {
                         // The grid row is removed only after the service reports success.
                         // AcceptChanges then commits the removal in the bound table.
-                        dgvBuylist.Rows.RemoveAt(selectId);
+                        ((DataRowView)dgvBuylist.Rows[selectId].DataBoundItem).Row.Delete();// Mono's Rows.RemoveAt drops only the grid row, not the bound DataRow
                         (dgvBuylist.DataSource as DataTable).AcceptChanges();
                         // Once the last visible row is deleted, the list is reloaded from the
                         // service.

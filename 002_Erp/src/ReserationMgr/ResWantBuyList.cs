@@ -114,7 +114,7 @@ namespace Erp.ReserationMgr
 		{
 			// The row is removed from the grid and the change is accepted on the bound table, so
 			// the deletion is not kept as a pending RowState.Deleted change.
-			dgvBuylist.Rows.RemoveAt(rowindex);
+			((DataRowView)dgvBuylist.Rows[rowindex].DataBoundItem).Row.Delete();// Mono's Rows.RemoveAt drops only the grid row, not the bound DataRow
 			((DataTable)dgvBuylist.DataSource).AcceptChanges();
 			// An empty grid clears dtSource so that the next GetGridData call queries the service
 			// again instead of rebinding the empty table.
