@@ -191,6 +191,7 @@ namespace Erp.Tests
             Ui.Type(write, "txt_content", "今日带看两组");
             Ui.Expect("提交成功!", () => Ui.Click(write, "toolbn_Save"));
             var list = Ui.Open(new OAMgr.SummaryMgr.DaySummary());
+            Ui.Get<Button>(list, "btnSearch").PerformClick(); // 查询 with the default dates, today to today
             DataTable rows = Ui.Rows(list, "dgvSummaryList", dt => Has(dt, "content", "今日带看两组"));
             string id = rows.Rows.Cast<DataRow>().First(r => r["content"].ToString() == "今日带看两组")["id"].ToString();
             var check = Ui.Open(new OAMgr.SummaryMgr.SummaryDetail("审批日志", "check", id, "day"));

@@ -14,7 +14,7 @@ namespace Erp.OAMgr.SummaryMgr
         private string _operType = "";       //add 新增, alter 修改
         private string _summaryId = "";
         private string _summaryType = "1";   //1 日清, 2 月清
-        private DateTime _createDate = DateTime.Now;
+        private DateTime _createDate = DateTime.Today;   //日清、月清记的是日期，不带时刻
 
         public WriteDaySummary(string title, string operType, string summaryId)
             : this(title, operType, summaryId, "1")
@@ -46,8 +46,8 @@ namespace Erp.OAMgr.SummaryMgr
                 //今天、昨天、前天中第一个未提交的日期
                 switch (oam.JudgeDate("1", Program.LoginInfo.EmpName))
                 {
-                    case "y": _createDate = DateTime.Now.AddDays(-1); break;
-                    case "by": _createDate = DateTime.Now.AddDays(-2); break;
+                    case "y": _createDate = DateTime.Today.AddDays(-1); break;
+                    case "by": _createDate = DateTime.Today.AddDays(-2); break;
                 }
             }
             lbl_date.Text = _createDate.ToString(_summaryType == "1" ? "yyyy-MM-dd" : "yyyy-MM");
