@@ -277,6 +277,20 @@ namespace Erp.Tests
             Member("cm13", "吴会员", "13700000013", "0");
             Member("cm13n", "郑会员", "13700000113", "0");
             server.Execute("update member set register_time = @p0 where id = 'cm13n'", Now(-1));
+            // the member's details as the list's double click opens them: the houses, then on their tab the want-buys
+            // (the houses' state icons are read from beside the program, as in Open: hidden)
+            var details = new ReserationMgr.ResMemberDetails("会员详情", "cm13");
+            Ui.Get<DataGridView>(details, "dgvHouseList").Columns["detail_check_state"].Visible = false;
+            DataTable houses = null, buys = null;
+            Ui.ShowDialog(details, d =>
+            {
+                houses = Ui.Rows(d, "dgvHouseList");
+                Ui.Get<DevComponents.DotNetBar.TabControl>(d, "tab_ExtendInfo").SelectedTabIndex = 1;
+                buys = Ui.Rows(d, "dgvBuylist");
+                d.Close();
+            });
+            Assert.NotNull(houses);
+            Assert.NotNull(buys);
             var pending = Open(new ReserationMgr.ResMemberList(), "11060401", "会员管理-待审会员", "dgvMemberlist", null);
             Pick(pending, "dgvMemberlist", "id", "cm13");
             string next = null;

@@ -39,6 +39,7 @@ namespace Erp.ReserationMgr
             // Loads the listings page on a background thread so the web service call does not
             // block the window; the result is marshalled back through Invoke, so this form's
             // handle must already exist when the call returns.
+            CreateHandle();// made before the thread starts: a quick answer came before ShowDialog made it
             Thread tr = new Thread(GetGridData);
             tr.IsBackground = true;
             tr.Start();
@@ -56,7 +57,7 @@ namespace Erp.ReserationMgr
                 // for menu 11010101, sent with every listings query.
                 if (temauth == null)
                 {
-                    temauth = new DataTable();
+                    temauth = new DataTable("Authority");// the SOAP call cannot serialize an unnamed DataTable
                     temauth.Columns.Add("EmpId");
                     temauth.Columns.Add("OrgId");
                     temauth.Columns.Add("MenuId");
@@ -375,7 +376,7 @@ namespace Erp.ReserationMgr
                 // Same shape as Temauth but for menu 11060301, used by the purchase-request query.
                 if (temauth2 == null)
                 {
-                    temauth2 = new DataTable();
+                    temauth2 = new DataTable("Authority");// the SOAP call cannot serialize an unnamed DataTable
                     temauth2.Columns.Add("EmpId");
                     temauth2.Columns.Add("OrgId");
                     temauth2.Columns.Add("MenuId");
