@@ -268,7 +268,7 @@ namespace ipcc_define
                         IvrAction_t tempact = (IvrAction_t)Convert.ToInt32(weekRow["action_id"]);
                         // 移除不可用的
                         if (tempact == IvrAction_t.Answer || tempact == IvrAction_t.BlackList || tempact == IvrAction_t.FreeDay || tempact == IvrAction_t.Play ||
-                            tempact == IvrAction_t.SetVarValue || tempact == IvrAction_t.TrunkCallout || tempact == IvrAction_t.Compare || action == IvrAction_t.ClearDtmf || tempact == IvrAction_t.DtmfMenu) continue;
+                            tempact == IvrAction_t.SetVarValue || tempact == IvrAction_t.TrunkCallout || tempact == IvrAction_t.Compare || tempact == IvrAction_t.ClearDtmf || tempact == IvrAction_t.DtmfMenu) continue;
                         weekRow.Delete();
                     }
                     break;
@@ -279,7 +279,7 @@ namespace ipcc_define
                         IvrAction_t tempact = (IvrAction_t)Convert.ToInt32(weekRow["action_id"]);
                         // 移除不可用的
                         if (tempact == IvrAction_t.BlackList || tempact == IvrAction_t.CallIn || tempact == IvrAction_t.ExtCallout || tempact == IvrAction_t.FreeDay || tempact == IvrAction_t.Function ||
-                            tempact == IvrAction_t.SetVarValue || tempact == IvrAction_t.TrunkCallout || action == IvrAction_t.ClearDtmf) continue;
+                            tempact == IvrAction_t.SetVarValue || tempact == IvrAction_t.TrunkCallout || tempact == IvrAction_t.ClearDtmf) continue;
                         weekRow.Delete();
                     }
                     break;
@@ -290,7 +290,7 @@ namespace ipcc_define
                         IvrAction_t tempact = (IvrAction_t)Convert.ToInt32(weekRow["action_id"]);
                         // 移除不可用的
                         if (tempact == IvrAction_t.Answer || tempact == IvrAction_t.CallIn || tempact == IvrAction_t.ExtCallout || tempact == IvrAction_t.FreeDay
-                            || tempact == IvrAction_t.TrunkCallout || action == IvrAction_t.ClearDtmf) continue;
+                            || tempact == IvrAction_t.TrunkCallout || tempact == IvrAction_t.ClearDtmf) continue;
                         weekRow.Delete();
                     }
                     break;
@@ -301,7 +301,7 @@ namespace ipcc_define
                         IvrAction_t tempact = (IvrAction_t)Convert.ToInt32(weekRow["action_id"]);
                         // 移除不可用的
                         if (tempact == IvrAction_t.Answer || tempact == IvrAction_t.BlackList || tempact == IvrAction_t.CallIn || tempact == IvrAction_t.ExtCallout || 
-                            tempact == IvrAction_t.FreeDay || tempact == IvrAction_t.Function || tempact == IvrAction_t.TrunkCallout || action == IvrAction_t.ClearDtmf
+                            tempact == IvrAction_t.FreeDay || tempact == IvrAction_t.Function || tempact == IvrAction_t.TrunkCallout || tempact == IvrAction_t.ClearDtmf
                             || tempact == IvrAction_t.DtmfMenu || tempact == IvrAction_t.Compare || tempact == IvrAction_t.Play || tempact == IvrAction_t.SetVarValue) continue;
                         weekRow.Delete();
                     }
@@ -320,7 +320,7 @@ namespace ipcc_define
                         IvrAction_t tempact = (IvrAction_t)Convert.ToInt32(weekRow["action_id"]);
                         // 移除不可用的
                         if (tempact == IvrAction_t.Answer || tempact == IvrAction_t.CallIn || tempact == IvrAction_t.DtmfMenu || tempact == IvrAction_t.ExtCallout 
-                            || tempact == IvrAction_t.FreeDay || tempact == IvrAction_t.Function || tempact == IvrAction_t.TrunkCallout || action == IvrAction_t.ClearDtmf 
+                            || tempact == IvrAction_t.FreeDay || tempact == IvrAction_t.Function || tempact == IvrAction_t.TrunkCallout || tempact == IvrAction_t.ClearDtmf 
                             || tempact == IvrAction_t.Compare || tempact == IvrAction_t.Play) continue;
                         weekRow.Delete();
                     }
@@ -333,7 +333,7 @@ namespace ipcc_define
                         // 移除不可用的
                         if (tempact == IvrAction_t.Answer || tempact == IvrAction_t.Compare || tempact == IvrAction_t.FreeDay || tempact == IvrAction_t.Function ||
                             tempact == IvrAction_t.Play || tempact == IvrAction_t.SetVarValue || tempact == IvrAction_t.TrunkCallout || tempact == IvrAction_t.Acd
-                            || action == IvrAction_t.ClearDtmf) continue;
+                            || tempact == IvrAction_t.ClearDtmf) continue;
                         weekRow.Delete();
                     }
                     break;
@@ -345,7 +345,7 @@ namespace ipcc_define
                         // 移除不可用的
                         if (tempact == IvrAction_t.Answer || tempact == IvrAction_t.BlackList || tempact == IvrAction_t.CallIn || tempact == IvrAction_t.Compare ||
                             tempact == IvrAction_t.ExtCallout || tempact == IvrAction_t.Function || tempact == IvrAction_t.SetVarValue || tempact == IvrAction_t.TrunkCallout
-                            || action == IvrAction_t.ClearDtmf) continue;
+                            || tempact == IvrAction_t.ClearDtmf) continue;
                         weekRow.Delete();
                     }
                     break;
@@ -358,7 +358,7 @@ namespace ipcc_define
                         if (tempact == IvrAction_t.Acd || tempact == IvrAction_t.Answer || tempact == IvrAction_t.BlackList || tempact == IvrAction_t.Bridge ||
                             tempact == IvrAction_t.CallIn || tempact == IvrAction_t.Compare || tempact == IvrAction_t.DtmfMenu || tempact == IvrAction_t.ExtCallout ||
                             tempact == IvrAction_t.FreeDay || tempact == IvrAction_t.Play || tempact == IvrAction_t.SetVarValue || tempact == IvrAction_t.TalkRecord ||
-                            tempact == IvrAction_t.TrunkCallout || tempact == IvrAction_t.Function || tempact == IvrAction_t.VoiceBox || action == IvrAction_t.ClearDtmf
+                            tempact == IvrAction_t.TrunkCallout || tempact == IvrAction_t.Function || tempact == IvrAction_t.VoiceBox || tempact == IvrAction_t.ClearDtmf
                             ) continue;
                         weekRow.Delete();
                     }
@@ -372,7 +372,7 @@ namespace ipcc_define
                         if (tempact == IvrAction_t.Acd || tempact == IvrAction_t.Answer || tempact == IvrAction_t.BlackList || tempact == IvrAction_t.Bridge ||
                             tempact == IvrAction_t.CallIn || tempact == IvrAction_t.Compare || tempact == IvrAction_t.DtmfMenu || tempact == IvrAction_t.ExtCallout ||
                             tempact == IvrAction_t.FreeDay || tempact == IvrAction_t.Function || tempact == IvrAction_t.Play || tempact == IvrAction_t.TalkRecord ||
-                            tempact == IvrAction_t.TrunkCallout || tempact == IvrAction_t.VoiceBox|| action == IvrAction_t.ClearDtmf) continue;
+                            tempact == IvrAction_t.TrunkCallout || tempact == IvrAction_t.VoiceBox|| tempact == IvrAction_t.ClearDtmf) continue;
                         weekRow.Delete();
                     }
                     break;
@@ -385,7 +385,7 @@ namespace ipcc_define
                         if (tempact == IvrAction_t.Acd || tempact == IvrAction_t.Answer || tempact == IvrAction_t.BlackList ||
                             tempact == IvrAction_t.Bridge || tempact == IvrAction_t.Compare || tempact == IvrAction_t.DtmfMenu || tempact == IvrAction_t.ExtCallout ||
                             tempact == IvrAction_t.FreeDay || tempact == IvrAction_t.Function || tempact == IvrAction_t.SetVarValue || tempact == IvrAction_t.TalkRecord ||
-                            tempact == IvrAction_t.TrunkCallout || tempact == IvrAction_t.VoiceBox|| action == IvrAction_t.ClearDtmf) continue;
+                            tempact == IvrAction_t.TrunkCallout || tempact == IvrAction_t.VoiceBox|| tempact == IvrAction_t.ClearDtmf) continue;
                         weekRow.Delete();
                     }
                     break;
@@ -396,7 +396,7 @@ namespace ipcc_define
                         IvrAction_t tempact = (IvrAction_t)Convert.ToInt32(weekRow["action_id"]);
                         // 移除不可用的
                         if (tempact == IvrAction_t.Acd || tempact == IvrAction_t.Answer || tempact == IvrAction_t.BlackList || tempact == IvrAction_t.Bridge ||
-                            tempact == IvrAction_t.CallIn || tempact == IvrAction_t.Compare || action == IvrAction_t.ClearDtmf) continue;
+                            tempact == IvrAction_t.CallIn || tempact == IvrAction_t.Compare || tempact == IvrAction_t.ClearDtmf) continue;
                         weekRow.Delete();
                     }
                     break;
@@ -406,7 +406,7 @@ namespace ipcc_define
                         DataRow weekRow = tbl_ivr.Rows[i];
                         IvrAction_t tempact = (IvrAction_t)Convert.ToInt32(weekRow["action_id"]);
                         // 移除不可用的
-                        if (tempact == IvrAction_t.Acd || tempact == IvrAction_t.Answer || tempact == IvrAction_t.Bridge || tempact == IvrAction_t.ExtCallout || action == IvrAction_t.ClearDtmf) continue;
+                        if (tempact == IvrAction_t.Acd || tempact == IvrAction_t.Answer || tempact == IvrAction_t.Bridge || tempact == IvrAction_t.ExtCallout || tempact == IvrAction_t.ClearDtmf) continue;
                         weekRow.Delete();
                     }
                     break;
@@ -417,7 +417,7 @@ namespace ipcc_define
                         IvrAction_t tempact = (IvrAction_t)Convert.ToInt32(weekRow["action_id"]);
                         // 移除不可用的
                         if (tempact == IvrAction_t.Acd || tempact == IvrAction_t.Answer || tempact == IvrAction_t.BlackList || tempact == IvrAction_t.Bridge ||
-                            tempact == IvrAction_t.Compare || tempact == IvrAction_t.DtmfMenu || tempact == IvrAction_t.FreeDay || tempact == IvrAction_t.Function || action == IvrAction_t.ClearDtmf) continue;
+                            tempact == IvrAction_t.Compare || tempact == IvrAction_t.DtmfMenu || tempact == IvrAction_t.FreeDay || tempact == IvrAction_t.Function || tempact == IvrAction_t.ClearDtmf) continue;
                         weekRow.Delete();
                     }
                     break;
@@ -431,7 +431,7 @@ namespace ipcc_define
                         IvrAction_t tempact = (IvrAction_t)Convert.ToInt32(weekRow["action_id"]);
                         // 移除不可用的
                         if (tempact == IvrAction_t.Acd || tempact == IvrAction_t.Answer || tempact == IvrAction_t.Bridge || tempact == IvrAction_t.DtmfMenu || tempact == IvrAction_t.Compare
-                            || tempact == IvrAction_t.Function || action == IvrAction_t.ClearDtmf
+                            || tempact == IvrAction_t.Function || tempact == IvrAction_t.ClearDtmf
                             ) continue;
                         weekRow.Delete();
                     }

@@ -61,6 +61,17 @@ namespace Libs.Tests
             Assert.Equal(new[] { 4, 5, 6, 7 }, ids(Type2List.IvrJump2Limit(IvrAction_t.Acd), "jump_id"));
         }
 
+        [Fact]
+        public void Ivr2Limit_KeepsClearDtmfWhereTheCaseListsIt()
+        {
+            DataTable all = Type2List.IvrAction2Limit((IvrAction_t)99);
+            Assert.Contains((int)IvrAction_t.ClearDtmf, ids(all, "action_id"));
+            foreach (IvrAction_t action in new[] { IvrAction_t.Acd, IvrAction_t.Answer, IvrAction_t.BlackList, IvrAction_t.Bridge, IvrAction_t.Compare,
+                IvrAction_t.DtmfMenu, IvrAction_t.FreeDay, IvrAction_t.Function, IvrAction_t.Hangup, IvrAction_t.Play, IvrAction_t.SetVarValue,
+                IvrAction_t.TalkRecord, IvrAction_t.VoiceBox, IvrAction_t.SendSms, IvrAction_t.SendFax, IvrAction_t.RecvFax })
+                Assert.Contains((int)IvrAction_t.ClearDtmf, ids(Type2List.Ivr2Limit(all, action), "action_id"));
+        }
+
         private static int[] ids(DataTable tbl, string col)
         {
             List<int> ret = new List<int>();
