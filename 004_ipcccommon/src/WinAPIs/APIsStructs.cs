@@ -14,8 +14,8 @@ namespace ipcc_common.WinAPIs
             public int bottom;
         }
 
-        // 菜单项信息，按 Win32 MENUITEMINFO 的布局
-        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Auto)]
+        // 菜单项信息，按 Win32 MENUITEMINFO 的布局；字符集同 APIsMenu 的导入（未写 CharSet，即 ANSI）
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
         public struct MENUITMEINFO
         {
             public uint cbSize;
