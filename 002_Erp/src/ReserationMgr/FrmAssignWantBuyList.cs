@@ -685,7 +685,7 @@ namespace Erp.ReserationMgr
                     }
                     if (buyService.DeleteWantBuy(wantID, verify_state, cityId, Erp.Program.LoginInfo.UserName))
                     {
-                        ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row.Delete();//Mono的RemoveAt只删表格行，不删绑定的DataRow
+                        ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row.Delete();// Mono's Rows.RemoveAt drops only the grid row, not the bound DataRow
                         (dgvBuylist.DataSource as DataTable).AcceptChanges();
                         if (dgvBuylist.Rows.Count == 0)
                         {

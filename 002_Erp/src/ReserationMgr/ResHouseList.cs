@@ -502,7 +502,7 @@ namespace Erp.ReserationMgr
         {
             if (CurrentMenuId == "11060102")
             {
-                ((DataRowView)dgvHouseList.Rows[rowindex].DataBoundItem).Row.Delete();//Mono的RemoveAt只删表格行，不删绑定的DataRow
+                ((DataRowView)dgvHouseList.Rows[rowindex].DataBoundItem).Row.Delete();// Mono's Rows.RemoveAt drops only the grid row, not the bound DataRow
                 (dgvHouseList.DataSource as DataTable).AcceptChanges();
 
                 if (dgvHouseList.Rows.Count == 0)

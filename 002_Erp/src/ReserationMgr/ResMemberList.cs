@@ -67,7 +67,7 @@ namespace Erp.ReserationMgr
         /// <param name="rowindex"></param>
         public void DeleteTable(int rowindex)
         {
-            ((DataRowView)dgvMemberlist.Rows[rowindex].DataBoundItem).Row.Delete();//Mono的RemoveAt只删表格行，不删绑定的DataRow
+            ((DataRowView)dgvMemberlist.Rows[rowindex].DataBoundItem).Row.Delete();// Mono's Rows.RemoveAt drops only the grid row, not the bound DataRow
             ((System.Data.DataTable)dgvMemberlist.DataSource).AcceptChanges();
             if (dgvMemberlist.Rows.Count == 0)
             {

@@ -698,7 +698,7 @@ namespace Erp.ReserationMgr
         /// </summary>
         public void DeleteTable(int rowindex)
         {           
-            ((DataRowView)dgvReslist.Rows[rowindex].DataBoundItem).Row.Delete();//Mono的RemoveAt只删表格行，不删绑定的DataRow
+            ((DataRowView)dgvReslist.Rows[rowindex].DataBoundItem).Row.Delete();// Mono's Rows.RemoveAt drops only the grid row, not the bound DataRow
             (dgvReslist.DataSource as DataTable).AcceptChanges();
             if (dgvReslist.Rows.Count == 0)
             {

@@ -38,7 +38,7 @@ namespace Erp.SysMgr
             this.questionId = qid;
             this.lb_questionTitle.Text = qtitle;
             this.strWhere = this.strWhere + " and questionId='" + (questionId ?? "").Replace("'", "''") + "'";
-            CreateHandle();//线程的Invoke需要窗口句柄，服务应答快于Show时尚未创建
+            CreateHandle();// made before the thread starts: its Invoke needs it, and a quick answer came before Show made it
             Thread newthred = new Thread(new ThreadStart(GetGridData));
             newthred.Start();
         }
