@@ -279,15 +279,26 @@ namespace Erp.Tests
             Assert.DoesNotContain("cw12", Ids(assign, "dgvBuylist"));
         }
 
-        /// <summary>Opens the review dialog on the list's row and reads its zone, business and school boxes once the want-buy is loaded.</summary>
-        static string[] Districts(FrmBase list, string id, string customer)
+        /// <summary>Opens the review dialog on the list's row and reads its zone, business and school boxes once the want-buy is
+        /// loaded; save: then saves the review with the areas the customer left out (closing the SMS dialog it opens) and reads the
+        /// want-buy it goes on to.</summary>
+        static string[] Districts(FrmBase list, string id, string customer, bool save = false)
         {
             Pick(list, "dgvBuylist", "id", id);
             string[] shown = null;
             Ui.OnDialog = edit =>
             {
                 Ui.Until(() => Ui.Get<Control>(edit, "txtUserName").Text == customer);
-                shown = new[] { "txt_zone", "txt_business", "txt_school" }.Select(box => Ui.Get<Control>(edit, box).Text).ToArray();
+                string[] boxes = new[] { "txt_zone", "txt_business", "txt_school" }.Select(box => Ui.Get<Control>(edit, box).Text).ToArray();
+                if (save)
+                {
+                    Ui.Type(edit, "txt_MinArea", "60");
+                    Ui.Type(edit, "txt_MaxArea", "90");
+                    Ui.OnDialog = sms => sms.Close();
+                    Ui.Click(edit, "toolStripButton1");
+                    boxes = boxes.Concat(new[] { (string)Ui.Field(edit, "wantBuyId") }).ToArray();
+                }
+                shown = boxes;
                 Done(edit);
             };
             Ui.Click(list, "tsb_check");
@@ -296,17 +307,23 @@ namespace Erp.Tests
         }
 
         [Fact]
-        public void Job12_WantBuyEditShowsSeededDistrictsAndOpensSaleSideWantBuys()
+        public void Job12_WantBuyEditShowsSeededDistrictsAndReviewsSaleSideWantBuys()
         {
             var list = Open(new ReserationMgr.ResWantBuyList(), "11060301", "客服中心-求购管理-求购列表", "dgvBuylist", "status");
             Assert.Equal(new[] { "翡翠湖花园", "三里庵商圈", "一六八中学" }, Districts(list, "wb001", "钱买家"));
 
             // the sale side's BuyEdit sends a zone name but no zone id, nor business or school districts, and a new customer
-            var buy = new Erp.WantBuyManagerSrv.WantBuy { user_name = "卫求购", user_mobile = "13700000026", regin_id = "340101", zone_name = "翡翠湖",
-                employee_id = Program.LoginInfo.EmpId, created_userid = Program.LoginInfo.EmpId, min_total_price = 60, max_total_price = 90 };
+            var buy = new Erp.WantBuyManagerSrv.WantBuy { user_name = "卫求购", user_mobile = "13700000026", regin_id = "340101", regin_name = "蜀山区", zone_name = "翡翠湖",
+                employee_id = Program.LoginInfo.EmpId, employee_name = "管理员", created_userid = Program.LoginInfo.EmpId, created_time = DateTime.Now, min_total_price = 60, max_total_price = 90 };
             Assert.True(ServiceFactory.WantBuyService.SaveBuy(buy, "add", Program.LoginInfo.UserName));
+            string id = Value("select id from want_buy where user_name = '卫求购'");
             var pending = Open(new ReserationMgr.ResWantBuyList(), "11060302", "客服中心-求购管理-待审客户", "dgvBuylist", "status");
-            Assert.Equal(new[] { "", "", "" }, Districts(pending, Value("select id from want_buy where user_name = '卫求购'"), "卫求购"));
+            // reviewed there, 继续下一条 (answered Yes) goes on to the next of the queue, the reviewed one left the list
+            string[] shown = Districts(pending, id, "卫求购", true);
+            Assert.Equal(new[] { "", "", "" }, shown.Take(3));
+            Assert.Equal("1", Value("select verify_state from want_buy where id = @p0", id));
+            Assert.NotEqual(id, shown[3]);
+            Assert.DoesNotContain(id, Ids(pending, "dgvBuylist"));
         }
 
         [Fact]

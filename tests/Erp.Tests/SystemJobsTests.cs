@@ -21,10 +21,13 @@ namespace Erp.Tests
 
         static Ui() { new Thread(Watch) { IsBackground = true }.Start(); }
 
-        /// <summary>Message boxes are answered with their first button (OK, Yes) and their texts kept.</summary>
+        /// <summary>Message boxes are answered with their first button (OK, Yes) and their texts kept. A dialog nobody answers
+        /// (e.g. the one Mono shows for an exception in a dialog's handler) is reported and closed after 20 s, so the test fails
+        /// instead of hanging.</summary>
         static void Watch()
         {
             var seen = new HashSet<Form>();
+            var waiting = new Dictionary<Form, Stopwatch>();
             while (true)
             {
                 Thread.Sleep(100);
@@ -49,8 +52,23 @@ namespace Erp.Tests
                         OnDialog = null;
                         f.BeginInvoke(new Action(() => answer(f)));
                     }
+                    else if (f.Modal && (waiting.ContainsKey(f) ? waiting[f].ElapsedMilliseconds > 20000 : (waiting[f] = Stopwatch.StartNew()) == null))
+                    {
+                        seen.Add(f);
+                        f.BeginInvoke(new Action(() =>
+                        {
+                            Console.Error.WriteLine("Unanswered dialog closed: " + f.GetType().Name + " " + f.Text + ": "
+                                + string.Join(" | ", Texts(f).Where(t => !string.IsNullOrEmpty(t))));
+                            f.Close();
+                        }));
+                    }
                 }
             }
+        }
+
+        static IEnumerable<string> Texts(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x.Text }.Concat(Texts(x)));
         }
 
         /// <summary>Runs the action and waits for the message box it shows.</summary>
