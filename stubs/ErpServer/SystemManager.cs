@@ -330,10 +330,11 @@ namespace ErpServer
             return done;
         }
 
+        /// <summary>The list's 回答内容 column reads remark: the answer text.</summary>
         [WebMethod]
         public DataTable GetAnswerListByQIdPage(string strWhere, int pageIndex, ref int recordCount, ref int pageCount)
         {
-            return Db.Page("Answer", "select v.*, 0 IsChecked, v.createTime createTimeText, '查看' oper from (" + AnswerView + ") v",
+            return Db.Page("Answer", "select v.id, v.acontent, v.questionId, v.employeeName, v.acontent remark, v.createTime, v.lookCount, 0 IsChecked, v.createTime createTimeText, '查看' oper from (" + AnswerView + ") v",
                 strWhere, "createTime desc", pageIndex, ref recordCount, ref pageCount);
         }
 

@@ -301,8 +301,8 @@ insert into dict_type (aName) values ('装修程度'), ('房屋朝向'), ('付�
 insert into question_type (id, typeName, parentId, createUserId, createTime, sortId, status, remark, newest, authEmpId, authTime) values
   (1, '购房问答', 0, 'admin', '2026-11-01 09:00:00', 1, 1, '买房常见问题', '1', '340100001-20100101-001', '2026-11-01 09:00:00');
 insert into question (id, qtitle, typeId, createUserId, sortId, status, remark, createTime, isDel, areaId, ip, checkState, lookCount, checkEmployeeId) values
-  (1, '二手房首付最低几成？', 1, 'm002', 1, 1, '第一次买房，想了解首付', '2026-11-20 09:00:00', 0, 340101, '127.0.0.1', 1, 12, '340100001-20100101-001'),
-  (2, '二手房过户要多久？', 1, 'm006', 2, 0, '着急入学', '2026-11-21 09:00:00', 0, 340102, '127.0.0.1', 1, 3, '340100001-20100101-001');
+  (1, '二手房首付最低几成？', 1, 'm002', 1, 1, '二手房首付最低几成？第一次买房，想了解首付', '2026-11-20 09:00:00', 0, 340101, '127.0.0.1', 1, 12, '340100001-20100101-001'),
+  (2, '二手房过户要多久？', 1, 'm006', 2, 0, '二手房过户要多久？着急入学', '2026-11-21 09:00:00', 0, 340102, '127.0.0.1', 1, 3, '340100001-20100101-001');
 insert into answer (id, acontent, questionId, employeeId, sortId, status, remark, createTime, isDel, areaId, updateTime, checkState, lookCount,
   praiseCount, checkAnswerEid) values
   (1, '首套房商贷首付一般三成。', '1', '340101001-20100101-001', 1, 1, '', '2026-11-20 10:00:00', 0, 340101, '2026-11-20 10:00:00', 1, 8, 2, '340100001-20100101-001'),

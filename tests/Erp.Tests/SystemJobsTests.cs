@@ -310,7 +310,7 @@ namespace Erp.Tests
             Ui.ShowDialog(new SysMgr.FrmAnswerList(qid, "首付几成"), list =>
             {
                 var grid = Ui.Get<DataGridView>(list, "dgvAnswerList");
-                listed = Ui.Rows(list, "dgvAnswerList").Rows[0]["acontent"].ToString();
+                listed = grid.Rows[0].Cells["remark"].Value.ToString();// the 回答内容 column
                 Ui.OnDialog = detail => { viewed = Ui.Get<Control>(detail, "txt_answer").Text; detail.Close(); };
                 Screens.Handle(list, "dgvAnswerList_CellContentClick", new DataGridViewCellEventArgs(grid.Columns["oper"].Index, 0));
                 Action tick = () => Screens.Handle(list, "dgvAnswerList_CellContentClick", new DataGridViewCellEventArgs(grid.Columns["IsChecked"].Index, 0));
@@ -320,7 +320,7 @@ namespace Erp.Tests
                     Ui.Type(edit, "txt_answer", "首套两成");
                     Ui.Expect("保存成功", () => Ui.Click(edit, "tsb_save"));
                 }));
-                edited = Ui.Rows(list, "dgvAnswerList").Rows[0]["acontent"].ToString();
+                edited = grid.Rows[0].Cells["remark"].Value.ToString();
                 tick();
                 SaleSide.Reload(list, "dgvAnswerList", () => Ui.Expect("删除成功", () => Ui.Click(list, "tsb_del")));
                 list.Close();

@@ -46,6 +46,7 @@ namespace Erp.SysMgr
         {
             InitializeComponent();
             testTime = System.DateTime.Now;
+            CreateHandle();// made before the thread starts: its Invoke needs it, and a quick answer came before Show made it
             Thread thread = new Thread(new ThreadStart(GetGridData));
             thread.Start();
             this.dgvAroundList.AutoGenerateColumns = false;

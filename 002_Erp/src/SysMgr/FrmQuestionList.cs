@@ -32,6 +32,7 @@ namespace Erp.SysMgr
         {
             InitializeComponent();
             dgvQuestionList.AutoGenerateColumns = false;
+            CreateHandle();// made before the thread starts: its Invoke needs it, and a quick answer came before Show made it
             InitialTree();
         }
 

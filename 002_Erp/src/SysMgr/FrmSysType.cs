@@ -32,6 +32,7 @@ namespace Erp.SysMgr
         public FrmSysType()
         {
             InitializeComponent();
+            CreateHandle();// made before the thread starts: its Invoke needs it, and a quick answer came before Show made it
             Thread bindGridThread = new Thread(new ThreadStart(GetGridData));
             bindGridThread.Start();
             dgvTypeList.AutoGenerateColumns = false;
