@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Web.Services;
 using ErpServer.HouseFollow;
 
@@ -60,9 +59,7 @@ namespace ErpServer
         {
             if (bigImage == null || bigImage.Length == 0) return "";
             string path = Host.SaveFile(bigImage, fileExtend);
-            string small = Path.GetDirectoryName(path).Replace('\\', '/') + "/small_" + Path.GetFileName(path);
-            File.WriteAllBytes(Path.Combine(Host.Files, small), smallImage != null && smallImage.Length > 0 ? smallImage : bigImage);
-            return path + "|" + small;
+            return path + "|" + ReserationManager.SaveSmall(path, smallImage != null && smallImage.Length > 0 ? smallImage : bigImage);
         }
     }
 }

@@ -52,7 +52,8 @@ namespace Erp.Tests
                         OnDialog = null;
                         f.BeginInvoke(new Action(() => answer(f)));
                     }
-                    else if (f.Modal && (waiting.ContainsKey(f) ? waiting[f].ElapsedMilliseconds > 20000 : (waiting[f] = Stopwatch.StartNew()) == null))
+                    else if (f.Modal && !waiting.ContainsKey(f)) waiting[f] = Stopwatch.StartNew();
+                    else if (f.Modal && waiting[f].ElapsedMilliseconds > 20000)
                     {
                         seen.Add(f);
                         f.BeginInvoke(new Action(() =>
