@@ -93,13 +93,16 @@ namespace ErpServer
             if (string.IsNullOrEmpty(empId) || Db.Row("select id from sale_house where id = @p0", houseId) == null
                 || Db.Row("select id from house_collect where houseId = @p0 and empId = @p1", houseId, empId) != null) return false;
             Db.Insert("house_collect", "houseId, empId, collect_time", houseId, empId, Db.Now());
+            Db.Log(null, "房源收藏：" + houseId, "新增");
             return true;
         }
 
         [WebMethod]
         public bool DelCollect(string houseId, string empId)
         {
-            return Db.Execute("delete from house_collect where houseId = @p0 and empId = @p1", houseId, empId) > 0;
+            bool done = Db.Execute("delete from house_collect where houseId = @p0 and empId = @p1", houseId, empId) > 0;
+            if (done) Db.Log(null, "房源收藏：" + houseId, "删除");
+            return done;
         }
     }
 }

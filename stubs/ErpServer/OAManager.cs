@@ -53,21 +53,28 @@ namespace ErpServer
         {
             if (string.IsNullOrEmpty(content)) return false;
             if (operType != "add")
-                return Db.Execute("update summary set content = @p1 where ID = @p0 and ifnull(checker, '') = ''", summaryId, content) > 0;
+            {
+                bool done = Db.Execute("update summary set content = @p1 where ID = @p0 and ifnull(checker, '') = ''", summaryId, content) > 0;
+                if (done) Db.Log(empName, "工作总结：" + summaryId, "修改");
+                return done;
+            }
             DateTime from = summaryType == "2" ? new DateTime(createdate.Year, createdate.Month, 1) : createdate.Date;
             if (Count(empName, summaryType, from, summaryType == "2" ? from.AddMonths(1) : from.AddDays(1)) > 0) return false;
             DataRow e = Db.Row("select r.fullName role, o.aName company, e.orgId from employee e left join role r on r.id = e.roleId left join org o on o.id = e.orgId where e.id = @p0", empId);
             Db.Insert("summary", "createdate, content, author, empId, role, company, orgId, operate, summary_type",
                 createdate.ToString(Db.DateFormat), content, empName, empId, e == null ? "" : e["role"], e == null ? "" : e["company"],
                 e == null ? "" : e["orgId"], "未审批", summaryType);
+            Db.Log(empName, "工作总结：" + createdate.ToString(Db.DateFormat), "新增");
             return true;
         }
 
         [WebMethod]
         public bool CheckSummary(string summaryId, string grade, string checkContent, string checker)
         {
-            return Db.Execute("update summary set grade = @p1, check_content = @p2, checker = @p3, check_time = @p4, operate = '已审批' where ID = @p0",
+            bool done = Db.Execute("update summary set grade = @p1, check_content = @p2, checker = @p3, check_time = @p4, operate = '已审批' where ID = @p0",
                 summaryId, grade, checkContent, checker, Db.Now()) > 0;
+            if (done) Db.Log(checker, "工作总结：" + summaryId, "审核");
+            return done;
         }
 
         static long Count(string author, string type, DateTime from, DateTime to)

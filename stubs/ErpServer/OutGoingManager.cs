@@ -158,7 +158,9 @@ namespace ErpServer
         [WebMethod]
         public bool CancelLookHouseById(string state, string outId)
         {
-            return Db.Execute("update look_house set return_type = @p0 where id = @p1 and return_type = '0'", state, outId) > 0;
+            bool done = Db.Execute("update look_house set return_type = @p0 where id = @p1 and return_type = '0'", state, outId) > 0;
+            if (done) Db.Log(null, "外出：" + outId, "取消");
+            return done;
         }
 
         /// <summary>Stores the picture and its small copy; returns the picture's path under the picture base URL ("" when none).</summary>

@@ -33,6 +33,10 @@ namespace ErpServer
             files = Path.Combine(Path.GetDirectoryName(db), Path.GetFileNameWithoutExtension(db) + "_files");
             Directory.CreateDirectory(files);
             string site = AppDomain.CurrentDomain.BaseDirectory;
+            // a new database's seeded files (seed.sql names them under seed/) go beside it
+            if (!File.Exists(db))
+                foreach (string f in Directory.GetFiles(Path.Combine(site, "seed")))
+                    File.Copy(f, Path.Combine(Directory.CreateDirectory(Path.Combine(files, "seed")).FullName, Path.GetFileName(f)), true);
             Db.Open(db, site);
             host = (Host)ApplicationHost.CreateApplicationHost(typeof(Host), "/", site);
             host.Setup(db, site, files);

@@ -1,6 +1,7 @@
 // Stand-in for the ERP server's SystemManager.asmx (login, permissions, dictionary, system types, roles,
 // questions and answers, agent points, SMS log, page management), with the web methods the client's proxy calls.
-// Changes are logged (Db.Log) under the user name the call carries; the facility, front-page and page management calls carry none.
+// Changes are logged (Db.Log) under the user name the call carries; the calls that carry none (facility, front page, page management,
+// roles, dictionary, system types) log without one.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -59,7 +60,9 @@ namespace ErpServer
         [WebMethod]
         public bool AlterPWD(string userName, string oldPwd, string newPwd)
         {
-            return Db.Execute("update users set pwd = @p2 where userName = @p0 and pwd = @p1", userName, oldPwd, newPwd) > 0;
+            bool done = Db.Execute("update users set pwd = @p2 where userName = @p0 and pwd = @p1", userName, oldPwd, newPwd) > 0;
+            if (done) Db.Log(userName, "密码：" + userName, "修改");
+            return done;
         }
 
         [WebMethod]
@@ -136,6 +139,7 @@ namespace ErpServer
             }
             foreach (RoleOper o in opers ?? new RoleOper[0])
                 Db.Insert("role_authority", "roleId, menuId, operPermission, dataPermission", id, o.menuId, o.operAuthority, o.dataAuthority);
+            Db.Log(null, "角色：" + roleName, string.IsNullOrEmpty(roleId) ? "新增" : "修改");
             return true;
         }
 
@@ -143,7 +147,9 @@ namespace ErpServer
         public bool DeleteRole(string roleId)
         {
             Db.Execute("delete from role_authority where roleId = @p0", roleId);
-            return Db.Execute("delete from role where id = @p0", roleId) > 0;
+            bool done = Db.Execute("delete from role where id = @p0", roleId) > 0;
+            if (done) Db.Log(null, "角色：" + roleId, "删除");
+            return done;
         }
 
         [WebMethod]
@@ -170,15 +176,19 @@ namespace ErpServer
         public bool Add_AlterDict(string id, string mdText, string operType)
         {
             if (string.IsNullOrEmpty(mdText)) return false;
-            if (operType == "add") return Db.Insert("dict", "typeId, displayText, isTrue", id, mdText, "0") > 0;
-            return Db.Execute("update dict set displayText = @p1 where ID = @p0", id, mdText) > 0;
+            bool done = operType == "add" ? Db.Insert("dict", "typeId, displayText, isTrue", id, mdText, "0") > 0
+                : Db.Execute("update dict set displayText = @p1 where ID = @p0", id, mdText) > 0;
+            if (done) Db.Log(null, "字典：" + mdText, operType == "add" ? "新增" : "修改");
+            return done;
         }
 
         [WebMethod]
         public bool DelDict(string ids)
         {
             var args = new List<object>();
-            return Db.Execute("delete from dict where ID in " + Db.In(ids, args), args.ToArray()) > 0;
+            bool done = Db.Execute("delete from dict where ID in " + Db.In(ids, args), args.ToArray()) > 0;
+            if (done) Db.Log(null, "字典：" + ids, "删除");
+            return done;
         }
 
         [WebMethod]
@@ -198,7 +208,9 @@ namespace ErpServer
         [WebMethod]
         public bool DeleteSysTypeOrg(string id)
         {
-            return Db.Execute("delete from sys_type where ID = @p0", id) > 0;
+            bool done = Db.Execute("delete from sys_type where ID = @p0", id) > 0;
+            if (done) Db.Log(null, "系统类型：" + id, "删除");
+            return done;
         }
 
         [WebMethod]
@@ -478,6 +490,7 @@ namespace ErpServer
             if (temp == null || string.IsNullOrEmpty(temp.job_name) || string.IsNullOrEmpty(temp.model_content)) return false;
             Db.Insert("summary_template", "id, job_name, model_type, model_content, created_time, created_name",
                 Guid.NewGuid().ToString(), temp.job_name, temp.model_type, temp.model_content, Db.Now(), temp.created_name);
+            Db.Log(temp.created_name, "工作总结模板：" + temp.job_name, "新增");
             return true;
         }
 
@@ -485,14 +498,18 @@ namespace ErpServer
         public bool AlterJob(SummaryTemplate temp)
         {
             if (temp == null || string.IsNullOrEmpty(temp.model_content)) return false;
-            return Db.Execute("update summary_template set job_name = @p1, model_type = @p2, model_content = @p3, created_name = @p4 where id = @p0",
+            bool done = Db.Execute("update summary_template set job_name = @p1, model_type = @p2, model_content = @p3, created_name = @p4 where id = @p0",
                 temp.id, temp.job_name, temp.model_type, temp.model_content, temp.created_name) > 0;
+            if (done) Db.Log(temp.created_name, "工作总结模板：" + temp.job_name, "修改");
+            return done;
         }
 
         [WebMethod]
         public bool DelTemp(string id)
         {
-            return Db.Execute("delete from summary_template where id = @p0", id) > 0;
+            bool done = Db.Execute("delete from summary_template where id = @p0", id) > 0;
+            if (done) Db.Log(null, "工作总结模板：" + id, "删除");
+            return done;
         }
 
         [WebMethod]

@@ -101,8 +101,13 @@ namespace ErpServer
             if (buyModel.userId == "")
             {
                 buyModel.userId = Guid.NewGuid().ToString();
-                Db.Insert("member", "id, fullName, mobile, register_time, user_state", buyModel.userId, buyModel.user_name, buyModel.user_mobile, Db.Now(), "1");
+                // as the service centre's want-buy screen makes one: the mobile is the user name
+                Db.Insert("member", "id, user_type, userName, fullName, mobile, register_time, user_state, current_role, scores",
+                    buyModel.userId, "买家", buyModel.user_mobile, buyModel.user_name, buyModel.user_mobile, Db.Now(), "1", "0", 0);
             }
+            // the centre's want-buy screen shows the zone by its id ("id,"), the sale side's form sends only the name
+            if (string.IsNullOrEmpty(buyModel.zone_id) && !string.IsNullOrEmpty(buyModel.zone_name))
+                buyModel.zone_id = (Db.Scalar("select zoneID || ',' from zone where fullname = @p0 order by zoneID", buyModel.zone_name) ?? "").ToString();
             buyModel.update_time = DateTime.Now;
             if (addEdit == "add")
             {
@@ -115,7 +120,7 @@ namespace ErpServer
             }
             else
             {
-                string fields = "userId, user_name, user_mobile, regin_id, regin_name, zone_name, house_room, house_lobby, house_min_area, house_max_area,"
+                string fields = "userId, user_name, user_mobile, regin_id, regin_name, zone_id, zone_name, house_room, house_lobby, house_min_area, house_max_area,"
                     + " min_total_price, max_total_price, decorate, management_type, remark, update_time";
                 if (addEdit == "check")
                 {

@@ -90,6 +90,17 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void SeededContractShowsItsFollowUpAndAttachment()
+        {
+            // no screen writes them (写跟进 and 附件上传 have no handler): the seed holds one of each
+            var list = List();
+            SaleSide.Pick(list, "dgvcontract", "archivesNum", "HT20261201001");
+            Ui.Until(() => Ui.Get<Panel>(list, "panel2").Controls.Count == 1 && Ui.Get<Panel>(list, "pane_images").Controls.Count == 1);
+            var picture = Ui.Get<PictureBox>(Ui.Get<Panel>(list, "pane_images").Controls[0], "pictureBox1");
+            Ui.Until(() => picture.Image != null && picture.Image.Width == 240);   // the seeded page, served by the stand-in
+        }
+
+        [Fact]
         public void ContractWithTakenArchiveNumberOrNoSaleHouseIsRefused()
         {
             HouseOwnerAndBuyer("19");

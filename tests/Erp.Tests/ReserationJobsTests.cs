@@ -280,8 +280,8 @@ namespace Erp.Tests
         }
 
         /// <summary>Opens the review dialog on the list's row and reads its zone, business and school boxes once the want-buy is
-        /// loaded; save: then saves the review with the areas the customer left out (closing the SMS dialog it opens) and reads the
-        /// want-buy it goes on to.</summary>
+        /// loaded; save: then saves the review with the areas the customer left out, the customer come to a store, and reads the
+        /// want-buy it goes on to and the text of the SMS dialog it opens (closed).</summary>
         static string[] Districts(FrmBase list, string id, string customer, bool save = false)
         {
             Pick(list, "dgvBuylist", "id", id);
@@ -294,9 +294,12 @@ namespace Erp.Tests
                 {
                     Ui.Type(edit, "txt_MinArea", "60");
                     Ui.Type(edit, "txt_MaxArea", "90");
-                    Ui.OnDialog = sms => sms.Close();
+                    Ui.Type(edit, "cbSource", "进店");
+                    string text = null;
+                    Ui.OnDialog = sms => { text = Ui.Get<Control>(sms, "txt_Content").Text; sms.Close(); };
                     Ui.Click(edit, "toolStripButton1");
-                    boxes = boxes.Concat(new[] { (string)Ui.Field(edit, "wantBuyId") }).ToArray();
+                    Ui.Until(() => text != null);
+                    boxes = boxes.Concat(new[] { (string)Ui.Field(edit, "wantBuyId"), text }).ToArray();
                 }
                 shown = boxes;
                 Done(edit);
@@ -311,17 +314,23 @@ namespace Erp.Tests
         {
             var list = Open(new ReserationMgr.ResWantBuyList(), "11060301", "客服中心-求购管理-求购列表", "dgvBuylist", "status");
             Assert.Equal(new[] { "翡翠湖花园", "三里庵商圈", "一六八中学" }, Districts(list, "wb001", "钱买家"));
+            // an area slot's 选择员工 lists that area's agents (包河区: 郑经纪 of 包河店)
+            var pick = Ui.Open(new ReserationMgr.FrmEmployeeForWantbuy("选择员工", "340102", "包河区", "m002", null, "3401"));
+            Assert.Equal(new[] { "郑经纪" }, Ui.Rows(pick, "dgvEmployee").Rows.Cast<DataRow>().Select(r => r["fullName"].ToString()));
 
-            // the sale side's BuyEdit sends a zone name but no zone id, nor business or school districts, and a new customer
-            var buy = new Erp.WantBuyManagerSrv.WantBuy { user_name = "卫求购", user_mobile = "13700000026", regin_id = "340101", regin_name = "蜀山区", zone_name = "翡翠湖",
+            // the sale side's BuyEdit sends a zone name but no zone id (the server finds it), nor business or school districts, and a new
+            // customer, whose mobile the SMS gives as the account
+            var buy = new Erp.WantBuyManagerSrv.WantBuy { user_name = "卫求购", user_mobile = "13700000026", regin_id = "340101", regin_name = "蜀山区", zone_name = "翡翠湖花园",
                 employee_id = Program.LoginInfo.EmpId, employee_name = "管理员", created_userid = Program.LoginInfo.EmpId, created_time = DateTime.Now, min_total_price = 60, max_total_price = 90 };
             Assert.True(ServiceFactory.WantBuyService.SaveBuy(buy, "add", Program.LoginInfo.UserName));
             string id = Value("select id from want_buy where user_name = '卫求购'");
             var pending = Open(new ReserationMgr.ResWantBuyList(), "11060302", "客服中心-求购管理-待审客户", "dgvBuylist", "status");
             // reviewed there, 继续下一条 (answered Yes) goes on to the next of the queue, the reviewed one left the list
             string[] shown = Districts(pending, id, "卫求购", true);
-            Assert.Equal(new[] { "", "", "" }, shown.Take(3));
+            Assert.Equal(new[] { "翡翠湖花园", "", "" }, shown.Take(3));
             Assert.Equal("1", Value("select verify_state from want_buy where id = @p0", id));
+            Assert.StartsWith("3401010001,", Value("select zone_id from want_buy where id = @p0", id));
+            Assert.Contains("13700000026", shown[4]);
             Assert.NotEqual(id, shown[3]);
             Assert.DoesNotContain(id, Ids(pending, "dgvBuylist"));
         }

@@ -186,6 +186,7 @@ namespace Erp.Tests
             Ui.Type(frm, "txt_confirmPwd", "admin2");
             Ui.Expect("修改密码成功!", () => Ui.Click(frm, "toolbn_Save"));
             using (var login = new FrmLogin()) Assert.Null(login.Login("admin", "admin2"));
+            Assert.Contains("修改密码：admin", Logged());
             server.Execute("update users set pwd = 'admin' where userName = 'admin'");
         }
 
@@ -236,6 +237,7 @@ namespace Erp.Tests
             Ui.Get<ComboBox>(check, "cbo_grade").SelectedIndex = 0;
             Ui.Expect("审批成功!", () => Ui.Click(check, "toolbn_Check"));
             Assert.Equal("已审批", server.Query("select operate from summary where ID = @p0", id).Rows[0][0]);
+            Assert.Contains("审核工作总结：" + id, Logged());
         }
 
         [Fact]
@@ -249,6 +251,7 @@ namespace Erp.Tests
             Ui.Expect("新增系统字典成功!", () => Ui.Click(edit, "toolbn_Save"));
             var list = Ui.Open(new SysMgr.SysDict());
             Assert.True(Has(Ui.Rows(list, "dgvDictList"), "displayText", "精装修"));
+            Assert.Contains("新增字典：精装修", Logged());
         }
 
         [Fact]
@@ -275,21 +278,46 @@ namespace Erp.Tests
             Ui.Expect("保存成功", () => Ui.Click(org, "toolbn_Save"));
             Assert.Single(server.Query("select * from org where aName = '政务区店'").Rows);
 
-            // 新增 (角色管理) opens the role dialog; a button menu is ticked and clicked as the user does
+            // 新增 (角色管理) opens the role dialog; 房源收藏 and 界面管理 are ticked and clicked, and their buttons, as the user does
             Ui.ShowDialog(new SysMgr.FrmRoleEdit(""), role =>
             {
                 var tree = Ui.Get<TreeView>(role, "tvMenu");
                 Ui.Until(() => tree.Nodes.Count > 0);
-                TreeNode menu = tree.Nodes[0].Nodes[0];
-                while (menu.ImageIndex != 3) menu = menu.Nodes[0];
-                menu.Checked = true;
-                Screens.Handle(role, "tvMenu_NodeMouseClick", new TreeNodeMouseClickEventArgs(menu, MouseButtons.Left, 1, 0, 0));
+                foreach (string id in new[] { "110104", "110607" })
+                {
+                    TreeNode menu = Nodes(tree.Nodes).First(n => (string)n.Tag == id);
+                    menu.Checked = true;
+                    Screens.Handle(role, "tvMenu_NodeMouseClick", new TreeNodeMouseClickEventArgs(menu, MouseButtons.Left, 1, 0, 0));
+                    var buttons = Ui.Get<CheckedListBox>(role, "clb_oper");
+                    for (int i = 0; i < buttons.Items.Count; i++) buttons.SetItemChecked(i, true);
+                    Screens.Handle(role, "clb_oper_SelectedIndexChanged", EventArgs.Empty);
+                }
                 Ui.Type(role, "txt_RoleName", "店长");
                 Ui.Expect("保存成功", () => Ui.Click(role, "bn_Save"));
             });
             var list = Ui.Open(new SysMgr.FrmRolesList());
             Assert.True(Has(Ui.Rows(list, "dgvRoleList"), "fullName", "店长"));
-            Assert.Single(server.Query("select * from role_authority a join role r on r.id = a.roleId where r.fullName = '店长'").Rows);
+            Assert.Contains("新增角色：店长", Logged());
+
+            // a user of that role (no screen gives an employee a role) sees both menus, with 界面管理's buttons granted
+            server.Execute("insert into employee (id, fullName, orgId, roleId, status, areaId, cityId) values ('340101001-20100101-022', '店长22', 340101001,"
+                + " (select id from role where fullName = '店长'), '1', '340101', '3401'); insert into users (id, userName, pwd, empId) values ('22', 'shop22', 'shop22', '340101001-20100101-022')");
+            using (var login = new FrmLogin()) Assert.Null(login.Login("shop22", "shop22"));
+            var main = Ui.Open(new FrmMain());
+            Assert.True(Ui.Get<ToolStripItem>(main, "房源收藏ToolStripMenuItem").Available);
+            Assert.False(Ui.Get<ToolStripItem>(main, "SysHouseManager").Available);
+            Ui.Click(main, "tbtn_page_manage");
+            Assert.Single(main.MdiChildren.OfType<pageManage.FrmManage>());
+            Assert.Equal("添加;删除;", Program.LoginInfo.Authority.Select("menuId = '110607'")[0]["operPermission"]);
+            Program.expectExit = true;
+            main.Close();
+            Program.expectExit = false;
+            Program.agentx.Stop();
+        }
+
+        static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodes(n.Nodes)));
         }
 
         [Fact]

@@ -169,6 +169,18 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void BuyEditKeepsTheAreaOfAWantBuyFromTheWebOrTheCentre()
+        {
+            // those hold the area as a list, "340102,"
+            var buy = new Erp.WantBuyManagerSrv.WantBuy { user_name = "网站客户07", user_mobile = "13700000731", regin_id = "340102,", house_room = 2, house_lobby = 1, created_userid = Program.LoginInfo.EmpId };
+            Assert.True(ServiceFactory.WantBuyService.SaveBuy(buy, "add", Program.LoginInfo.UserName));
+            string id = Value("select id from want_buy where user_name = '网站客户07'");
+            var edit = Ui.Open(new WantBuyMgr.BuyEdit("修改求购", id));
+            Ui.Expect("保存成功", () => SaleSide.Press(edit, "tsb_save"));
+            Assert.Equal("340102", Value("select regin_id from want_buy where id = @p0", id));
+        }
+
+        [Fact]
         public void EachMenuListsTheWantBuysOfItsState()
         {
             var buy = ServiceFactory.WantBuyService;

@@ -50,7 +50,8 @@ namespace Erp.WantBuyMgr
                 return;
             txt_user_name.Text = buyModel.user_name;
             txt_user_mobile.Text = buyModel.user_mobile;
-            cb_regin.SelectedValue = buyModel.regin_id ?? "";
+            // want-buys of the web and the service centre hold a list such as "340101,"
+            cb_regin.SelectedValue = (buyModel.regin_id ?? "").Split(',')[0];
             txt_zone_name.Text = buyModel.zone_name;
             txt_house_room.Text = buyModel.house_room.ToString();
             txt_house_lobby.Text = buyModel.house_lobby.ToString();
