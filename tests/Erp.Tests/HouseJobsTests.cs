@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -41,14 +42,20 @@ namespace Erp.Tests
             return Ui.Rows(form, grid, dt => dt != before);
         }
 
-        /// <summary>Answers the next file dialog by picking the file.</summary>
+        /// <summary>Answers the next file dialog by picking the file. Mono's dialog makes the pictures' thumbnails on a thread
+        /// that holds a lock while it invokes on the UI thread, and closing waits for that lock: the click is made holding
+        /// the lock (taken between two thumbnails), or both wait for ever.</summary>
         public static void PickFile(string file)
         {
             Ui.OnDialog = f =>
             {
                 object dialog = Ui.Field(f, "owner");
+                object thumbs = Ui.Field(Ui.Field(dialog, "mwfFileView"), "thumbCreator");
+                object gate = thumbs == null ? new object() : Ui.Field(thumbs, "lockobject");
+                Ui.Until(() => Monitor.TryEnter(gate));
                 Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
                 Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
+                Monitor.Exit(gate);
             };
         }
 
