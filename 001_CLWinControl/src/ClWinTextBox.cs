@@ -171,7 +171,7 @@ namespace CLWinControl
 			}
 		}
 		[
-		DefaultValue(true),
+		DefaultValue(false),
 		Browsable(true) ,
 		Bindable(true),
 		Category("SelfCustom"),
