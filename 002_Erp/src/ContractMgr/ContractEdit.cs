@@ -310,6 +310,8 @@ namespace Erp.ContractMgr
             {
                 //查询甲方联系人及房源信息
                 string mobile = txt_sale_mobile.Text;
+                _houseId = string.Empty;
+                sale_user_ID = string.Empty;
                 DataSet ds = contractService.GetHouseByMobile(mobile);
                 DataTable dtHouse = ds.Tables["houseDetail"];
                 DataTable dtMember = ds.Tables["memberInfo"];
@@ -469,7 +471,14 @@ namespace Erp.ContractMgr
 
             // The selected floor must not be greater than the total floor count. Both boxes are
             // parsed as whole numbers.
-            if (int.Parse(cob_house_min_floor.Text) > int.Parse(cob_house_max_floor.Text))
+            int minFloor, maxFloor;
+            if (!int.TryParse(cob_house_min_floor.Text, out minFloor) || !int.TryParse(cob_house_max_floor.Text, out maxFloor))
+            {
+                MessageBox.Show("请选择楼层!", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                cob_house_min_floor.Focus();
+                return;
+            }
+            if (minFloor > maxFloor)
             {
                 MessageBox.Show("楼层选择不能大于总楼层!", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 cob_house_min_floor.Focus();
@@ -483,7 +492,7 @@ namespace Erp.ContractMgr
                 return;
             }
 
-            if (string.IsNullOrEmpty(buy_user_ID))
+            if (string.IsNullOrEmpty(sale_user_ID))
             {
                 MessageBox.Show("系统中没有该甲方联系人！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
