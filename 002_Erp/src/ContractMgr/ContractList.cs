@@ -66,10 +66,17 @@ namespace Erp.ContractMgr
             // This runs on a worker thread, so the blocking service call does not freeze the form.
             // recordPage is reset to 0 before it is passed by ref, so a stale total cannot carry
             // over if the call leaves it unchanged.
-            dtSource = buyService.GetContractList(strWhere, sortField, sortDirection, PageIndex, ref recordPage, ref countPage, Authority);
-            // Controls may only be touched on the thread that created them, so binding is passed
-            // back to the UI thread through Invoke.
-            this.Invoke(new MyDelegate.DelegateBindGrid(this.BindGrid), new object[] { dtSource, recordPage, countPage });
+            try
+            {
+                dtSource = buyService.GetContractList(strWhere, sortField, sortDirection, PageIndex, ref recordPage, ref countPage, Authority);
+                // Controls may only be touched on the thread that created them, so binding is passed
+                // back to the UI thread through Invoke.
+                this.Invoke(new MyDelegate.DelegateBindGrid(this.BindGrid), new object[] { dtSource, recordPage, countPage });
+            }
+            catch (Exception)
+            {
+                this.BeginInvoke(new MethodInvoker(delegate { HideLoading(); }));
+            }
         }
         //页面列表
         public void BindGrid(DataTable dtSource, int recordPage, int countPage)
@@ -355,10 +362,16 @@ namespace Erp.ContractMgr
         public void GetDetailInfo(object ID)
         {
             string contractID = ID.ToString();
-            ContractInfo = buyService.GetContractDetailInfo(contractID);
-            // Hands the fetched DataSet back to the UI thread. ContractInfo is a field, so the
-            // callback reads whatever the most recent fetch stored.
-            this.Invoke(new MyDelegate.DelegateBindDetailInfo(this.GetDetailInfo_DoneCallback));
+            try
+            {
+                ContractInfo = buyService.GetContractDetailInfo(contractID);
+                // Hands the fetched DataSet back to the UI thread. ContractInfo is a field, so the
+                // callback reads whatever the most recent fetch stored.
+                this.Invoke(new MyDelegate.DelegateBindDetailInfo(this.GetDetailInfo_DoneCallback));
+            }
+            catch (Exception)
+            {
+            }
         }
         public void GetDetailInfo_DoneCallback()
         {
@@ -490,8 +503,8 @@ namespace Erp.ContractMgr
             this.lbl_comm_sale.Text = sign_salePrice.ToString() + "元";
             decimal sign_buyPrice = BaseUnit.FormatPointFor(dt.Rows[0]["sign_buyPrice"].ToString());
             this.lbl_comm_buy.Text = sign_buyPrice.ToString() + "元";
-            decimal sum_commission = sign_totalPrice + sign_loanPrice + finance_assessment_fees + sign_separatePrice + sign_salePrice + sign_totalPrice;
-            this.lbl_comm_totalPrice.Text =house_price.ToString()+ "元";
+            decimal sum_commission = sign_totalPrice + sign_loanPrice + finance_assessment_fees + sign_separatePrice + sign_salePrice + sign_buyPrice;
+            this.lbl_comm_totalPrice.Text =sum_commission.ToString()+ "元";
             #endregion
 
             #region promise
@@ -637,7 +650,7 @@ namespace Erp.ContractMgr
                 task.Start(contractID);
                 // Unticks the previously loaded row so that only one row stays checked. The action
                 // buttons act on the checked row.
-                if (lastCell != null) lastCell.Value = false;
+                if (lastCell != null && lastCell != dgvcontract.Rows[e.RowIndex].Cells[0]) lastCell.Value = false;
                 lastCell = dgvcontract.Rows[e.RowIndex].Cells[0];
                 // Every tab strip returns to its first tab, so a new contract opens on the same
                 // tabs each time.
