@@ -51,11 +51,14 @@ namespace Erp.Ctrl
             else
             {
                 //修改text的高度为行数*21
+                int oldHeight = txt_content.Height;
                 txt_content.Height = nlineCount * 21;
+                int growth = txt_content.Height - oldHeight;
                 //设置滚动条不可见
                 txt_content.ScrollBars = RichTextBoxScrollBars.None;
                 //设置lbl_detail和lbl_Doced的位置
-                lbl_detail.Location = new Point(lbl_detail.Location.X, lbl_detail.Location.Y + txt_content.Height);
+                lbl_detail.Location = new Point(lbl_detail.Location.X, lbl_detail.Location.Y + growth);
+                this.Height += growth;
                 // Puts lbl_Doced just right of lbl_detail on the same row, so it uses the new
                 // position set on the line above.
                 lbl_Doced.Location = new Point(lbl_detail.Location.X +lbl_detail.Width  , lbl_detail.Location.Y);
