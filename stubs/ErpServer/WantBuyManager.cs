@@ -219,8 +219,7 @@ namespace ErpServer
                     steps.Rows.Add(step[0], step[1], "约定时间：" + date.ToString("yyyy-MM-dd"), state);
                 }
             ds.Tables.Add(Db.Table("ContractAnnex", "select * from contract_annex where contractId = @p0 order by id", contractId));
-            // FollowCtrl reads the follower's name as " follow_empNam"
-            ds.Tables.Add(Db.Table("ContractFollow", "select id, follow_empName \" follow_empNam\", followTime, followContent from contract_follow"
+            ds.Tables.Add(Db.Table("ContractFollow", "select id, follow_empName, followTime, followContent from contract_follow"
                 + " where contractId = @p0 order by followTime desc, id desc", contractId));
             return ds;
         }

@@ -87,7 +87,7 @@ namespace Erp.Ctrl
             _followType =followType;
             if (followType == "contract")
             {
-                lb_emp.Text = dr[" follow_empNam"].ToString();
+                lb_emp.Text = dr["follow_empName"].ToString();
                 lb_date.Text = DateTime.Parse(dr["followTime"].ToString()).ToString("yyyy-MM-dd HH:mm:ss");
                 txt_content.Text = dr["followContent"].ToString();
                 // Contract follow-ups have no picture link, so it is hidden.
