@@ -171,7 +171,7 @@ namespace Erp
         {
             // The panel is re-parented into the target control, so the centre point is computed in
             // screen coordinates and then converted back into that control's client coordinates.
-            Point p = ctrInShow.PointToScreen(ctrInShow.Location);
+            Point p = ctrInShow.PointToScreen(Point.Empty);
             panel_Loading.Parent = ctrInShow;
             panel_Loading.Location = ctrInShow.PointToClient(new Point(p.X + (ctrInShow.Width - panel_Loading.Width) / 2, p.Y + (ctrInShow.Height - panel_Loading.Height) / 2));
             panel_Loading.BackColor = Color.Transparent;
