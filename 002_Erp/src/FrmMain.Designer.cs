@@ -744,7 +744,7 @@ namespace Erp
             this.btn_selfsee});
             this.自看管理ToolStripMenuItem.Name = "自看管理ToolStripMenuItem";
             this.自看管理ToolStripMenuItem.Size = new System.Drawing.Size(148, 22);
-            this.自看管理ToolStripMenuItem.Tag = "110401";
+            this.自看管理ToolStripMenuItem.Tag = "110404";
             this.自看管理ToolStripMenuItem.Text = "自看管理";
             // 
             // btn_selfjuniorsee
@@ -1108,7 +1108,7 @@ namespace Erp
             // 
             this.电话自助服务管理ToolStripMenuItem.Name = "电话自助服务管理ToolStripMenuItem";
             this.电话自助服务管理ToolStripMenuItem.Size = new System.Drawing.Size(148, 22);
-            this.电话自助服务管理ToolStripMenuItem.Tag = "110606";
+            this.电话自助服务管理ToolStripMenuItem.Tag = "110608";
             this.电话自助服务管理ToolStripMenuItem.Text = "电话自助服务";
             this.电话自助服务管理ToolStripMenuItem.Click += new System.EventHandler(this.电话自助服务管理ToolStripMenuItem_Click);
             // 

@@ -1426,7 +1426,7 @@ namespace Erp
         {
             if (MdiFrmExisit("客服中心-电话自助服务")) return;
             ReserationMgr.FrmTelPhoneList frm = new ReserationMgr.FrmTelPhoneList();
-            frm.CurrentMenuId = "110606";
+            frm.CurrentMenuId = "110608";
             frm.Text = "客服中心-电话自助服务";
             frm.MdiParent = this;
             frm.Show();

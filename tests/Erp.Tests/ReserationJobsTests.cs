@@ -393,7 +393,7 @@ namespace Erp.Tests
         {
             Phone("cd14a", "13500000014", "340102");
             Phone("cd14b", "13500000024", "340102");
-            var frm = Open(new ReserationMgr.FrmTelPhoneList(), "110606", "客服中心-电话自助服务", "dgvMemberlist", null);
+            var frm = Open(new ReserationMgr.FrmTelPhoneList(), "110608", "客服中心-电话自助服务", "dgvMemberlist", null);
             Pick(frm, "dgvMemberlist", "id", "cd14a");
             Reload(frm, "dgvMemberlist", () => Expect("操作成功！", () => Ui.Click(frm, "tsb_check")));
             Assert.Equal("2", Value("select sync_state from dy_auto_input where id = 'cd14a'"));
@@ -414,7 +414,7 @@ namespace Erp.Tests
             using (phone)
             {
                 new System.Threading.Thread(phone.Run) { IsBackground = true }.Start();
-                var frm = Open(new ReserationMgr.FrmTelPhoneList(), "110606", "客服中心-电话自助服务", "dgvMemberlist", null);
+                var frm = Open(new ReserationMgr.FrmTelPhoneList(), "110608", "客服中心-电话自助服务", "dgvMemberlist", null);
                 Pick(frm, "dgvMemberlist", "id", "cd15");
                 Ui.Click(frm, "btn_call");
                 Form call = null;
@@ -478,7 +478,7 @@ namespace Erp.Tests
         public void PagingCountsAndNextPage()
         {
             for (int i = 0; i < 25; i++) Phone("cd18-" + i, "135000018" + i.ToString("00"), "340108");
-            var frm = Open(new ReserationMgr.FrmTelPhoneList(), "110606", "客服中心-电话自助服务", "dgvMemberlist", null);
+            var frm = Open(new ReserationMgr.FrmTelPhoneList(), "110608", "客服中心-电话自助服务", "dgvMemberlist", null);
             Ui.Rows(frm, "dgvMemberlist");
             Ui.Get<ComboBox>(frm, "cmbRegion").SelectedValue = "340108";
             DataTable rows = Reload(frm, "dgvMemberlist", () => Ui.Get<Button>(frm, "btnQuery").PerformClick());
@@ -494,7 +494,7 @@ namespace Erp.Tests
         public void RefusedStateChanges()
         {
             Phone("cd19", "13500000019", "340104", "2");
-            var phones = Open(new ReserationMgr.FrmTelPhoneList(), "110606", "客服中心-电话自助服务", "dgvMemberlist", null);
+            var phones = Open(new ReserationMgr.FrmTelPhoneList(), "110608", "客服中心-电话自助服务", "dgvMemberlist", null);
             Pick(phones, "dgvMemberlist", "id", "cd19");
             int logged = server.Query("select * from oper_log").Rows.Count;
             Expect("该条信息已审核！", () => Ui.Click(phones, "tsb_check"));
