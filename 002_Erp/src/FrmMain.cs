@@ -73,6 +73,7 @@ namespace Erp
         {
             // Each poll rebuilds the alert links from scratch; clearing first keeps links from
             // earlier polls from piling up in the status bar.
+            DisposeAlertLinks();
             bar1.Controls.Clear();
             // A null position tells InitBindLinkButton to start a new row at the right edge of the
             // window.
@@ -290,6 +291,24 @@ namespace Erp
             return null;
         }
         private ArrayList arr_Ctrl;
+        /// <summary>
+        /// Disposes the alert links from the previous poll together with their fonts and images.
+        /// </summary>
+        private void DisposeAlertLinks()
+        {
+            if (arr_Ctrl == null) return;
+            foreach (object o in arr_Ctrl)
+            {
+                LinkLabel lb = o as LinkLabel;
+                if (lb == null) continue;
+                Font f = lb.Font;
+                Image img = lb.Image;
+                lb.Dispose();
+                if (f != null) f.Dispose();
+                if (img != null) img.Dispose();
+            }
+            arr_Ctrl.Clear();
+        }
         /// <summary>
         /// Slides every alert link 10 px left on each 200 ms tick; stops once any link has passed
         /// the middle of the window.
