@@ -625,6 +625,7 @@ namespace Erp.OAMgr.SummaryMgr
         string Record_Format = "每页显示{0}条 共{1}条";
         int countPage = 0;
         bool isFirstOpen = true;
+        string lastWhere = "1=1  and summary_type='1'"; //当前查询条件
 
         private void DaySummary_Load(object sender, EventArgs e)
         {
@@ -634,11 +635,12 @@ namespace Erp.OAMgr.SummaryMgr
             cboMerName.ValueMember = "id";
             cboMerName.DisplayMember = "fullname";            
             cboMerName.DataSource = dt;
-            InitGrid("1=1  and summary_type='1'");
+            InitGrid(lastWhere);
         }
         //绑定列表
         void InitGrid(string strWhere)
         {
+            lastWhere = strWhere;
             countPage = 0;
             int totalcount = 0;
             System.Data.DataTable dt = oam.GetSummaryList(strWhere, PageIndex, ref totalcount, ref countPage);
@@ -682,7 +684,7 @@ namespace Erp.OAMgr.SummaryMgr
             int dgvRowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvSummaryList);
             if (dgvRowIndex != -1)
             {
-                string strSummaryId = (dgvSummaryList.DataSource as DataTable).Rows[dgvRowIndex]["id"].ToString();//修改的日志的id
+                string strSummaryId = (dgvSummaryList.Rows[dgvRowIndex].DataBoundItem as DataRowView)["id"].ToString();//修改的日志的id
                 //判断日志是否已被审批，如果已审批则不许修改
                 if (oam.JudgeCheck(strSummaryId))
                 {
@@ -709,7 +711,7 @@ namespace Erp.OAMgr.SummaryMgr
             int dgvRowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvSummaryList);
             if (dgvRowIndex != -1)
             {
-                string strSummaryId = (dgvSummaryList.DataSource as DataTable).Rows[dgvRowIndex]["id"].ToString();//审批的日志的id
+                string strSummaryId = (dgvSummaryList.Rows[dgvRowIndex].DataBoundItem as DataRowView)["id"].ToString();//审批的日志的id
                 //判断日志是否已被审批，如果已审批则不允许再审批
                 if (oam.JudgeCheck(strSummaryId))
                 {
@@ -736,7 +738,7 @@ namespace Erp.OAMgr.SummaryMgr
             int dgvRowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvSummaryList);
             if (dgvRowIndex != -1)
             {
-                string strSummaryId = (dgvSummaryList.DataSource as DataTable).Rows[dgvRowIndex]["id"].ToString();//查看的日志的id
+                string strSummaryId = (dgvSummaryList.Rows[dgvRowIndex].DataBoundItem as DataRowView)["id"].ToString();//查看的日志的id
                 SummaryDetail sd = new SummaryDetail("查看详细", "detail",strSummaryId,"day");
                 DialogResult dr = sd.ShowDialog();
                 if (dr == DialogResult.OK)
@@ -760,6 +762,7 @@ namespace Erp.OAMgr.SummaryMgr
                 return;
             }
             string strMerName = cboMerName.Text;
+            PageIndex = 1;
             if (strMerName != "---全部人员---")
             {
                 InitGrid(string.Format("author='{0}' and createdate >='{1}' and createdate <='{2}'  and summary_type='1'", strMerName.Replace("'", "''"), Stime.Text, Etime.Text));
