@@ -16,6 +16,7 @@ namespace Erp.OAMgr.SummaryMgr
         private string Record_Format = "每页显示{0}条 共{1}条";
         private int countPage = 0; //总页数
         private bool isFirstOpen = true;
+        private string lastWhere = "1=1 and summary_type='2'"; //当前查询条件
 
         public MonthSummary()
         {
@@ -35,6 +36,7 @@ namespace Erp.OAMgr.SummaryMgr
 
         private void InitGrid(string strWhere)
         {
+            lastWhere = strWhere;
             countPage = 0;
             int recordcount = 0;
             DataTable dt = oam.GetSummaryList(strWhere, PageIndex, ref recordcount, ref countPage);
@@ -177,6 +179,7 @@ namespace Erp.OAMgr.SummaryMgr
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2);
                 return;
             }
+            PageIndex = 1;
             string name = cboMerName.Text;
             if (name != "---全部人员---")
             {
@@ -194,25 +197,29 @@ namespace Erp.OAMgr.SummaryMgr
         private void bnFirstPage_Click(object sender, EventArgs e)
         {
             PageIndex = 1;
-            MonthSummary_Load(null, null);
+            ShowLoading(dgvSummaryList);
+            InitGrid(lastWhere);
         }
 
         private void bnPrePage_Click(object sender, EventArgs e)
         {
             PageIndex--;
-            MonthSummary_Load(null, null);
+            ShowLoading(dgvSummaryList);
+            InitGrid(lastWhere);
         }
 
         private void bnNextPage_Click(object sender, EventArgs e)
         {
             PageIndex++;
-            MonthSummary_Load(null, null);
+            ShowLoading(dgvSummaryList);
+            InitGrid(lastWhere);
         }
 
         private void bnLastPage_Click(object sender, EventArgs e)
         {
             PageIndex = countPage;
-            MonthSummary_Load(null, null);
+            ShowLoading(dgvSummaryList);
+            InitGrid(lastWhere);
         }
         #endregion
 
