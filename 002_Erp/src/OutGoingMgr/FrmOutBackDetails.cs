@@ -130,18 +130,19 @@ namespace Erp.OutGoingMgr
 
                 // Stored comments are "tag=text" items joined by ';', as written by ZhuanDic. A
                 // string with no '=' at all is shown as free text instead. Each item is cut at its
-                // first '=', so the text itself may contain '='. An item with no '=' makes
-                // Substring throw.
+                // first '=', so the text itself may contain '='. A ';' that no '=' follows belongs to
+                // the text, so the split is made only before an item with '='.
                 if (BuyCommentStr.Contains("="))
                 {
                     string tage = "";
-                    string[] vv = BuyCommentStr.Split(';');
+                    string[] vv = System.Text.RegularExpressions.Regex.Split(BuyCommentStr, ";(?=[^;]*=)");
                     int index = 0;
                     string val = "";
                     foreach (string item in vv)
                     {
                         val = item;
                         index = val.IndexOf('=');
+                        if (index < 0) continue;
                         tage = val.Substring(0, index);
                         val = val.Substring(index + 1, val.Length - (index + 1));
                         // Restored entries go through the same path as a category click, so each
@@ -158,13 +159,14 @@ namespace Erp.OutGoingMgr
                 if (OwnerCommentStr.Contains("="))
                 {
                     string tage = "";
-                    string[] vv = OwnerCommentStr.Split(';');
+                    string[] vv = System.Text.RegularExpressions.Regex.Split(OwnerCommentStr, ";(?=[^;]*=)");
                     int index = 0;
                     string val = "";
                     foreach (string item in vv)
                     {
                         val = item;
                         index = val.IndexOf('=');
+                        if (index < 0) continue;
                         tage = val.Substring(0, index);
                         val = val.Substring(index + 1, val.Length - (index + 1));
 
@@ -289,9 +291,9 @@ namespace Erp.OutGoingMgr
                 // With an empty or null result nothing is recorded or shown.
                 if (!string.IsNullOrEmpty(bll))
                 {
-                    // Keyed by the full local path, so choosing the same file twice makes
-                    // Dictionary.Add throw ArgumentException.
-                    listServerImageFile.Add(fileDialog.FileName, bll);
+                    // Keyed by the full local path, so choosing the same file twice keeps
+                    // the latest server path.
+                    listServerImageFile[fileDialog.FileName] = bll;
                     // threeFilePath has the same name GetImage downloads to, so the compressed
                     // copy is deleted and replaced by the server copy.
                     addImage(uploadFileName, Common.Configure.Const_ServiceLocation + bll);
@@ -400,10 +402,10 @@ namespace Erp.OutGoingMgr
                     break;
             }
 
-            // The duplicate check looks at values, not keys. A block whose label or stored text is
+            // The duplicate check looks at keys. A block whose category is
             // already present is not added again, and the incoming position is returned unchanged.
             // The icon above has already been switched.
-            if (dicList.ContainsValue(type))
+            if (dicList.ContainsKey(index))
             {
                 return lastPoint;
             }
