@@ -142,6 +142,7 @@ namespace Erp.OutGoingMgr
             panel5.Visible = this.rbtn_saleHouseSelf.Checked;
             frmEmployee._employeeId = "";
             frmEmployee.employeeList.Clear();
+            lb_employees.Text = "";
             FrmHouse._houseId = "";
             FrmCustomerList.wantBuyModel = new Erp.WantBuyManagerSrv.WantBuy();
         }
@@ -160,6 +161,7 @@ namespace Erp.OutGoingMgr
             this.panel5.Visible = this.panel3.Visible = this.rbtn_saleHouse.Checked;
             frmEmployee._employeeId = "";
             frmEmployee.employeeList.Clear();
+            lb_employees.Text = "";
             FrmHouse._houseId = "";
             FrmCustomerList.wantBuyModel = new Erp.WantBuyManagerSrv.WantBuy();
         }
@@ -176,6 +178,7 @@ namespace Erp.OutGoingMgr
             this.panel7.Visible = this.rbtn_other.Checked;
             frmEmployee._employeeId = "";
             frmEmployee.employeeList.Clear();
+            lb_employees.Text = "";
             FrmHouse._houseId = "";
             FrmCustomerList.wantBuyModel = new Erp.WantBuyManagerSrv.WantBuy();
         }
@@ -417,6 +420,7 @@ namespace Erp.OutGoingMgr
                 if (FrmCustomerList.wantBuyModel.verify_state != 1)
                 {
                     MessageBox.Show("客户没有被审核，只有审核过的客户需求信息才可以被带看，请等待该客户需求信息被审核。", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    FrmCustomerList.wantBuyModel = new Erp.WantBuyManagerSrv.WantBuy();
                     return;
                 }
                 this.panel4.Visible = true;
