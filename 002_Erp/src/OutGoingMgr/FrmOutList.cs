@@ -366,6 +366,7 @@ namespace Erp.OutGoingMgr
             ShowLoading(dgvOutList);
             dgvOutList.DataSource = null;
             Thread tp = new Thread(BindGrid);
+            tp.IsBackground = true;
             tp.Start();
         }
 
@@ -376,8 +377,15 @@ namespace Erp.OutGoingMgr
         {  
             countPage = 0;
             int retCnt = 0;
-            DataTable dtCustList = outManagerService.GetOutList(strWhere, PageIndex, ref retCnt, ref countPage, Authority);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), new object[] { dtCustList, retCnt, countPage });
+            try
+            {
+                DataTable dtCustList = outManagerService.GetOutList(strWhere, PageIndex, ref retCnt, ref countPage, Authority);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), new object[] { dtCustList, retCnt, countPage });
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         #region ---查询客户列表信息---
@@ -492,7 +500,7 @@ namespace Erp.OutGoingMgr
                         MessageBox.Show("您已经取消返回，无须返回", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
-                    OutBack frmOutBack = new OutBack("外出返回", _outId);
+                    OutBack frmOutBack = new OutBack("外出返回", outId);
                     if (frmOutBack.ShowDialog() == DialogResult.OK)
                     {
                         this.IniBindGrid();
@@ -554,7 +562,7 @@ namespace Erp.OutGoingMgr
                 }
                 if (flag)
                 {
-                    FrmOutCheckDetails frmHouseDetails = new FrmOutCheckDetails("审核外出返回记录", _outId);
+                    FrmOutCheckDetails frmHouseDetails = new FrmOutCheckDetails("审核外出返回记录", outId);
                     if (frmHouseDetails.ShowDialog() == DialogResult.OK)
                     {
                         this.IniBindGrid();
@@ -612,7 +620,7 @@ namespace Erp.OutGoingMgr
                         MessageBox.Show("自己填写的外出记录，本人不能批阅。请找上级领导批阅此条记录！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
-                    FrmOutReadDetails frmOutRead = new FrmOutReadDetails("批阅外出返回记录", _outId);
+                    FrmOutReadDetails frmOutRead = new FrmOutReadDetails("批阅外出返回记录", outId);
                     if (frmOutRead.ShowDialog() == DialogResult.OK)
                     {
                         this.IniBindGrid();
