@@ -1349,12 +1349,14 @@ namespace Erp.OutGoingMgr
                 if (BuyCommentStr.Contains("="))
                 {
                     string txt = "";
-                    foreach (string str in BuyCommentStr.Split(';'))
+                    // 后面没有'='的';'是点评文字本身的，只在带'='的项之前拆分
+                    foreach (string str in System.Text.RegularExpressions.Regex.Split(BuyCommentStr, ";(?=[^;]*=)"))
                     {
                         int n = 0;
                         string picture_index = "";
                         string strtxt = str;
                         n = strtxt.IndexOf('=');
+                        if (n < 0) continue;
                         txt = strtxt.Substring(0, n);
                         picture_index = strtxt.Substring(n + 1, strtxt.Length - (n + 1));
                         BuyComment_LastPoint = InitAddOwnerCommentTxt(txt, picture_index, "buy", lb_buy_comment_index, panel_buy_comment, BuyComment_LastPoint, strSelectBuyComment, "txt_Buy");
@@ -1367,12 +1369,13 @@ namespace Erp.OutGoingMgr
                 if (OwnerCommentStr.Contains("="))
                 {
                     string txt = "";
-                    foreach (string str in OwnerCommentStr.Split(';'))
+                    foreach (string str in System.Text.RegularExpressions.Regex.Split(OwnerCommentStr, ";(?=[^;]*=)"))
                     {
                         int n = 0;
                         string picture_index = "";
                         string strtxt = str;
                         n = strtxt.IndexOf('=');
+                        if (n < 0) continue;
                         txt = strtxt.Substring(0, n);
                         picture_index = strtxt.Substring(n + 1, strtxt.Length - (n + 1));
                         Comment_LastPoint = InitAddOwnerCommentTxt(txt, picture_index, "house", lb_index, panel_owner_comment, Comment_LastPoint, strSelectIndex, "txt_Owner");
@@ -1700,7 +1703,7 @@ namespace Erp.OutGoingMgr
                     }
                     break;
             }
-            if (dicList.ContainsValue(type))
+            if (dicList.ContainsKey(index))
             {
             }
             else
