@@ -107,6 +107,7 @@ namespace Erp.ReserationMgr
         /// </summary>
         void agentX1_OnTalk(string call_uuid, string call_type, string event_time, string local_num, string oppo_num)
         {
+            t = 0;
             SetInterval(1000, ee =>
                     {
                         // Timer ticks come from a thread-pool thread, so label updates are
@@ -143,10 +144,16 @@ namespace Erp.ReserationMgr
         }
 
         /// <summary>
-        /// Each call creates a new timer and drops the previous reference without stopping it.
+        /// Each call stops the previous timer and creates a new one.
         /// </summary>
         public static void SetInterval(double interval, System.Action<System.Timers.ElapsedEventArgs> action)
         {
+            if (timer != null)
+            {
+                timer.Enabled = false;
+                timer.Stop();
+                timer.Close();
+            }
             timer = new System.Timers.Timer(interval);
             timer.Elapsed += (sender, e) =>
             {
