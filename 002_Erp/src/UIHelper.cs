@@ -12,6 +12,21 @@ namespace Erp
     public static class UIHelper
     {
         
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        private static extern bool DestroyIcon(IntPtr hIcon);
+
+        /// <summary>
+        /// 释放用 Bitmap.GetHicon 做的光标：Cursor(IntPtr) 不拥有图标句柄，Dispose 不销毁它。
+        /// Mono 的 user32 没有 DestroyIcon（调用抛 EntryPointNotFoundException），所以只在 Windows 上销毁。
+        /// </summary>
+        public static void ReleaseCursor(Cursor cursor)
+        {
+            if (cursor == null) return;
+            IntPtr icon = cursor.Handle;
+            cursor.Dispose();
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) DestroyIcon(icon);
+        }
+
         public static int GetCheckRowByDataGrid(String checkboxColumnName,DataGridView dgv)
         {
             if (dgv.Rows.Count == 0) return -1;

@@ -413,7 +413,10 @@ namespace Erp.ReserationMgr
                 Graphics g = Graphics.FromImage(myNewCursor);
                 g.Clear(Color.FromArgb(0, 0, 0, 0));
                 g.DrawImage(cursor, cursor.Width - hotX, cursor.Height - hotY, cursor.Width, cursor.Height);
-                this.Cursor = new Cursor(myNewCursor.GetHicon());
+                Cursor oldCursor = customCursor;
+                customCursor = new Cursor(myNewCursor.GetHicon());
+                this.Cursor = customCursor;
+                UIHelper.ReleaseCursor(oldCursor);
                 g.Dispose();
                 myNewCursor.Dispose();
             }
@@ -423,6 +426,7 @@ namespace Erp.ReserationMgr
         }
 
         public Cursor initialCursor;
+        private Cursor customCursor;
 
         private void images_house_MouseLeave(object sender, EventArgs e)
         {
@@ -888,6 +892,10 @@ namespace Erp.ReserationMgr
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing)
+            {
+                UIHelper.ReleaseCursor(customCursor);
+            }
         }
         #endregion
 
