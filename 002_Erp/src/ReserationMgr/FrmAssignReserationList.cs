@@ -260,12 +260,12 @@ namespace Erp.ReserationMgr
                 if (lastCell != dgvReslist.Rows[e.RowIndex].Cells[e.ColumnIndex])
                 {
                     lastCellArgs = e;
-                    resid = (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["ID"].ToString();
-                    employeetel = (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["employee_tel"].ToString();
-                    saleusertel = (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["sale_user_tel"].ToString();
-                    buyusertel = (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["buy_user_tel"].ToString();
-                    reservationtime = (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["reservation_time"].ToString();
-                    cityId = (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["cityId"].ToString();
+                    resid = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["ID"].ToString();
+                    employeetel = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["employee_tel"].ToString();
+                    saleusertel = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["sale_user_tel"].ToString();
+                    buyusertel = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["buy_user_tel"].ToString();
+                    reservationtime = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["reservation_time"].ToString();
+                    cityId = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["cityId"].ToString();
                     Thread thread = new Thread(new ParameterizedThreadStart(GetDetailInfo));
                     thread.IsBackground = true;
                     thread.Start(resid);
@@ -447,6 +447,7 @@ namespace Erp.ReserationMgr
                 {
                     strWhere += " and checkname like'%" + UIHelper.FilterSqlChar(txt_checkname.Text) + "%'";
                 }
+                PageIndex = 1;
                 InitialData();
             }
         }
