@@ -243,9 +243,9 @@ namespace Erp.ReserationMgr
   
             if (lastCell != dgvMemberlist.Rows[e.RowIndex].Cells[e.ColumnIndex])
             {
-                resid = (dgvMemberlist.DataSource as DataTable).Rows[e.RowIndex]["ID"].ToString();
-                tel = (dgvMemberlist.DataSource as DataTable).Rows[e.RowIndex]["caller_num"].ToString();
-                type = (dgvMemberlist.DataSource as DataTable).Rows[e.RowIndex]["fun_text"].ToString();
+                resid = (dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["ID"].ToString();
+                tel = (dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["caller_num"].ToString();
+                type = (dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["fun_text"].ToString();
                 dgvMemberlist.Rows[e.RowIndex].Cells[0].Value = true;
                 if (lastCell != null)
                     lastCell.Value = false;
@@ -377,7 +377,7 @@ namespace Erp.ReserationMgr
                 int rowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvMemberlist);
                 if (rowIndex != -1)
                 {
-                    string MemberID = (dgvMemberlist.DataSource as DataTable).Rows[rowIndex]["id"].ToString();
+                    string MemberID = (dgvMemberlist.Rows[rowIndex].DataBoundItem as DataRowView).Row["id"].ToString();
                     if (string.IsNullOrEmpty(MemberID))
                     {
                         MessageBox.Show("您要删除的会员有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
