@@ -230,6 +230,7 @@ namespace Erp.ReserationMgr
 
                 }
             }
+            PageIndex = 1;
             this.InitialData();
         }
 
@@ -249,7 +250,14 @@ namespace Erp.ReserationMgr
             recordPage = 0;
 
             dtSource = ReserationService.GetMyReservationList(Program.LoginInfo.EmpId, strWhere, PageIndex, ref recordPage, ref countPage, Authority);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            if (this.IsDisposed || !this.IsHandleCreated)
+                return;
+            try
+            {
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            }
+            catch (ObjectDisposedException) { }
+            catch (InvalidOperationException) { }
         }
         #region DataGridView事件
 
@@ -283,12 +291,13 @@ namespace Erp.ReserationMgr
                 return;
             #region
             lastCellArgs = e;
-            resid = (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["ID"].ToString();
-            employeeid = (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["employee_id"].ToString();
-            employeetel = (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["employee_tel"].ToString();
-            saleusertel = (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["sale_user_tel"].ToString();
-            buyusertel = (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["buy_user_tel"].ToString();
-            reservationtime = (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["reservation_time"].ToString();
+            DataRow selRow = (dgvReslist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row;
+            resid = selRow["ID"].ToString();
+            employeeid = selRow["employee_id"].ToString();
+            employeetel = selRow["employee_tel"].ToString();
+            saleusertel = selRow["sale_user_tel"].ToString();
+            buyusertel = selRow["buy_user_tel"].ToString();
+            reservationtime = selRow["reservation_time"].ToString();
             Thread workerThread = new Thread(new ParameterizedThreadStart(GetDetailInfo));
             workerThread.Start(resid);
             dgvReslist.Rows[e.RowIndex].Cells[0].Value = true;
