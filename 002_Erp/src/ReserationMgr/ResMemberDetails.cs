@@ -217,6 +217,8 @@ namespace Erp.ReserationMgr
             LabelStyle.ForeColor = Color.DarkGray;
         }
 
+        private Cursor customCursor;
+
         /// <summary>
         /// 设置鼠标样式
         /// </summary>
@@ -234,7 +236,10 @@ namespace Erp.ReserationMgr
             Graphics g = Graphics.FromImage(myNewCursor);
             g.Clear(Color.FromArgb(0, 0, 0, 0));
             g.DrawImage(cursor, cursor.Width - hotX, cursor.Height - hotY, cursor.Width, cursor.Height);
-            this.Cursor = new Cursor(myNewCursor.GetHicon());
+            Cursor previousCursor = customCursor;
+            customCursor = new Cursor(myNewCursor.GetHicon());
+            this.Cursor = customCursor;
+            UIHelper.ReleaseCursor(previousCursor);
             g.Dispose(); myNewCursor.Dispose();
         }
 
