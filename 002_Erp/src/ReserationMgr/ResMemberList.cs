@@ -253,7 +253,7 @@ namespace Erp.ReserationMgr
                 if (lastCell != dgvMemberlist.Rows[e.RowIndex].Cells[e.ColumnIndex])
                 {
                     lastCellArgs = e;
-                    resid = (dgvMemberlist.DataSource as System.Data.DataTable).Rows[e.RowIndex]["ID"].ToString();
+                    resid = ((DataRowView)dgvMemberlist.Rows[e.RowIndex].DataBoundItem)["ID"].ToString();
                     Thread resDetail = new Thread(new ParameterizedThreadStart(GetDetailInfo));     //实例化线程
                     resDetail.IsBackground = true;                    //线程为背景线程
                     resDetail.Start(resid);                              //开始执行线程
@@ -293,7 +293,7 @@ namespace Erp.ReserationMgr
         {
 
 
-            Thread resData = new Thread(new ThreadStart(GetGridData));     //实例化线程
+            Thread resData = new Thread(new ThreadStart(() => { dtSource = null; GetGridData(); }));     //实例化线程
             resData.IsBackground = true;                    //线程为背景线程
             resData.Start();                              //开始执行线程
         }
