@@ -241,7 +241,7 @@ namespace Erp.ReserationMgr
         /// <summary>
         /// 求购客户实体
         /// </summary>
-        private Member member = new Member();
+        private Member member = null;
 
         /// <summary>
         /// 需要更改的CUSTOMERID
@@ -2309,6 +2309,8 @@ namespace Erp.ReserationMgr
             // Copied so the filters used later do not change the shared table.
             dtStore = Program.AllStore.Copy();
             //清空上次操作时的记录
+            IsloadImage = false;
+            lastPoint = null;
             IniImages();
             #region 加载时绑定城市
 
@@ -2379,6 +2381,7 @@ namespace Erp.ReserationMgr
             // Removes added area controls ("cbCtrl…"), their delete icons (tag "del…") and their
             // assign icons ("efp…"). After each removal the scan restarts near the front, so
             // controls that moved down are examined again.
+            Regin_Count = 0;
             for (int i = 0; i < panel_Regin_Top.Controls.Count;i++ )
             {
                 if (panel_Regin_Top.Controls[i].Name.IndexOf("cbCtr") > -1 || (panel_Regin_Top.Controls[i].Tag != null && panel_Regin_Top.Controls[i].Tag.ToString().IndexOf("del") > -1) || panel_Regin_Top.Controls[i].Name.IndexOf("efp") > -1)
@@ -3196,21 +3199,20 @@ namespace Erp.ReserationMgr
             }
             else
             {
-                // Drops unassigned entries, so the count of non-empty entries can be compared with
+                // Counts assigned entries, so the count of non-empty entries can be compared with
                 // the number of slots.
+                int fenPeiCount = 0;
                 for (int i = 0; i < FenPeiList.Count; i++)
                 {
-                    if (string.IsNullOrEmpty(FenPeiList[i]))
+                    if (!string.IsNullOrEmpty(FenPeiList[i]))
                     {
-                        FenPeiList.RemoveAt(i);
+                        fenPeiCount++;
                     }
                 }
-                // Every area slot must have an agent. One "" is added back to keep the lists
-                // aligned. Example: 3 areas with 2 assigned leave 2 entries against 3 ids, and
-                // save stops.
-                if (FenPeiList.Count != EmployeeIDList.Count)
+                // Every area slot must have an agent. Example: 3 areas with 2 assigned give 2
+                // entries against 3 ids, and save stops.
+                if (fenPeiCount != EmployeeIDList.Count)
                 {
-                    FenPeiList.Add("");
                     MessageBox.Show("意向区域没有全部分配给各区域经纪人！", "操作提示", 
                         MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
@@ -4200,8 +4202,8 @@ namespace Erp.ReserationMgr
                                     // On OK the chosen employee is read from the picker's static
                                     // list and written into this slot.
                                     if (new FrmEmployeeForWantbuy("选择员工", cb1.SelectedValue.ToString(),
-                                        cb1.SelectedText.ToString(), memberid,buyModel,cityId).ShowDialog() == DialogResult.OK)
-                                        IniBindCustomer(cb1.SelectedText.ToString(), cb1.SelectedValue.ToString(),
+                                        cb1.Text.ToString(), memberid,buyModel,cityId).ShowDialog() == DialogResult.OK)
+                                        IniBindCustomer(cb1.Text.ToString(), cb1.SelectedValue.ToString(),
                                             Convert.ToInt32(pbName.Substring(3)));
                                 }
                             }
