@@ -49,7 +49,7 @@ namespace Erp.ReserationMgr
             //求购人
             string username = txt_userName_XS.Text.Trim();
 
-            DataRowView drvRegion = ((DataRowView)(cb_regin_JS.SelectedItem));
+            DataRowView drvRegion = ((DataRowView)(cb_regin_XS.SelectedItem));
             //区域
             string strRegionId = GetComboxValue(drvRegion, "id");
 
@@ -151,7 +151,7 @@ namespace Erp.ReserationMgr
 
                 if (!string.IsNullOrEmpty(secondArea))
                 {
-                    strWhere = strWhere + " and house_max_area >=" + secondArea;
+                    strWhere = strWhere + " and house_max_area <=" + secondArea;
                 }
             }
 
@@ -175,7 +175,7 @@ namespace Erp.ReserationMgr
 
                 if (!string.IsNullOrEmpty(secondPrice))
                 {
-                    strWhere = strWhere + " and max_total_price >=" + secondPrice;
+                    strWhere = strWhere + " and max_total_price <=" + secondPrice;
                 }
             }
 
@@ -199,7 +199,7 @@ namespace Erp.ReserationMgr
 
                 if (!string.IsNullOrEmpty(secondFloor))
                 {
-                    strWhere = strWhere + " and max_floor >=" + secondFloor;
+                    strWhere = strWhere + " and max_floor <=" + secondFloor;
                 }
             }
             if (!string.IsNullOrEmpty(phone))
