@@ -1021,6 +1021,8 @@ namespace Erp.ReserationMgr
                 txt_contents.Text = res.contents;
                 buytel = res.buy_user_tel;
                 saletel = res.sale_user_tel;
+                lk_buytel.Text = "查看号码";
+                lk_saletel.Text = "查看号码";
 
                 if (res.orderType == "业主预约")
                 {
