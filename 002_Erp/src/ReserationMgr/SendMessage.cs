@@ -581,11 +581,11 @@ namespace Erp.ReserationMgr
                                                     {
                                                         // Three separate sends go out: agent as type 5,
                                                         // buyer as type 3, owner as type 4. Only the last
-                                                        // result is kept in message, and a missing template
-                                                        // sends an empty string.
-                                                        message = AddMessage(resObj.employee_tel.ToString(), 5, yezhu);
-                                                        message = AddMessage(resObj.buy_user_tel.ToString(), 3, ke);
-                                                        message = AddMessage(resObj.sale_user_tel.ToString(), 4, jing);
+                                                        // result is kept in message unless an earlier send
+                                                        // failed, and a missing template sends nothing.
+                                                        message = SendIfContent(message, resObj.employee_tel.ToString(), 5, yezhu);
+                                                        message = SendIfContent(message, resObj.buy_user_tel.ToString(), 3, ke);
+                                                        message = SendIfContent(message, resObj.sale_user_tel.ToString(), 4, jing);
                                                     }
                                                 }
                                                 else
@@ -651,9 +651,9 @@ namespace Erp.ReserationMgr
                                                     message = txt_Content.Text;
                                                     if (issend)
                                                     {
-                                                        message = AddMessage(resObj.employee_tel.ToString(), 5, yezhu);
-                                                        message = AddMessage(resObj.buy_user_tel.ToString(), 3, ke);
-                                                        message = AddMessage(resObj.sale_user_tel.ToString(), 4, jing);
+                                                        message = SendIfContent(message, resObj.employee_tel.ToString(), 5, yezhu);
+                                                        message = SendIfContent(message, resObj.buy_user_tel.ToString(), 3, ke);
+                                                        message = SendIfContent(message, resObj.sale_user_tel.ToString(), 4, jing);
                                                     }
                                                 }
                                                 else
@@ -726,8 +726,8 @@ namespace Erp.ReserationMgr
                                                     // buyer (type 3); the owner gets nothing.
                                                     if (issend)
                                                     {
-                                                        message = AddMessage(resObj.employee_tel.ToString(), 5, yezhu);
-                                                        message = AddMessage(resObj.buy_user_tel.ToString(), 3, ke);
+                                                        message = SendIfContent(message, resObj.employee_tel.ToString(), 5, yezhu);
+                                                        message = SendIfContent(message, resObj.buy_user_tel.ToString(), 3, ke);
                                                      
                                                     }
 
@@ -771,6 +771,14 @@ namespace Erp.ReserationMgr
         }
 
 
+        private string SendIfContent(string previous, string mobile, int type, string content)
+        {
+            if (string.IsNullOrEmpty(content))
+                return previous;
+            string result = AddMessage(mobile, type, content);
+            return previous == "添加短信日志错误,请联系管理员！" ? previous : result;
+        }
+
         /// <summary>
         /// These delegate types match the three builder methods' signature (no arguments, returns
         /// string).
@@ -807,8 +815,8 @@ namespace Erp.ReserationMgr
 
                 try
                 {
-                    // issend is set here and nowhere cleared, so after the first save every later
-                    // rebuild in this dialog also sends.
+                    // issend is set here and cleared once the builder has run, so later rebuilds
+                    // only refresh the preview.
                     issend = true;
                     string strOut = "";
                     if (_type == "1")
@@ -817,6 +825,7 @@ namespace Erp.ReserationMgr
                         strOut = WantbuyBindGrid();
                     if (_type == "3")
                         strOut = ResBindGrid();
+                    issend = false;
                     // Any non-empty result, including a "cannot send" reason, is shown and closes
                     // the dialog with OK. Only an empty result counts as a failure.
                     if (!string.IsNullOrEmpty(strOut))
@@ -834,6 +843,7 @@ namespace Erp.ReserationMgr
                 }
                 catch (Exception ex)
                 {
+                    issend = false;
                     // The stack trace is appended to the failure box.
                     MessageBox.Show("保存失败" + ex.StackTrace, "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
