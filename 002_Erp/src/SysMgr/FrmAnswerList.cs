@@ -48,7 +48,6 @@ namespace Erp.SysMgr
             recordPage = 0;
             dtSource = sysmg.GetAnswerListByQIdPage(strWhere, PageIndex, ref recordPage, ref countPage);
             this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
-            strWhere = "1=1 and questionId='" + (questionId ?? "").Replace("'", "''") + "'";
         }
 
         public void BindGrid(DataTable dtSource, int recordPage, int countPage)
@@ -72,6 +71,8 @@ namespace Erp.SysMgr
 
         private void btn_query_Click(object sender, EventArgs e)
         {
+            PageIndex = 1;
+            strWhere = "1=1 and questionId='" + (questionId ?? "").Replace("'", "''") + "'";
             if (!string.IsNullOrWhiteSpace(txt_employee.Text.Trim()))
             {
                 this.strWhere = this.strWhere + " and employeeName like '%" + UIHelper.FilterSqlChar(txt_employee.Text.Trim()) + "%'";
