@@ -35,9 +35,9 @@ namespace Erp.SysMgr
         /// </summary>
         private void toolbn_Save_Click(object sender, System.EventArgs e)
         {
-            string areaid = cbo_area.SelectedValue.ToString().Trim();
+            string areaid = Convert.ToString(cbo_area.SelectedValue).Trim();
             string areaname = cbo_area.Text.Trim();
-            string pid = cbo_Type.SelectedValue.ToString().Trim();
+            string pid = Convert.ToString(cbo_Type.SelectedValue).Trim();
             string typename = cbo_Type.Text.ToString().Trim();
             string aroundname = txt_name.Text.Trim();
             // Fields are checked in order area, type, name; the first empty one shows its message
@@ -69,7 +69,8 @@ namespace Erp.SysMgr
             }
 
             // An empty id means the dialog is adding. The new GUID is written to id before the
-            // call, so any later save from this dialog takes the update branch.
+            // call; it is cleared again if the add fails, so only a later save after a successful
+            // add takes the update branch.
             if (id == "")
             {
                 id = Common.Configure.GUID;
@@ -81,6 +82,10 @@ namespace Erp.SysMgr
                         // reports OK to the caller.
                         this.DialogResult = System.Windows.Forms.DialogResult.OK;
                     }
+                }
+                else
+                {
+                    id = "";
                 }
             }
             else
