@@ -104,12 +104,25 @@ namespace Erp.SysMgr
         }
         public void BindGrid()
         {
-            this.countPage = 0;
-            this.recordPage = 0;
-            dtSource = sysSrv.GetEmpSocre(strWhere, sortField, sortDes, PageIndex, ref recordPage, ref countPage, Authority);
+            try
+            {
+                this.countPage = 0;
+                this.recordPage = 0;
+                dtSource = sysSrv.GetEmpSocre(strWhere, sortField, sortDes, PageIndex, ref recordPage, ref countPage, Authority);
 
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
-
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            }
+            catch (Exception)
+            {
+                try
+                {
+                    if (this.IsHandleCreated && !this.IsDisposed)
+                        this.BeginInvoke(new MethodInvoker(delegate { HideLoading(); }));
+                }
+                catch (Exception)
+                {
+                }
+            }
         }
 
 
@@ -194,7 +207,7 @@ namespace Erp.SysMgr
             else
                 dgvEmpScore.Rows[e.RowIndex].Cells[0].Value = !bool.Parse(dgvEmpScore.Rows[e.RowIndex].Cells[0].Value.ToString());
 
-            if (lastCell != dgvEmpScore.Rows[e.RowIndex].Cells[e.ColumnIndex])
+            if (lastCell != dgvEmpScore.Rows[e.RowIndex].Cells[0])
             {
                 lastCellArgs = e;
                 if (lastCell != null)
