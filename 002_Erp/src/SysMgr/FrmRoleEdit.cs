@@ -48,7 +48,9 @@ namespace Erp.SysMgr
             // The menu fetch runs on a worker thread so the form can show its loading indicator
             // while the service call is in progress.
             CreateHandle();// made before the thread starts: its Invoke needs it, and a quick answer came before Show made it
-            new System.Threading.Thread(GetRoleDataSource).Start();
+            System.Threading.Thread worker = new System.Threading.Thread(GetRoleDataSource);
+            worker.IsBackground = true;
+            worker.Start();
             ShowLoading(tvMenu);
         }
 
@@ -56,6 +58,8 @@ namespace Erp.SysMgr
         {
             // One DataSet carries everything. "Menus" is always read; "RoleDetail" and
             // "RoleAuthority" are read only when editing an existing role.
+            try
+            {
             DataSet ds = sysSrv.GetMenu(_roleId);
 
             dtMenus = ds.Tables["Menus"];
@@ -67,6 +71,19 @@ namespace Erp.SysMgr
             // Tree binding touches controls, so it is marshalled back to the UI thread with
             // Invoke; it runs only after all the tables above have been assigned.
             this.Invoke(new MyDelegate.DelegateTree(BindRoleTree));
+            }
+            catch (Exception)
+            {
+                // On failure the loading indicator is cleared while the form is still open.
+                try
+                {
+                    if (!this.IsDisposed)
+                        this.BeginInvoke(new MethodInvoker(() => HideLoading()));
+                }
+                catch (InvalidOperationException)
+                {
+                }
+            }
         }
 
         private void FrmRoleEdit_Load(object sender, EventArgs e)
@@ -78,6 +95,7 @@ namespace Erp.SysMgr
 
         public void InitialForm()
         {
+            clb_deps.ItemCheck += clb_deps_ItemCheck;
             DataView dv = Program.AllStore.DefaultView;
             // Stores are listed alphabetically by name.
             dv.Sort = "aName asc";
@@ -220,6 +238,8 @@ namespace Erp.SysMgr
                 {
                     RoleOper roleOper = listRoleOper.Find(abi => { return abi.menuId == e.Node.Tag.ToString(); });
                     listRoleOper.Remove(roleOper);
+                    if (e.Node.Tag.ToString() == currentMenuId)
+                        ControlChoose(false);
                 }
                 setChildNodeCheckedState(e.Node, false);//如果取消节点的选中状态，则取消其他选中的节点               
             }
@@ -333,7 +353,7 @@ namespace Erp.SysMgr
                     for (int i = 0; i < btnArr.Length; i++)
                     {
                         clb_oper.Items.Add(btnArr[i]);
-                        if(roleOper!=null&&roleOper.operAuthority.Contains(btnArr[i]))//添加操作权限详情                   
+                        if(roleOper!=null&&Array.IndexOf(roleOper.operAuthority.Split(';'), btnArr[i]) >= 0)//添加操作权限详情                   
                             clb_oper.SetItemChecked(i,true);
                     }
                     // A data scope longer than one character is a list of store ids, for example
@@ -347,12 +367,19 @@ namespace Erp.SysMgr
                         {
                             // Index k relies on listStore enumerating in the same order its keys
                             // were added to clb_deps in InitialForm.
-                            clb_deps.SetItemChecked(k, roleOper.dataAuthority.Contains(item.Value));                            
+                            clb_deps.SetItemChecked(k, Array.IndexOf(deps, item.Value) >= 0);
                             k++;
                         }
                         // Rebuilds txt_deps from the ticks. It also rewrites dataAuthority from
                         // those ticks.
                         clb_deps_SelectedIndexChanged(null, null);
+                    }
+                    else
+                    {
+                        // A fixed or empty scope starts with no stores ticked.
+                        txt_deps.Text = "";
+                        for (int j = 0; j < clb_deps.Items.Count; j++)
+                            clb_deps.SetItemChecked(j, false);
                     }
                     // All radios are reset before one is chosen from the stored scope. The radio
                     // handlers write only when their button is checked, so this reset leaves
@@ -372,6 +399,9 @@ namespace Erp.SysMgr
 
         private void clb_oper_ItemCheck(object sender, ItemCheckEventArgs e)
         {
+            // The new state is applied after this event returns, so the rights are rebuilt afterwards.
+            if (gb_oper.Enabled)
+                this.BeginInvoke(new EventHandler(clb_oper_SelectedIndexChanged), sender, EventArgs.Empty);
         }
 
         private void clb_oper_SelectedIndexChanged(object sender, EventArgs e)
@@ -488,12 +518,20 @@ namespace Erp.SysMgr
             clb_deps.Visible = !clb_deps.Visible;
         }
 
+        private void clb_deps_ItemCheck(object sender, ItemCheckEventArgs e)
+        {
+            // The new state is applied after this event returns, so the store list is rebuilt afterwards.
+            this.BeginInvoke(new MethodInvoker(() => { if (rbn_deps.Checked) clb_deps_SelectedIndexChanged(null, null); }));
+        }
+
         private void clb_deps_SelectedIndexChanged(object sender, EventArgs e)
         {
             StringBuilder sb=new StringBuilder();
             bool isFirst = true;
             string id = string.Empty;
             RoleOper roleOper = listRoleOper.Find(abi => { return abi.menuId == currentMenuId; });
+            if (roleOper == null)
+                return;
             // Rebuilds the store list from the ticked items, with ids joined by commas. For
             // example, ticking stores with ids 12 and 15 gives "12,15".
             roleOper.dataAuthority = "";
