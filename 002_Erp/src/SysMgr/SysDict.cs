@@ -13,8 +13,8 @@ namespace Erp.SysMgr
 
         
         /// <summary>
-        /// Binds the type list with value "id" and display "aName". The toolbar and pager handlers
-        /// call this again to refresh.
+        /// Binds the type list with value "id" and display "aName" and reloads the grid. The toolbar
+        /// handlers call this again to refresh.
         /// </summary>
         private void SysDict_Load(object sender, EventArgs e)
         {
@@ -23,6 +23,7 @@ namespace Erp.SysMgr
             cbo_aName.ValueMember = "id";
             cbo_aName.DisplayMember = "aName";
             cbo_aName.DataSource = dt;
+            InitGrid(cbo_aName.Text);
             
             
         }
@@ -69,6 +70,7 @@ namespace Erp.SysMgr
             // The filter uses the displayed name, not the selected value.
             ComboBox cm = (ComboBox)sender;
             string aName = cm.Text;
+            PageIndex = 1;
 
             InitGrid(aName);
         }
@@ -190,26 +192,26 @@ namespace Erp.SysMgr
         private void bnFirstPage_Click_1(object sender, EventArgs e)
         {
             PageIndex = 1;
-            this.SysDict_Load(null, null);
+            InitGrid(cbo_aName.Text);
         }
                
         private void bnPrePage_Click_1(object sender, EventArgs e)
         {
             PageIndex--; ;
-            this.SysDict_Load(null, null);
+            InitGrid(cbo_aName.Text);
         }
 
         private void bnNextPage_Click(object sender, EventArgs e)
         {
             PageIndex++;
-            this.SysDict_Load(null, null);
+            InitGrid(cbo_aName.Text);
         }
 
         private void bnLastPage_Click_1(object sender, EventArgs e)
         {
             // Jumps to the total page count returned by the last query.
             PageIndex = countPage;
-            this.SysDict_Load(null, null);
+            InitGrid(cbo_aName.Text);
         }
     }
 
