@@ -127,7 +127,7 @@ namespace Erp.WantBuyMgr
                 }
                 if (!string.IsNullOrEmpty(max_areaXS))
                 {
-                    strWhere = strWhere + " and house_max_area >=" + UIHelper.FilterSqlChar(max_areaXS);
+                    strWhere = strWhere + " and house_max_area <=" + UIHelper.FilterSqlChar(max_areaXS);
                 }
             }
             //如果最低总价和最高总价输入相同
@@ -151,7 +151,7 @@ namespace Erp.WantBuyMgr
                 }
                 if (!string.IsNullOrEmpty(max_priceXS))
                 {
-                    strWhere = strWhere + " and max_total_price >=" + UIHelper.FilterSqlChar(max_priceXS);
+                    strWhere = strWhere + " and max_total_price <=" + UIHelper.FilterSqlChar(max_priceXS);
                 }
             }
             //如果最低楼层和最高楼层输入相同
@@ -174,7 +174,7 @@ namespace Erp.WantBuyMgr
                 }
                 if (!string.IsNullOrEmpty(max_floorXS))
                 {
-                    strWhere = strWhere + " and max_floor >=" + UIHelper.FilterSqlChar(max_floorXS);
+                    strWhere = strWhere + " and max_floor <=" + UIHelper.FilterSqlChar(max_floorXS);
                 }
             }
             if (!string.IsNullOrEmpty(mobileXS))
