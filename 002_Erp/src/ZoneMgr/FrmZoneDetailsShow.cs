@@ -212,6 +212,7 @@ namespace Erp.ZoneMgr
                 SetCursor(image, new Point(16, 36));
                 Direction = "next";
             }
+            image.Dispose();
         }
 
         /// <summary>
@@ -227,6 +228,8 @@ namespace Erp.ZoneMgr
         /// 维持当前系统光标不变
         /// </summary>
         public Cursor initialCursor;
+
+        private Cursor customCursor;
 
         /// <summary>
         /// 设定光标
@@ -251,7 +254,10 @@ namespace Erp.ZoneMgr
 
             g.DrawImage(cursor, cursor.Width - hotX, cursor.Height - hotY, cursor.Width, cursor.Height);
 
-            this.Cursor = new Cursor(myNewCursor.GetHicon());
+            Cursor oldCursor = customCursor;
+            customCursor = new Cursor(myNewCursor.GetHicon());
+            this.Cursor = customCursor;
+            UIHelper.ReleaseCursor(oldCursor);
 
             g.Dispose();
             myNewCursor.Dispose();
