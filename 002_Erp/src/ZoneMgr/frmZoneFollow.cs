@@ -103,6 +103,10 @@ namespace Erp.ZoneMgr
             {
                 // Multiselect is on, but only FileName, the first selected file, is used here.
                 imglist.Text = ofd.FileName;
+                if (listServerImageFile.ContainsKey(ofd.FileName))
+                {
+                    return;
+                }
 
                 // The original bytes are uploaded alongside the compressed copy written under the
                 // startup folder.
