@@ -434,15 +434,15 @@ namespace Erp.indexOp
                 else
                 {
                     lastCellArgs = e;
-                    DataTable dt = dgvBuylist.DataSource as DataTable;
 
-                    // The row index is applied directly to the bound DataTable, so it depends on
-                    // the grid rows staying in table order.
-                    buyId = dt.Rows[e.RowIndex]["id"].ToString();
-                    _user_name = dt.Rows[e.RowIndex]["user_name"].ToString();
-                    _user_id = dt.Rows[e.RowIndex]["userId"].ToString();
-                    reginId = (dgvBuylist.DataSource as DataTable).Rows[e.RowIndex]["regin_id"].ToString();
-                    checkstate = (dgvBuylist.DataSource as DataTable).Rows[e.RowIndex]["check_state"].ToString();
+                    // The data row is taken from the grid row's bound item, so it stays correct
+                    // when the grid is sorted.
+                    DataRow row = ((DataRowView)this.dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row;
+                    buyId = row["id"].ToString();
+                    _user_name = row["user_name"].ToString();
+                    _user_id = row["userId"].ToString();
+                    reginId = row["regin_id"].ToString();
+                    checkstate = row["check_state"].ToString();
                     // Details are fetched off the UI thread, one thread per new selection.
                     System.Threading.Thread t = new System.Threading.Thread(this.GetDetailInfo);
                     t.Start(buyId);
