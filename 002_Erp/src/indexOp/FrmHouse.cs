@@ -260,6 +260,7 @@ namespace Erp.indexOp
         /// <param name="e"></param>
         private void btnQuery_Click(object sender, EventArgs e)
         {
+            PageIndex = 1;
             InitialGrid();
         }
 
