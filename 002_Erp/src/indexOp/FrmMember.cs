@@ -92,9 +92,23 @@ namespace Erp.indexOp
 
         public void GetGridData()
         {
-            recordPage = 0;
-            dtSource = sysService.getMemberList(strWhere, sortField, sortDirection, PageIndex, ref countPage, ref recordPage);               
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            try
+            {
+                recordPage = 0;
+                dtSource = sysService.getMemberList(strWhere, sortField, sortDirection, PageIndex, ref countPage, ref recordPage);               
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            }
+            catch (Exception)
+            {
+                try
+                {
+                    if (this.IsHandleCreated && !this.IsDisposed)
+                        this.BeginInvoke(new MethodInvoker(() => this.HideLoading()));
+                }
+                catch (Exception)
+                {
+                }
+            }
         }
 
         public void BindGrid(DataTable dtSource, int recordPage,int countPage)
@@ -140,6 +154,7 @@ namespace Erp.indexOp
         
             strWhere = "1=1 ";
             recordPage = 0;
+            PageIndex = 1;
 
             if (name != "")
             {
@@ -183,7 +198,7 @@ namespace Erp.indexOp
             else 
                 dgvBuylist.Rows[e.RowIndex].Cells[0].Value = !bool.Parse(dgvBuylist.Rows[e.RowIndex].Cells[0].Value.ToString()) ;
 
-                if ((DataGridViewCell)lastCell != dgvBuylist.Rows[e.RowIndex].Cells[e.ColumnIndex])
+                if ((DataGridViewCell)lastCell != dgvBuylist.Rows[e.RowIndex].Cells[0])
             {
                 DataRowView row = dgvBuylist.Rows[e.RowIndex].DataBoundItem as DataRowView;
                 _user_name = row["fullName"].ToString();
@@ -194,6 +209,13 @@ namespace Erp.indexOp
                     lastCell.Value = false;
                 }
                 lastCell = dgvBuylist.Rows[e.RowIndex].Cells[0];
+            }
+            else
+            {
+                bool isChecked = bool.Parse(dgvBuylist.Rows[e.RowIndex].Cells[0].Value.ToString());
+                DataRowView row = dgvBuylist.Rows[e.RowIndex].DataBoundItem as DataRowView;
+                _user_name = isChecked ? row["fullName"].ToString() : "";
+                _user_id = isChecked ? row["id"].ToString() : "";
             }
         }
 
