@@ -126,8 +126,8 @@ namespace ipcc_define {
             switch (kind) {
                 case SipTrunkKind_t.E1Card: return "数字卡";
                 case SipTrunkKind_t.AnalogCard: return "模拟卡";
-                case SipTrunkKind_t.Account: return "FXO网关";
-                case SipTrunkKind_t.Gateway: return "外部帐号";
+                case SipTrunkKind_t.Account: return "外部帐号";
+                case SipTrunkKind_t.Gateway: return "FXO网关";
                 default: return kind.ToString();
             }
         }
