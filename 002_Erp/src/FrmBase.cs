@@ -124,10 +124,10 @@ namespace Erp
                 {
                     continue;
                 }
-                // Untagged items are always shown. A tagged item is shown only if OperAuthority
-                // contains its tag followed by ';', e.g. tag "add" needs "add;" in a value like
-                // "add;edit;".
-                toolStrip.Visible = toolStrip.Tag == null || OperAuthority.Contains(toolStrip.Tag.ToString() + ";");
+                // Untagged items are always shown. A tagged item is shown only if its tag is one of
+                // the ';'-separated names in OperAuthority, e.g. tag "add" in "add;edit;" (so "推荐"
+                // is not granted by "取消推荐;").
+                toolStrip.Visible = toolStrip.Tag == null || Array.IndexOf(OperAuthority.Split(';'), toolStrip.Tag.ToString()) >= 0;
             }
         }
         /// <summary>
