@@ -48,12 +48,11 @@ namespace Erp.SysMgr
         {
             if (ID == "add")
             {
-                string ID_md = cbo_aName.SelectedValue.ToString();
+                string ID_md = System.Convert.ToString(cbo_aName.SelectedValue);
                 string md_Text = txt_Text.Text.ToString();
                 // Validation compares the displayed text of the first choice, so the check depends
-                // on that exact label. It runs after SelectedValue.ToString(), which throws first
-                // if nothing is selected.
-                if (cbo_aName.Text == "---全部类型---" || md_Text == "")
+                // on that exact label. A typed type that is not in the list has no value.
+                if (cbo_aName.Text == "---全部类型---" || ID_md == "" || md_Text == "")
                 {
                     MessageBox.Show("请输入有效的值!");
                     return;
