@@ -73,9 +73,16 @@ namespace Erp.ReserationMgr
         }
         public void GetGridData()
         {
-            recordPage = 0;
-            if (dtSource == null) dtSource = ReserationService.GetAssignReservationList(Program.LoginInfo.EmpId, cityId, strWhere, PageIndex, ref recordPage, ref countPage, Authority);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            try
+            {
+                recordPage = 0;
+                if (dtSource == null) dtSource = ReserationService.GetAssignReservationList(Program.LoginInfo.EmpId, cityId, strWhere, PageIndex, ref recordPage, ref countPage, Authority);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
         public void BindGrid(DataTable dtSource, int recordPage, int countPage)
         {
@@ -134,15 +141,22 @@ namespace Erp.ReserationMgr
         }
         public void GetDetailInfo(object ResId)
         {
-            string rid = ResId.ToString();
-            res = ReserationService.GetOrgById(rid, cityId);
-            string sWhere = " 1=1";
-            string Start_Time = Convert.ToDateTime(reservationtime).ToShortDateString() + " 00:00:00"; ;
-            string End_Time = Convert.ToDateTime(reservationtime).ToShortDateString() + " 23:59:00"; ;
-            sWhere += " and (Convert(DateTime,reservation_time)>='" + Start_Time + "') and (Convert(DateTime,reservation_time)<='" + End_Time + "')";
-            dssource = ReserationService.GetRelateDetailList(sWhere, rid,cityId);
-            dtrelateSource = dssource.Tables["relateReservation"];
-            this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback), null);
+            try
+            {
+                string rid = ResId.ToString();
+                res = ReserationService.GetOrgById(rid, cityId);
+                string sWhere = " 1=1";
+                string Start_Time = Convert.ToDateTime(reservationtime).ToShortDateString() + " 00:00:00"; ;
+                string End_Time = Convert.ToDateTime(reservationtime).ToShortDateString() + " 23:59:00"; ;
+                sWhere += " and (Convert(DateTime,reservation_time)>='" + Start_Time + "') and (Convert(DateTime,reservation_time)<='" + End_Time + "')";
+                dssource = ReserationService.GetRelateDetailList(sWhere, rid,cityId);
+                dtrelateSource = dssource.Tables["relateReservation"];
+                this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback), null);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
         #region delegateMethod
         /// <summary>
@@ -257,7 +271,7 @@ namespace Erp.ReserationMgr
                 else
                     dgvReslist.Rows[e.RowIndex].Cells[0].Value = !Boolean.Parse(dgvReslist.Rows[e.RowIndex].Cells[0].Value.ToString());
 
-                if (lastCell != dgvReslist.Rows[e.RowIndex].Cells[e.ColumnIndex])
+                if (lastCell != dgvReslist.Rows[e.RowIndex].Cells[0])
                 {
                     lastCellArgs = e;
                     resid = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["ID"].ToString();
@@ -296,10 +310,17 @@ namespace Erp.ReserationMgr
 
         public void BindGrid()
         {
-            countPage = 0;
-            recordPage = 0;
-            dtSource = ReserationService.GetAssignReservationList(Program.LoginInfo.EmpId,cityId, strWhere, PageIndex, ref recordPage, ref countPage, Authority);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            try
+            {
+                countPage = 0;
+                recordPage = 0;
+                dtSource = ReserationService.GetAssignReservationList(Program.LoginInfo.EmpId,cityId, strWhere, PageIndex, ref recordPage, ref countPage, Authority);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         #region preopeartion
@@ -351,8 +372,7 @@ namespace Erp.ReserationMgr
             int rowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvReslist);
             if (rowIndex != -1)
             {
-                DataTable getdt = (dgvReslist.DataSource as DataTable);
-                string AssignId = getdt.Rows[rowIndex]["id"].ToString();
+                string AssignId = ((DataRowView)dgvReslist.Rows[rowIndex].DataBoundItem).Row["id"].ToString();
 
                 if (string.IsNullOrEmpty(AssignId))
                 {
@@ -379,8 +399,7 @@ namespace Erp.ReserationMgr
                 int rowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvReslist);
                 if (rowIndex != -1)
                 {
-                    DataTable getdt = (dgvReslist.DataSource as DataTable);
-                    string ResId = getdt.Rows[rowIndex]["id"].ToString();
+                    string ResId = ((DataRowView)dgvReslist.Rows[rowIndex].DataBoundItem).Row["id"].ToString();
                     if (string.IsNullOrEmpty(ResId))
                     {
                         MessageBox.Show("您要删除的预约有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -585,8 +604,7 @@ namespace Erp.ReserationMgr
                 int rowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvReslist);
                 if (rowIndex != -1)
                 {
-                    DataTable getdt = (dgvReslist.DataSource as DataTable);
-                    string ResId = getdt.Rows[rowIndex]["id"].ToString();
+                    string ResId = ((DataRowView)dgvReslist.Rows[rowIndex].DataBoundItem).Row["id"].ToString();
                     if (ReserationService.SetReservationState(ResId, cityId, Program.LoginInfo.UserName))
                     {
                         MessageBox.Show("取消预约成功", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -613,8 +631,7 @@ namespace Erp.ReserationMgr
                 int rowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvReslist);
                 if (rowIndex != -1)
                 {
-                    DataTable getdt = (dgvReslist.DataSource as DataTable);
-                    string ResId = getdt.Rows[rowIndex]["id"].ToString();
+                    string ResId = ((DataRowView)dgvReslist.Rows[rowIndex].DataBoundItem).Row["id"].ToString();
                     if (string.IsNullOrEmpty(ResId))
                     {
                         MessageBox.Show("该预约没有有效的编号！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -645,8 +662,7 @@ namespace Erp.ReserationMgr
                 int rowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvReslist);
                 if (rowIndex != -1)
                 {
-                    DataTable getdt = (dgvReslist.DataSource as DataTable);
-                    string ChecknameId = getdt.Rows[rowIndex]["checkid"].ToString();
+                    string ChecknameId = ((DataRowView)dgvReslist.Rows[rowIndex].DataBoundItem).Row["checkid"].ToString();
                     if (new ResEmployee("分配客服", "radiobox", " and roleName='客服'", cityId).ShowDialog() == DialogResult.OK)
                     {
                         if (ResEmployee.employeeList.Count > 0)

@@ -76,9 +76,16 @@ namespace Erp.ReserationMgr
         /// </summary>
         public void GetGridData()
         {
-            recordPage = 0;
-            dtSource = ReserationService.GetDY_AutoInput(strWhere, PageIndex, ref recordPage, ref countPage, Authority);
-            Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            try
+            {
+                recordPage = 0;
+                dtSource = ReserationService.GetDY_AutoInput(strWhere, PageIndex, ref recordPage, ref countPage, Authority);
+                Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
  
         public void BindGrid(DataTable dtSource, int recordPage,int countPage)
@@ -150,13 +157,13 @@ namespace Erp.ReserationMgr
                 }
                 else
                 {
-                    if ((dgvMemberlist.DataSource as DataTable).Rows[e.RowIndex]["fun_text"].ToString() == "出售"
-                        || (dgvMemberlist.DataSource as DataTable).Rows[e.RowIndex]["fun_text"].ToString() == "求购")
+                    if ((dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["fun_text"].ToString() == "出售"
+                        || (dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["fun_text"].ToString() == "求购")
                     {
                         e.Value = e.Value + "万";
                     }
-                    if ((dgvMemberlist.DataSource as DataTable).Rows[e.RowIndex]["fun_text"].ToString() == "出租"
-                        || (dgvMemberlist.DataSource as DataTable).Rows[e.RowIndex]["fun_text"].ToString() == "求租")
+                    if ((dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["fun_text"].ToString() == "出租"
+                        || (dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["fun_text"].ToString() == "求租")
                     {
                         e.Value = e.Value + "元";
                     }
@@ -241,7 +248,7 @@ namespace Erp.ReserationMgr
             else
                 dgvMemberlist.Rows[e.RowIndex].Cells[0].Value = !bool.Parse(dgvMemberlist.Rows[e.RowIndex].Cells[0].Value.ToString());
   
-            if (lastCell != dgvMemberlist.Rows[e.RowIndex].Cells[e.ColumnIndex])
+            if (lastCell != dgvMemberlist.Rows[e.RowIndex].Cells[0])
             {
                 resid = (dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["ID"].ToString();
                 tel = (dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["caller_num"].ToString();
@@ -300,10 +307,17 @@ namespace Erp.ReserationMgr
         /// </summary>
         public void BindGrid()
         {
-            countPage = 0;
-            int recordPage = 0;
-            DataTable dtSource = ReserationService.GetDY_AutoInput(strWhere, PageIndex, ref recordPage, ref countPage, Authority);
-            Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            try
+            {
+                countPage = 0;
+                int recordPage = 0;
+                DataTable dtSource = ReserationService.GetDY_AutoInput(strWhere, PageIndex, ref recordPage, ref countPage, Authority);
+                Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
  
         /// <summary>
@@ -339,8 +353,8 @@ namespace Erp.ReserationMgr
             int rowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvMemberlist);
             if (rowIndex != -1)
             {
-                string MemberID = (dgvMemberlist.DataSource as DataTable).Rows[rowIndex]["id"].ToString();
-                string state = (dgvMemberlist.DataSource as DataTable).Rows[rowIndex]["sync_state"].ToString();
+                string MemberID = (dgvMemberlist.Rows[rowIndex].DataBoundItem as DataRowView).Row["id"].ToString();
+                string state = (dgvMemberlist.Rows[rowIndex].DataBoundItem as DataRowView).Row["sync_state"].ToString();
                 if (state == "2")
                 {
                     MessageBox.Show("该条信息已审核！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -411,7 +425,7 @@ namespace Erp.ReserationMgr
                 int rowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvMemberlist);
                 if (rowIndex != -1)
                 {
-                    string MemberID = (dgvMemberlist.DataSource as DataTable).Rows[rowIndex]["id"].ToString();
+                    string MemberID = (dgvMemberlist.Rows[rowIndex].DataBoundItem as DataRowView).Row["id"].ToString();
                     //调用标记无效方法
                     if (ReserationService.SetMemberState(MemberID, Program.LoginInfo.UserName))
                     {
@@ -477,6 +491,7 @@ namespace Erp.ReserationMgr
                     return;
                 }
             }
+            PageIndex = 1;
             IniBindGrid();
         }
  

@@ -89,11 +89,18 @@ namespace Erp.ReserationMgr
 
         public void GetGridData()
         {
-            recordPage = 0;
+            try
+            {
+                recordPage = 0;
 
-            if (dtSource == null)
-                dtSource = ReserationService.GetMyReservationList(Program.LoginInfo.EmpId, strWhere, PageIndex, ref recordPage, ref countPage, Authority);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+                if (dtSource == null)
+                    dtSource = ReserationService.GetMyReservationList(Program.LoginInfo.EmpId, strWhere, PageIndex, ref recordPage, ref countPage, Authority);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         public void BindGrid(DataTable dtSource, int recordPage, int countPage)
@@ -133,22 +140,29 @@ namespace Erp.ReserationMgr
         {
 
 
-            string resid = ResId.ToString();
+            try
+            {
+                string resid = ResId.ToString();
 
-            #region 获取当前预约详细信息
-            res = ReserationService.GetReservationInfoById(resid);
-            #endregion
+                #region 获取当前预约详细信息
+                res = ReserationService.GetReservationInfoById(resid);
+                #endregion
 
-            #region 同一天的预约检索条件
-            string strWhere1 = " 1=1";
-            var minDate = Convert.ToDateTime(reservationtime).ToShortDateString() + " 00:00:00";
-            var maxDate = Convert.ToDateTime(reservationtime).ToShortDateString() + " 23:59:00";
-            strWhere1 += " and (Convert(DateTime,reservation_time)>='" + minDate + "') and (Convert(DateTime,reservation_time)<='" + maxDate + "')";
+                #region 同一天的预约检索条件
+                string strWhere1 = " 1=1";
+                var minDate = Convert.ToDateTime(reservationtime).ToShortDateString() + " 00:00:00";
+                var maxDate = Convert.ToDateTime(reservationtime).ToShortDateString() + " 23:59:00";
+                strWhere1 += " and (Convert(DateTime,reservation_time)>='" + minDate + "') and (Convert(DateTime,reservation_time)<='" + maxDate + "')";
 
 
 
-            #endregion
-            this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback));
+                #endregion
+                this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback));
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
         /// <summary>
         /// 填充详细信息
@@ -287,7 +301,7 @@ namespace Erp.ReserationMgr
                 dgvReslist.Rows[e.RowIndex].Cells[0].Value = true;
             else
                 dgvReslist.Rows[e.RowIndex].Cells[0].Value = !bool.Parse(dgvReslist.Rows[e.RowIndex].Cells[0].Value.ToString());
-            if (lastCell == dgvReslist.Rows[e.RowIndex].Cells[e.ColumnIndex])
+            if (lastCell == dgvReslist.Rows[e.RowIndex].Cells[0])
                 return;
             #region
             lastCellArgs = e;

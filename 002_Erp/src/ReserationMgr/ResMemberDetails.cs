@@ -82,12 +82,19 @@ namespace Erp.ReserationMgr
         /// </summary>
         public void GetGridData()
         {
-            // Reset before the call because it is passed by ref and filled in by the service
-            // together with countPage.
-            recordPage = 0;
-            dtsaleSource = houseService.GetHouseList(strWhere, PageIndex, ref recordPage, ref countPage, Temauth);
-            //传递参数
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), new object[] { dtsaleSource, recordPage, countPage });
+            try
+            {
+                // Reset before the call because it is passed by ref and filled in by the service
+                // together with countPage.
+                recordPage = 0;
+                dtsaleSource = houseService.GetHouseList(strWhere, PageIndex, ref recordPage, ref countPage, Temauth);
+                //传递参数
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), new object[] { dtsaleSource, recordPage, countPage });
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         public class MyDelegate
@@ -370,6 +377,7 @@ namespace Erp.ReserationMgr
                 SetCursor(cur, new Point(16, 36));
                 Direction = "next";
             }
+            cur.Dispose();
         }
         #endregion
 

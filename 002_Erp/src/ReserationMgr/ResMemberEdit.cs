@@ -79,7 +79,7 @@ namespace Erp.ReserationMgr
             }
             if (RowIndex < dtMember.Rows.Count && MessageBox.Show("保存成功，是否继续下一条？", "操作提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                memberId = dtMember.Rows[RowIndex]["id"].ToString();
+                memberId = dtMember.DefaultView[RowIndex]["id"].ToString();
                 BindMember();
             }
             else

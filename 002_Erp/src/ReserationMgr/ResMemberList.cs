@@ -94,10 +94,17 @@ namespace Erp.ReserationMgr
         /// </summary>
         public void GetGridData()
         {
-            recordPage = 0;
-            if (dtSource == null)
-                dtSource = ReserationService.GetpMemberList(strWhere, PageIndex, ref recordPage, ref countPage, this.Authority);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            try
+            {
+                recordPage = 0;
+                if (dtSource == null)
+                    dtSource = ReserationService.GetpMemberList(strWhere, PageIndex, ref recordPage, ref countPage, this.Authority);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         /// <summary>
@@ -152,9 +159,16 @@ namespace Erp.ReserationMgr
         }
         public void GetDetailInfo(object ResId)
         {
-            string strResId = ResId.ToString();
-            res = ReserationService.GetMemberById(strResId);
-            this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback));
+            try
+            {
+                string strResId = ResId.ToString();
+                res = ReserationService.GetMemberById(strResId);
+                this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback));
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
 
@@ -250,7 +264,7 @@ namespace Erp.ReserationMgr
                 {
                     dgvMemberlist.Rows[e.RowIndex].Cells[0].Value = !bool.Parse(dgvMemberlist.Rows[e.RowIndex].Cells[0].Value.ToString());
                 }
-                if (lastCell != dgvMemberlist.Rows[e.RowIndex].Cells[e.ColumnIndex])
+                if (lastCell != dgvMemberlist.Rows[e.RowIndex].Cells[0])
                 {
                     lastCellArgs = e;
                     resid = ((DataRowView)dgvMemberlist.Rows[e.RowIndex].DataBoundItem)["ID"].ToString();
@@ -332,10 +346,17 @@ namespace Erp.ReserationMgr
         /// </summary>
         public void BindGrid()
         {
-            countPage = 0;
-            int recordPage = 0;
-            DataTable dtSource = ReserationService.GetpMemberList(strWhere, PageIndex, ref recordPage, ref countPage, this.Authority);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid),dtSource,recordPage,countPage);
+            try
+            {
+                countPage = 0;
+                int recordPage = 0;
+                DataTable dtSource = ReserationService.GetpMemberList(strWhere, PageIndex, ref recordPage, ref countPage, this.Authority);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid),dtSource,recordPage,countPage);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         /// <summary>
@@ -366,7 +387,7 @@ namespace Erp.ReserationMgr
             int rowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvMemberlist);
             if (rowIndex != -1)
             {
-                string memberID = (_dgvLog.DataSource as DataTable).Rows[rowIndex]["id"].ToString();
+                string memberID = ((DataRowView)_dgvLog.Rows[rowIndex].DataBoundItem)["id"].ToString();
                 if (string.IsNullOrEmpty(memberID))
                 {
                     MessageBox.Show("您要审核的会员有错误！", "操作提示",
@@ -397,7 +418,7 @@ namespace Erp.ReserationMgr
                 int rowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvMemberlist);
                 if (rowIndex != -1)
                 {
-                    string memberID = (_dgvLog.DataSource as DataTable).Rows[rowIndex]["id"].ToString();
+                    string memberID = ((DataRowView)_dgvLog.Rows[rowIndex].DataBoundItem)["id"].ToString();
                     if (string.IsNullOrEmpty(memberID))
                     {
                         MessageBox.Show("您要删除的会员有错误！", "操作提示",
@@ -431,7 +452,7 @@ namespace Erp.ReserationMgr
                 int rowIndex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvMemberlist);
                 if (rowIndex != -1)
                 {
-                    string memberId = (_dgvLog.DataSource as DataTable).Rows[rowIndex]["id"].ToString();
+                    string memberId = ((DataRowView)_dgvLog.Rows[rowIndex].DataBoundItem)["id"].ToString();
                     if (ReserationService.SetMemberState(memberId, Program.LoginInfo.UserName))
                     {
                         MessageBox.Show("标记无效成功", "操作提示",
@@ -490,6 +511,7 @@ namespace Erp.ReserationMgr
                 strWhere = strWhere + " and user_source='" + EscapeSql(cb_source.Text) + "'";
             }
 
+            PageIndex = 1;
             IniBindGrid();
 
         }
@@ -528,7 +550,7 @@ namespace Erp.ReserationMgr
         {
             if (e.RowIndex != -1)
             {
-                ResMemberDetails resDetail = new ResMemberDetails("会员详情", (dgvMemberlist.DataSource as DataTable).Rows[e.RowIndex]["id"].ToString());
+                ResMemberDetails resDetail = new ResMemberDetails("会员详情", ((DataRowView)dgvMemberlist.Rows[e.RowIndex].DataBoundItem)["id"].ToString());
                 resDetail.ShowDialog();
             }
         }

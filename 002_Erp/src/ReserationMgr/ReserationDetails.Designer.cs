@@ -982,6 +982,7 @@ namespace Erp.ReserationMgr
 
         private string strWhere = " 1=1 ";
         private string strwhere = " 1=1";//预约时间范围查询条件 包括前后一天
+        private string lastWhere = " 1=1";//当前查询条件
 
         ReserationList reserationlist;
         public ReserationDetails()
@@ -1040,6 +1041,7 @@ namespace Erp.ReserationMgr
         }
         public void GetBindGrid(string strwhere)
         {
+            lastWhere = strwhere;
             recordPage = 0;
             dssource = ReserationService.GetRelateDetailList(strwhere, resId, cityId);
             dtSource = dssource.Tables["relateReservation"];
@@ -1103,7 +1105,7 @@ namespace Erp.ReserationMgr
         private void bnFirstPage_Click(object sender, EventArgs e)
         {
             PageIndex = 1;
-            GetBindGrid(" 1=1");
+            GetBindGrid(lastWhere);
         }
         /// <summary>
         /// 上一页按钮点击事件
@@ -1113,7 +1115,7 @@ namespace Erp.ReserationMgr
         private void bnPrePage_Click(object sender, EventArgs e)
         {
             PageIndex--;
-            GetBindGrid(" 1=1");
+            GetBindGrid(lastWhere);
         }
         /// <summary>
         /// 下一页点击事件
@@ -1123,7 +1125,7 @@ namespace Erp.ReserationMgr
         private void bnNextPage_Click(object sender, EventArgs e)
         {
             PageIndex++;
-            GetBindGrid(" 1=1");
+            GetBindGrid(lastWhere);
         }
         /// <summary>
         /// 末页点击事件
@@ -1133,7 +1135,7 @@ namespace Erp.ReserationMgr
         private void bnLastPage_Click(object sender, EventArgs e)
         {
             PageIndex = countPage;
-            GetBindGrid(" 1=1");
+            GetBindGrid(lastWhere);
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
@@ -1159,6 +1161,7 @@ namespace Erp.ReserationMgr
             {
                 strWhere += " and employee_tel='" + strSaletel + "'";
             }
+            PageIndex = 1;
             GetBindGrid(strwhere + strWhere);
         }
         /// <summary>
@@ -1240,8 +1243,8 @@ namespace Erp.ReserationMgr
                                 return;
                             }
                         }
-                        resId = reslist.Rows[RowIndex]["id"].ToString();
-                        cityId = reslist.Rows[RowIndex]["cityId"].ToString();
+                        resId = reslist.DefaultView[RowIndex]["id"].ToString();
+                        cityId = reslist.DefaultView[RowIndex]["cityId"].ToString();
                         BuyDetails_Load(sender, e);
                         ischeck = true;
                     }

@@ -67,9 +67,16 @@ namespace Erp.ReserationMgr
         /// </summary>
         public void GetGridData()
         {
-            recordPage = 0;
-            if(this.dtSource==null) this.dtSource = ReserationService.GetReservationList(Program.LoginInfo.EmpId,cityId,strWhere, PageIndex, ref recordPage, ref countPage,base.Authority);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            try
+            {
+                recordPage = 0;
+                if(this.dtSource==null) this.dtSource = ReserationService.GetReservationList(Program.LoginInfo.EmpId,cityId,strWhere, PageIndex, ref recordPage, ref countPage,base.Authority);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
        /// <summary>
        /// 绑定数据Grid回调
@@ -132,17 +139,24 @@ namespace Erp.ReserationMgr
         /// <param name="ResId"></param>
         public void GetDetailInfo(object ResId)
         {
-            string reservationId = ResId.ToString();
-            //取得相对应的详细信息
-            res = ReserationService.GetOrgById(reservationId, cityId);          
-            string strWhere = " 1=1";
-            //需要取得符合时间一样的记录
-            string resbegintime = Convert.ToDateTime(reservationtime).ToShortDateString() + " 00:00:00";
-            string resendtime = Convert.ToDateTime(reservationtime).ToShortDateString() + " 23:59:00";
-            strWhere += " and (Convert(DateTime,reservation_time)>='" + resbegintime + "') and (Convert(DateTime,reservation_time)<='" + resendtime + "')";
-            dssource = ReserationService.GetRelateDetailList(strWhere,reservationId,cityId);
-            dtrelateSource = dssource.Tables["relateReservation"];
-            this.Invoke(new MyDelegate.DelegateBindDetailInfo(this.GetDetailInfo_DoneCallback));
+            try
+            {
+                string reservationId = ResId.ToString();
+                //取得相对应的详细信息
+                res = ReserationService.GetOrgById(reservationId, cityId);          
+                string strWhere = " 1=1";
+                //需要取得符合时间一样的记录
+                string resbegintime = Convert.ToDateTime(reservationtime).ToShortDateString() + " 00:00:00";
+                string resendtime = Convert.ToDateTime(reservationtime).ToShortDateString() + " 23:59:00";
+                strWhere += " and (Convert(DateTime,reservation_time)>='" + resbegintime + "') and (Convert(DateTime,reservation_time)<='" + resendtime + "')";
+                dssource = ReserationService.GetRelateDetailList(strWhere,reservationId,cityId);
+                dtrelateSource = dssource.Tables["relateReservation"];
+                this.Invoke(new MyDelegate.DelegateBindDetailInfo(this.GetDetailInfo_DoneCallback));
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
         /// <summary>
         /// 列表信息行格式化
@@ -252,16 +266,16 @@ namespace Erp.ReserationMgr
             else
                 dgvReslist.Rows[e.RowIndex].Cells[0].Value = !(bool.Parse(dgvReslist.Rows[e.RowIndex].Cells[0].Value.ToString()));
 
-            if (lastCell != dgvReslist.Rows[e.RowIndex].Cells[e.ColumnIndex])
+            if (lastCell != dgvReslist.Rows[e.RowIndex].Cells[0])
             {
                 lastCellArgs = e;
-                resid = (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["ID"].ToString();
-                employeeid = (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["employee_id"].ToString();
-                employeetel= (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["employee_tel"].ToString();
-                saleusertel= (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["sale_user_tel"].ToString();
-                buyusertel = (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["buy_user_tel"].ToString();
-                reservationtime=(dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["reservation_time"].ToString();
-                cityId= (dgvReslist.DataSource as DataTable).Rows[e.RowIndex]["cityId"].ToString();
+                resid = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["ID"].ToString();
+                employeeid = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["employee_id"].ToString();
+                employeetel= ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["employee_tel"].ToString();
+                saleusertel= ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["sale_user_tel"].ToString();
+                buyusertel = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["buy_user_tel"].ToString();
+                reservationtime=((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["reservation_time"].ToString();
+                cityId= ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["cityId"].ToString();
                 Thread imgthread = new Thread(GetDetailInfo) { IsBackground = true };
                 imgthread.Start(resid);
                 dgvReslist.Rows[e.RowIndex].Cells[0].Value = true;
@@ -286,10 +300,17 @@ namespace Erp.ReserationMgr
 
         public void BindGrid()
         {
-            countPage = 0;
-            recordPage = 0;
-            dtSource = ReserationService.GetReservationList(Program.LoginInfo.EmpId,cityId, strWhere, PageIndex, ref recordPage, ref countPage,base.Authority);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            try
+            {
+                countPage = 0;
+                recordPage = 0;
+                dtSource = ReserationService.GetReservationList(Program.LoginInfo.EmpId,cityId, strWhere, PageIndex, ref recordPage, ref countPage,base.Authority);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         private void tsb_check_Click(object sender, EventArgs e)
@@ -298,7 +319,7 @@ namespace Erp.ReserationMgr
             int rowindex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvReslist);
             if (rowindex != -1)
             {
-                string ID = (dgvReslist.DataSource as DataTable).Rows[rowindex]["id"].ToString();
+                string ID = ((DataRowView)dgvReslist.Rows[rowindex].DataBoundItem).Row["id"].ToString();
                 if (string.IsNullOrEmpty(ID))
                 {
                     MessageBox.Show("您要审核的预约有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -323,7 +344,7 @@ namespace Erp.ReserationMgr
                 int rowindex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvReslist);
                 if (rowindex != -1)
                 {
-                    string ID = (dgvReslist.DataSource as DataTable).Rows[rowindex]["id"].ToString();
+                    string ID = ((DataRowView)dgvReslist.Rows[rowindex].DataBoundItem).Row["id"].ToString();
                     if (string.IsNullOrEmpty(ID))
                     {
                         MessageBox.Show("您要删除的预约有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -419,6 +440,7 @@ namespace Erp.ReserationMgr
                             break;
                     }
                 }
+                PageIndex = 1;
                 InitialData();
             }
         }
@@ -542,7 +564,7 @@ namespace Erp.ReserationMgr
                 int rowindex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvReslist);
                 if (rowindex != -1)
                 {
-                    string ID = (dgvReslist.DataSource as DataTable).Rows[rowindex]["id"].ToString();
+                    string ID = ((DataRowView)dgvReslist.Rows[rowindex].DataBoundItem).Row["id"].ToString();
                     if (ReserationService.SetReservationState(ID,cityId, Program.LoginInfo.UserName))
                     {
                         System.Windows.Forms.MessageBox.Show("取消预约成功", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -569,7 +591,7 @@ namespace Erp.ReserationMgr
                 int rowindex = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvReslist);
                 if (rowindex != -1)
                 {
-                    string ID = (dgvReslist.DataSource as DataTable).Rows[rowindex]["id"].ToString();
+                    string ID = ((DataRowView)dgvReslist.Rows[rowindex].DataBoundItem).Row["id"].ToString();
                     if (string.IsNullOrEmpty(ID))
                     {
                         MessageBox.Show("该预约没有有效的编号！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
