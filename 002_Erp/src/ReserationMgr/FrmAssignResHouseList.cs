@@ -187,11 +187,18 @@ namespace Erp.ReserationMgr
         //创建独立线程绑定列表数据
         public void GetGridData()
         {
-            recordPage = 0;
-            if (dtSource==null)
-                dtSource = houseService.GetAssignedHouseList(Program.LoginInfo.EmpId,cityId,
-                strWhere, sortField, sortDirection, PageIndex, ref recordPage, ref countPage, Authority); 
-           this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource,  recordPage,  countPage);
+            try
+            {
+                recordPage = 0;
+                if (dtSource==null)
+                    dtSource = houseService.GetAssignedHouseList(Program.LoginInfo.EmpId,cityId,
+                    strWhere, sortField, sortDirection, PageIndex, ref recordPage, ref countPage, Authority); 
+               this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource,  recordPage,  countPage);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
         public void BindGrid(DataTable dtSource, int recordPage, int countPage)
         {
@@ -302,7 +309,7 @@ namespace Erp.ReserationMgr
                     dgvHouseList.Rows[e.RowIndex].Cells[0].Value = true;
                 else
                     dgvHouseList.Rows[e.RowIndex].Cells[0].Value = !bool.Parse(dgvHouseList.Rows[e.RowIndex].Cells[0].Value.ToString());
-                if (lastCell != dgvHouseList.Rows[e.RowIndex].Cells[e.ColumnIndex])
+                if (lastCell != dgvHouseList.Rows[e.RowIndex].Cells[0])
                 {
                     lastCellArgs = e;
                     houseId = (dgvHouseList.DataSource as DataTable).Rows[e.RowIndex]
@@ -386,10 +393,17 @@ namespace Erp.ReserationMgr
         //通过资源ID获取资源详细信息
         public void GetDetailInfo(object houseId)
         {
-            string h_id = houseId.ToString();
-             houseDetailInf = 
-                houseService.GetHouseDetailByID(h_id, cityId);
-             this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback));
+            try
+            {
+                string h_id = houseId.ToString();
+                 houseDetailInf = 
+                    houseService.GetHouseDetailByID(h_id, cityId);
+                 this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback));
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
         #endregion;
        
@@ -450,6 +464,7 @@ namespace Erp.ReserationMgr
                 SetCursor(cursor, new Point(16, 36));
                 Direction = "next";
             }
+            cursor.Dispose();
         }
 
         private void images_house_Click(object sender, EventArgs e)
@@ -475,7 +490,7 @@ namespace Erp.ReserationMgr
         {
             ShowLoading(this.dgvHouseList);
             this.dgvHouseList.DataSource = null;
-            Thread tGridData = new Thread(BindGrid);
+            Thread tGridData = new Thread(() => { try { BindGrid(); } catch (Exception) { } }); //获取数据失败或窗体已关闭时不再绑定
             tGridData.IsBackground = true;
             tGridData.Start();
         }

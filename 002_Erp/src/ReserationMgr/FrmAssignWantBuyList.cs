@@ -94,9 +94,16 @@ namespace Erp.ReserationMgr
         }
         public void GetGridData()
         {
-            recordPage = 0;//记录总数
-            if (dtSource == null) dtSource = buyService.GetAssignBuyList(cityId, strWhere, PageIndex, ref recordPage, ref countPage, Authority);//根据搜索条件获取数据表
-            this.Invoke(new FrmAssignWantBuyList.MyDelegate.DelegateBindGrid(this.BindGrid), dtSource, recordPage, countPage);//调用委托更新界面
+            try
+            {
+                recordPage = 0;//记录总数
+                if (dtSource == null) dtSource = buyService.GetAssignBuyList(cityId, strWhere, PageIndex, ref recordPage, ref countPage, Authority);//根据搜索条件获取数据表
+                this.Invoke(new FrmAssignWantBuyList.MyDelegate.DelegateBindGrid(this.BindGrid), dtSource, recordPage, countPage);//调用委托更新界面
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
         /// <summary>
         /// 数据绑定
@@ -336,9 +343,16 @@ namespace Erp.ReserationMgr
         //获取求购详情
         public void GetDetailInfo(object houseId)
         {
-            string _buyId = houseId.ToString();
-            buyDetailInf = buyService.GetDetailsInfo(_buyId, cityId);
-            this.Invoke(new FrmAssignWantBuyList.MyDelegate.DelegateBindDetailInfo(this.GetDetailInfo_DoneCallback));
+            try
+            {
+                string _buyId = houseId.ToString();
+                buyDetailInf = buyService.GetDetailsInfo(_buyId, cityId);
+                this.Invoke(new FrmAssignWantBuyList.MyDelegate.DelegateBindDetailInfo(this.GetDetailInfo_DoneCallback));
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
         private void dgvBuylist_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -585,13 +599,13 @@ namespace Erp.ReserationMgr
             if (e.RowIndex < 0) return;
             if (dgvBuylist.Rows[e.RowIndex].Cells[0].Value == null) dgvBuylist.Rows[e.RowIndex].Cells[0].Value = true;
             else dgvBuylist.Rows[e.RowIndex].Cells[0].Value = !bool.Parse(dgvBuylist.Rows[e.RowIndex].Cells[0].Value.ToString());
-            if (lastCell != dgvBuylist.Rows[e.RowIndex].Cells[e.ColumnIndex])
+            if (lastCell != dgvBuylist.Rows[e.RowIndex].Cells[0])
             {
                 lastCellArgs = e;
-                buyId = (dgvBuylist.DataSource as DataTable).Rows[e.RowIndex]["id"].ToString();
-                reginId = (dgvBuylist.DataSource as DataTable).Rows[e.RowIndex]["regin_id"].ToString();//带参数
-                cityId = (dgvBuylist.DataSource as DataTable).Rows[e.RowIndex]["cityId"].ToString();
-                checkstate = (dgvBuylist.DataSource as DataTable).Rows[e.RowIndex]["check_state"].ToString();
+                buyId = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["id"].ToString();
+                reginId = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["regin_id"].ToString();//带参数
+                cityId = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["cityId"].ToString();
+                checkstate = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["check_state"].ToString();
                 new Thread(this.GetDetailInfo) { IsBackground = true }.Start(buyId);
                 dgvBuylist.Rows[e.RowIndex].Cells[0].Value = true;
                 if (lastCell != null) lastCell.Value = false;
@@ -629,7 +643,7 @@ namespace Erp.ReserationMgr
             int row = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
             if (row != -1)
             {
-                string wantID = (dgvBuylist.DataSource as DataTable).Rows[row]["id"].ToString();
+                string wantID = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["id"].ToString();
                 if (string.IsNullOrEmpty(wantID))
                 {
                     MessageBox.Show("您要修改的求购有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -654,7 +668,7 @@ namespace Erp.ReserationMgr
             int row = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
             if (row != -1)
             {
-                string wantID = (dgvBuylist.DataSource as DataTable).Rows[row]["id"].ToString();
+                string wantID = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["id"].ToString();
                 if (string.IsNullOrEmpty(wantID))
                 {
                     MessageBox.Show("您要审核的求购有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -676,8 +690,8 @@ namespace Erp.ReserationMgr
                 int row = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
                 if (row != -1)
                 {
-                    string wantID = (dgvBuylist.DataSource as DataTable).Rows[row]["id"].ToString();
-                    string verify_state = (dgvBuylist.DataSource as DataTable).Rows[row]["verify_state"].ToString();
+                    string wantID = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["id"].ToString();
+                    string verify_state = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["verify_state"].ToString();
                     if (string.IsNullOrEmpty(wantID))
                     {
                         MessageBox.Show("您要删除的求购有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -828,7 +842,7 @@ namespace Erp.ReserationMgr
                     }
                     if (!string.IsNullOrEmpty(maxArea))
                     {
-                        strWhere += " and house_max_area >=" + maxArea;
+                        strWhere += " and house_max_area <=" + maxArea;
                     }
 
                 }
@@ -851,7 +865,7 @@ namespace Erp.ReserationMgr
                     }
                     if (!string.IsNullOrEmpty(maxPrice))
                     {
-                        strWhere += " and max_total_price >=" + maxPrice;
+                        strWhere += " and max_total_price <=" + maxPrice;
                     }
                 }
                 if (!string.IsNullOrEmpty(_dec) && _dec != "请选择")
@@ -874,6 +888,7 @@ namespace Erp.ReserationMgr
                 }
                 if (!string.IsNullOrEmpty(txt_checkname.Text))
                     strWhere += " and checkname like '%" + txt_checkname.Text.Replace("'", "''") + "%'";
+                PageIndex = 1;
                 InitialData();
             }
         }
@@ -1000,7 +1015,7 @@ namespace Erp.ReserationMgr
                 int row = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
                 if (row != -1)
                 {
-                    string wantID = (dgvBuylist.DataSource as DataTable).Rows[row]["id"].ToString();
+                    string wantID = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["id"].ToString();
                     if (string.IsNullOrEmpty(wantID))
                     {
                         MessageBox.Show("您要推荐的求购有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1028,7 +1043,7 @@ namespace Erp.ReserationMgr
                 int row = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
                 if (row != -1)
                 {
-                    string wantID = (dgvBuylist.DataSource as DataTable).Rows[row]["id"].ToString();
+                    string wantID = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["id"].ToString();
                     if (string.IsNullOrEmpty(wantID))
                     {
                         MessageBox.Show("您要取消推荐的求购有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1057,7 +1072,7 @@ namespace Erp.ReserationMgr
             {
                 if (MessageBox.Show("确定还原吗?", "操作确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    string wantID = (dgvBuylist.DataSource as DataTable).Rows[row]["id"].ToString();
+                    string wantID = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["id"].ToString();
                     if (string.IsNullOrEmpty(wantID))
                     {
                         MessageBox.Show("您要还原的求购有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1101,7 +1116,7 @@ namespace Erp.ReserationMgr
                 int row = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
                 if (row != -1)
                 {
-                    string wantID = (dgvBuylist.DataSource as DataTable).Rows[row]["id"].ToString();
+                    string wantID = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["id"].ToString();
                     if (string.IsNullOrEmpty(wantID))
                     {
                         MessageBox.Show("您要标记无效的记录有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1126,7 +1141,7 @@ namespace Erp.ReserationMgr
                 int row = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
                 if (row != -1)
                 {                 
-                    string checkid = (dgvBuylist.DataSource as DataTable).Rows[row]["checkid"].ToString();
+                    string checkid = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["checkid"].ToString();
 
                     ResEmployee FrmAssign = new ResEmployee("分配客服", "radiobox"," and roleName='客服'",cityId);
                     if (FrmAssign.ShowDialog() == DialogResult.OK)

@@ -143,10 +143,17 @@ namespace Erp.ReserationMgr
         //获取列表的数据
         public void GetGridData()
         {
-            recordPage = 0;
-            if (dtSource == null)
-                dtSource = houseService.GetHouseList(Program.LoginInfo.EmpId, cityId, strWhere, sortField, sortDirection, PageIndex, ref recordPage, ref countPage, Authority);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), new object[] { dtSource, recordPage, countPage });
+            try
+            {
+                recordPage = 0;
+                if (dtSource == null)
+                    dtSource = houseService.GetHouseList(Program.LoginInfo.EmpId, cityId, strWhere, sortField, sortDirection, PageIndex, ref recordPage, ref countPage, Authority);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), new object[] { dtSource, recordPage, countPage });
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         #endregion
@@ -319,7 +326,7 @@ namespace Erp.ReserationMgr
                     dgvHouseList.Rows[e.RowIndex].Cells[0].Value = true;
                 else
                     dgvHouseList.Rows[e.RowIndex].Cells[0].Value = !bool.Parse(dgvHouseList.Rows[e.RowIndex].Cells[0].Value.ToString());
-                if (lastCell != dgvHouseList.Rows[e.RowIndex].Cells[e.ColumnIndex])
+                if (lastCell != dgvHouseList.Rows[e.RowIndex].Cells[0])
                 {
                     lastCellArgs = e;
                     houseId = (dgvHouseList.DataSource as DataTable).Rows[e.RowIndex]["id"].ToString();
@@ -344,10 +351,7 @@ namespace Erp.ReserationMgr
 
                 }
                 //按钮或复选框 如果疏忽checbox需要重新点击，取消原先选择时存在的bug
-                if (!bool.Parse(dgvHouseList.Rows[e.RowIndex].Cells[0].Value.ToString()))
-                {
-                    houseId = "";
-                }
+                houseId = bool.Parse(dgvHouseList.Rows[e.RowIndex].Cells[0].Value.ToString()) ? (dgvHouseList.DataSource as DataTable).Rows[e.RowIndex]["id"].ToString() : "";
             }
         }
 
@@ -427,11 +431,18 @@ namespace Erp.ReserationMgr
         /// <param name="houseId"></param>
         public void GetDetailInfo(object houseId)
         {
-            string id = houseId.ToString();
-            houseDetailInf = houseService.GetHouseDetailByID(id, cityId);
+            try
+            {
+                string id = houseId.ToString();
+                houseDetailInf = houseService.GetHouseDetailByID(id, cityId);
 
-            //完成后，调用该方法
-            this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback));
+                //完成后，调用该方法
+                this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback));
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         #endregion
@@ -583,7 +594,10 @@ namespace Erp.ReserationMgr
 
 
 
-                this.Cursor = new Cursor(newBits.GetHicon());
+                Cursor oldCursor = customCursor;
+                customCursor = new Cursor(newBits.GetHicon());
+                this.Cursor = customCursor;
+                UIHelper.ReleaseCursor(oldCursor);
 
                 MyGraphics.Dispose();
 
@@ -600,6 +614,7 @@ namespace Erp.ReserationMgr
 
         public Color oldColor;
         public Cursor initialCursor;
+        private Cursor customCursor;
         private void images_house_MouseLeave(object sender, EventArgs e)
         {
 
@@ -619,12 +634,14 @@ namespace Erp.ReserationMgr
             {
                 Bitmap cursor = (Bitmap)Image.FromFile((Application.StartupPath + "\\images\\imageBack.png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 SetCursor(cursor, new Point(16, 36));
+                cursor.Dispose();
                 Direction = "back";
             }
             else
             {
                 Bitmap cursor = (Bitmap)Image.FromFile((Application.StartupPath + "\\images\\next.png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 SetCursor(cursor, new Point(16, 36));
+                cursor.Dispose();
                 Direction = "next";
             }
         }
@@ -654,7 +671,7 @@ namespace Erp.ReserationMgr
 
             dgvHouseList.DataSource = null;
 
-            Thread thread = new Thread((ThreadStart)BindGrid);
+            Thread thread = new Thread(() => { try { BindGrid(); } catch (Exception) { } }); //获取数据失败或窗体已关闭时不再绑定
             thread.IsBackground = true;
             thread.Start();
         }

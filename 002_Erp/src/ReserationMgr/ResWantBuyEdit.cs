@@ -3469,8 +3469,8 @@ namespace Erp.ReserationMgr
                                         return;
                                     }
                                 }
-                                wantBuyId = buyList.Rows[RowIndex]["id"].ToString();
-                                cityId = buyList.Rows[RowIndex]["cityId"].ToString();
+                                wantBuyId = buyList.DefaultView[RowIndex]["id"].ToString();
+                                cityId = buyList.DefaultView[RowIndex]["cityId"].ToString();
                                 // Reloads the whole form for the new id and city through the same
                                 // path as the first load.
                                 BuyEdit_Load(sender, e);

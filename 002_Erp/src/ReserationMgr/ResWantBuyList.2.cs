@@ -363,19 +363,18 @@ namespace Erp.ReserationMgr
                     dgvBuylist.Rows[e.RowIndex].Cells[0].Value = !bool.Parse(dgvBuylist.Rows[e.RowIndex].Cells[0].Value.ToString());
 
 
-                // The selection and detail fields are reloaded only when the clicked cell differs
-                // from lastCell. lastCell always holds a cell from column 0.
-                if (lastCell != dgvBuylist.Rows[e.RowIndex].Cells[e.ColumnIndex])
+                // The selection and detail fields are reloaded only when the clicked row's
+                // column-0 cell differs from lastCell. lastCell always holds a cell from column 0.
+                if (lastCell != dgvBuylist.Rows[e.RowIndex].Cells[0])
                 {
                     lastCellArgs = e;
-                    // The grid row index is used directly as the DataTable row index, so this only
-                    // finds the clicked record while the grid rows stay in the same order as the
-                    // table rows.
-                    buyId = (dgvBuylist.DataSource as DataTable).Rows[e.RowIndex]["id"].ToString();
-                    reginId = (dgvBuylist.DataSource as DataTable).Rows[e.RowIndex]["regin_id"].ToString();
-                    employeeId = (dgvBuylist.DataSource as DataTable).Rows[e.RowIndex]["employee_id"].ToString();
-                    cityId = (dgvBuylist.DataSource as DataTable).Rows[e.RowIndex]["cityId"].ToString();
-                    checkstate = (dgvBuylist.DataSource as DataTable).Rows[e.RowIndex]["check_state"].ToString();
+                    // The data row is taken from the grid row's bound item, so it stays correct
+                    // when the grid is sorted.
+                    buyId = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["id"].ToString();
+                    reginId = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["regin_id"].ToString();
+                    employeeId = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["employee_id"].ToString();
+                    cityId = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["cityId"].ToString();
+                    checkstate = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["check_state"].ToString();
 
                     // The detail is loaded on a background thread, with buyId passed as its
                     // parameter. IsBackground lets the process exit while a load is still running.
@@ -427,12 +426,12 @@ namespace Erp.ReserationMgr
         //需求编辑
         private void tsbEdit_Click(object sender, EventArgs e)
         {
-            // The checked row is found from the IsChecked column, and that row index is used to
-            // read the id from the DataTable.
+            // The checked row is found from the IsChecked column, and the id is read from that
+            // grid row's bound DataRow.
             int selectId = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
             if (selectId != -1)
             {
-                string custId = (dgvBuylist.DataSource as DataTable).Rows[selectId]["id"].ToString();
+                string custId = ((DataRowView)dgvBuylist.Rows[selectId].DataBoundItem).Row["id"].ToString();
                 if (string.IsNullOrEmpty(custId))
                 {
                     MessageBox.Show("您要修改的求购有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -457,7 +456,7 @@ namespace Erp.ReserationMgr
             int selectId = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
             if (selectId != -1)
             {
-                string custId = (dgvBuylist.DataSource as DataTable).Rows[selectId]["id"].ToString();
+                string custId = ((DataRowView)dgvBuylist.Rows[selectId].DataBoundItem).Row["id"].ToString();
                 if (string.IsNullOrEmpty(custId))
                 {
                     MessageBox.Show("您要审核的求购有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -487,8 +486,8 @@ namespace Erp.ReserationMgr
                 int selectId = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
                 if (selectId != -1)
                 {
-                    string custId = (dgvBuylist.DataSource as DataTable).Rows[selectId]["id"].ToString();
-                    string iscount = (dgvBuylist.DataSource as DataTable).Rows[selectId]["verify_state"].ToString();
+                    string custId = ((DataRowView)dgvBuylist.Rows[selectId].DataBoundItem).Row["id"].ToString();
+                    string iscount = ((DataRowView)dgvBuylist.Rows[selectId].DataBoundItem).Row["verify_state"].ToString();
 
                     if (string.IsNullOrEmpty(custId))
                     {
@@ -765,9 +764,8 @@ namespace Erp.ReserationMgr
                 }
                 if (!string.IsNullOrEmpty(maxArea))
                 {
-                    // A maximum entered alone is compared with >= against the stored maximum, the
-                    // same direction as the minimum.
-                    strWhere += " and house_max_area >=" + maxArea;
+                    // A maximum entered alone is compared with <= against the stored maximum.
+                    strWhere += " and house_max_area <=" + maxArea;
                 }
             }
 
@@ -790,7 +788,7 @@ namespace Erp.ReserationMgr
                 }
                 if (!string.IsNullOrEmpty(maxPrice))
                 {
-                    strWhere += " and max_total_price >=" + maxPrice;
+                    strWhere += " and max_total_price <=" + maxPrice;
                 }
             }
 
@@ -825,6 +823,7 @@ namespace Erp.ReserationMgr
             #endregion
 
 
+            PageIndex = 1;
             InitialData();
 
         }

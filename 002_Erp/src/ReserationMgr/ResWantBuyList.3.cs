@@ -279,6 +279,7 @@ namespace Erp.ReserationMgr
                 }
             }
             #endregion
+            PageIndex = 1;
             InitialData();
         }       
 
@@ -399,7 +400,7 @@ namespace Erp.ReserationMgr
                 int dgv = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
                 if (dgv != -1)
                 {
-                    string ido = ((System.Data.DataTable)(dgvBuylist.DataSource)).Rows[dgv]["id"].ToString();
+                    string ido = ((DataRowView)dgvBuylist.Rows[dgv].DataBoundItem).Row["id"].ToString();
 
                     if (string.IsNullOrEmpty(ido))
                     {
@@ -436,7 +437,7 @@ namespace Erp.ReserationMgr
 
                 if (dgv != -1)
                 {
-                    string ids = ((System.Data.DataTable)(dgvBuylist.DataSource)).Rows[dgv]["id"].ToString();
+                    string ids = ((DataRowView)dgvBuylist.Rows[dgv].DataBoundItem).Row["id"].ToString();
                     if (string.IsNullOrEmpty(ids))
                     {
                         MessageBox.Show("您要取消推荐的求购有错误！", "操作提示", MessageBoxButtons.OK,
@@ -470,7 +471,7 @@ namespace Erp.ReserationMgr
             {
                 if (System.Windows.Forms.MessageBox.Show("确定还原吗?", "操作确认", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
-                    string ids = ((System.Data.DataTable)(dgvBuylist.DataSource)).Rows[dgv]["id"].ToString();
+                    string ids = ((DataRowView)dgvBuylist.Rows[dgv].DataBoundItem).Row["id"].ToString();
                     if (string.IsNullOrEmpty(ids))
                     {
                         MessageBox.Show("您要还原的求购有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -539,7 +540,7 @@ namespace Erp.ReserationMgr
                 int dgv = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
                 if (dgv != -1)
                 {
-                    string id = ((System.Data.DataTable)(dgvBuylist.DataSource)).Rows[dgv]["id"].ToString();
+                    string id = ((DataRowView)dgvBuylist.Rows[dgv].DataBoundItem).Row["id"].ToString();
                     if (string.IsNullOrEmpty(id))
                     {
                         MessageBox.Show("您要标记无效的记录有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);

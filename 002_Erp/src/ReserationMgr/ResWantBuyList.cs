@@ -146,25 +146,32 @@ namespace Erp.ReserationMgr
 		/// </summary>
 		public void GetGridData()
 		{
-			// recordPage is reset before the query. When dtSource is already set, no service call
-			// is made and BindGrid receives 0 as the record count together with the previous
-			// countPage.
-			recordPage = 0;
-            // A non-null dtSource, for example one passed to the DataTable constructor, is bound
-            // as is and skips the paged service query. Callers must set dtSource to null to force
-            // a reload.
-            if (dtSource == null)
-                dtSource = buyService.GetBuyList(cityId, strWhere, PageIndex, ref recordPage, ref countPage, Authority);
+			try
+			{
+				// recordPage is reset before the query. When dtSource is already set, no service call
+				// is made and BindGrid receives 0 as the record count together with the previous
+				// countPage.
+				recordPage = 0;
+                // A non-null dtSource, for example one passed to the DataTable constructor, is bound
+                // as is and skips the paged service query. Callers must set dtSource to null to force
+                // a reload.
+                if (dtSource == null)
+                    dtSource = buyService.GetBuyList(cityId, strWhere, PageIndex, ref recordPage, ref countPage, Authority);
 
 			
 
-			// GetGridData runs on the worker thread started by InitialGrid, so BindGrid must go
-			// through Invoke. Controls may only be touched on the thread that created them.
-			this.Invoke(new MyDelegate.DelegateBindGrid(this.BindGrid), new object[] {
-                dtSource,
-                recordPage,
-                countPage
-            });
+				// GetGridData runs on the worker thread started by InitialGrid, so BindGrid must go
+				// through Invoke. Controls may only be touched on the thread that created them.
+				this.Invoke(new MyDelegate.DelegateBindGrid(this.BindGrid), new object[] {
+                    dtSource,
+                    recordPage,
+                    countPage
+                });
+			}
+			catch (Exception)
+			{
+				//获取数据失败或窗体已关闭时不再绑定
+			}
 		}
 
 		#region 初始化
@@ -555,11 +562,18 @@ namespace Erp.ReserationMgr
 		/// <param name="houseId"></param>
 		public void GetDetailInfo(object houseId)
 		{
-			// This runs off the UI thread. It fetches the details, then Invoke moves to the UI
-			// thread to fill the labels. houseId must not be null.
-			string houseId1 = houseId.ToString();
-			this.buyDetailInf = buyService.GetDetailsInfo(houseId1, cityId);
-			this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback));
+			try
+			{
+				// This runs off the UI thread. It fetches the details, then Invoke moves to the UI
+				// thread to fill the labels. houseId must not be null.
+				string houseId1 = houseId.ToString();
+				this.buyDetailInf = buyService.GetDetailsInfo(houseId1, cityId);
+				this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback));
+			}
+			catch (Exception)
+			{
+				//获取数据失败或窗体已关闭时不再绑定
+			}
 		}
 		#endregion
 
