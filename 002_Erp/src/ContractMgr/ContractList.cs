@@ -637,13 +637,14 @@ namespace Erp.ContractMgr
             else dgvcontract.Rows[e.RowIndex].Cells[0].Value = !bool.Parse(dgvcontract.Rows[e.RowIndex].Cells[0].Value.ToString());
 
 
-            // lastCell holds the check cell of the row last loaded. A second click on that same
-            // cell skips the reload, while a click on any other cell fetches the details again.
-            if (lastCell != dgvcontract.Rows[e.RowIndex].Cells[e.ColumnIndex])
+            // lastCell holds the check cell of the row last loaded. A further click on that same
+            // row skips the reload, while a click on any other row fetches the details again.
+            if (lastCell != dgvcontract.Rows[e.RowIndex].Cells[0])
             {
                 lastCellArgs = e;
-                contractID = (dgvcontract.DataSource as DataTable).Rows[e.RowIndex]["ID"].ToString();
-                houseID = (dgvcontract.DataSource as DataTable).Rows[e.RowIndex]["houseID"].ToString();
+                DataRow row = ((DataRowView)dgvcontract.Rows[e.RowIndex].DataBoundItem).Row;
+                contractID = row["ID"].ToString();
+                houseID = row["houseID"].ToString();
 
                 //线程获取信息
                 System.Threading.Thread task = new Thread(new ParameterizedThreadStart(this.GetDetailInfo));
@@ -664,7 +665,7 @@ namespace Erp.ContractMgr
             // -1 means no row is checked, and the action is dropped without a message.
             int electedRowID = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvcontract);
             if (electedRowID == -1) return;
-            string ID = (dgvcontract.DataSource as DataTable).Rows[electedRowID]["ID"].ToString();
+            string ID = ((DataRowView)dgvcontract.Rows[electedRowID].DataBoundItem).Row["ID"].ToString();
             if (string.IsNullOrEmpty(ID))
             {
                 MessageBox.Show("请选择您要解除的合同！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -687,7 +688,7 @@ namespace Erp.ContractMgr
         {
             int electedRowID = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvcontract);
             if (electedRowID == -1) return;
-            string ID = (dgvcontract.DataSource as DataTable).Rows[electedRowID]["ID"].ToString();
+            string ID = ((DataRowView)dgvcontract.Rows[electedRowID].DataBoundItem).Row["ID"].ToString();
             if (string.IsNullOrEmpty(ID))
             {
                 MessageBox.Show("请选择您要纠纷的合同！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -707,7 +708,7 @@ namespace Erp.ContractMgr
         { 
             int electedRowID = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvcontract);
             if (electedRowID == -1) return;
-            string ID = (dgvcontract.DataSource as DataTable).Rows[electedRowID]["ID"].ToString();
+            string ID = ((DataRowView)dgvcontract.Rows[electedRowID].DataBoundItem).Row["ID"].ToString();
             if (string.IsNullOrEmpty(ID))
             {
                 MessageBox.Show("请选择您要退单的合同！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -727,7 +728,7 @@ namespace Erp.ContractMgr
         {
             int electedRowID = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvcontract);
             if (electedRowID == -1) return;
-            string ID = (dgvcontract.DataSource as DataTable).Rows[electedRowID]["ID"].ToString();
+            string ID = ((DataRowView)dgvcontract.Rows[electedRowID].DataBoundItem).Row["ID"].ToString();
             if (string.IsNullOrEmpty(ID))
             {
                 MessageBox.Show("请选择您要加急的合同！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

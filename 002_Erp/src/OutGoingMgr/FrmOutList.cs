@@ -137,7 +137,7 @@ namespace Erp.OutGoingMgr
                 else dgvOutList.Rows[e.RowIndex].Cells[0].Value = !bool.Parse(dgvOutList.Rows[e.RowIndex].Cells[0].Value.ToString());
                 #endregion
 
-                if (lastCell != dgvOutList.Rows[e.RowIndex].Cells[e.ColumnIndex])
+                if (lastCell != dgvOutList.Rows[e.RowIndex].Cells[0])
                 {
                     this.lastCellArgs = e;
                     _outId = (dgvOutList.DataSource as DataTable).Rows[e.RowIndex]["id"].ToString();
@@ -159,9 +159,16 @@ namespace Erp.OutGoingMgr
         /// </summary>
         public void GetDetailInfo(object zoneId)
         {
-            string id = zoneId.ToString();
-            OutDetailInf = outManagerService.GetOutDetailByID(id);
-            this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback));
+            try
+            {
+                string id = zoneId.ToString();
+                OutDetailInf = outManagerService.GetOutDetailByID(id);
+                this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback));
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         /// <summary>
@@ -217,7 +224,7 @@ namespace Erp.OutGoingMgr
         public void InitialGrid()
         {
             ShowLoading(dgvOutList);
-            Thread t = new Thread(GetGridData);
+            Thread t = new Thread(() => { try { GetGridData(); } catch (Exception) { } }); //获取数据失败或窗体已关闭时不再绑定
             t.IsBackground = true;
             t.Start();
         }
@@ -423,7 +430,7 @@ namespace Erp.OutGoingMgr
 
             this.PageIndex = 1;
             txt_turnpage.Text = "";
-            Thread t = new Thread(GetGridData);
+            Thread t = new Thread(() => { try { GetGridData(); } catch (Exception) { } }); //获取数据失败或窗体已关闭时不再绑定
             t.Start();
         }
         #endregion
@@ -742,7 +749,7 @@ namespace Erp.OutGoingMgr
                     int turnpage = Convert.ToInt32(txt_turnpage.Text.Trim());
                     PageIndex = turnpage;
 
-                    Thread t = new Thread(GetGridData);
+                    Thread t = new Thread(() => { try { GetGridData(); } catch (Exception) { } }); //获取数据失败或窗体已关闭时不再绑定
                     t.Start();
                 }
             }

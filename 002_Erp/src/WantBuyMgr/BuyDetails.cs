@@ -28,7 +28,7 @@ namespace Erp.WantBuyMgr
         /// </summary>
         private void InitialGrid()
         {
-            System.Threading.Thread t = new System.Threading.Thread(this.GetGridData);
+            System.Threading.Thread t = new System.Threading.Thread(() => { try { this.GetGridData(); } catch (Exception) { } }); //获取数据失败或窗体已关闭时不再绑定
             t.Start();
         }
         /// <summary>
@@ -622,6 +622,8 @@ namespace Erp.WantBuyMgr
         #endregion
 
         #region 匹配房源
+        private Cursor customCursor;
+
         /// <summary>
         /// 设置鼠标样式
         /// </summary>
@@ -635,7 +637,10 @@ namespace Erp.WantBuyMgr
             System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(myNewCursor);
             g.Clear(Color.FromArgb(0, 0, 0, 0));
             g.DrawImage(cursor, cursor.Width - hotX, cursor.Height - hotY, cursor.Width, cursor.Height);
-            this.Cursor = new Cursor(myNewCursor.GetHicon());
+            Cursor oldCursor = customCursor;
+            customCursor = new Cursor(myNewCursor.GetHicon());
+            this.Cursor = customCursor;
+            UIHelper.ReleaseCursor(oldCursor);
             g.Dispose();
             myNewCursor.Dispose();
         }
@@ -803,12 +808,14 @@ namespace Erp.WantBuyMgr
             {
                 Bitmap bt = (Bitmap)Image.FromFile((Application.StartupPath + "\\images\\imageBack.png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 SetCursor(bt, new Point(16, 36));
+                bt.Dispose();
                 Direction = "back";
             }
             else
             {
                 Bitmap bt = (Bitmap)Image.FromFile((Application.StartupPath + "\\images\\next.png").Replace('\\', System.IO.Path.DirectorySeparatorChar));
                 SetCursor(bt, new Point(16, 36));
+                bt.Dispose();
                 Direction = "next";
             }
         }

@@ -375,13 +375,14 @@ namespace Erp.WantBuyMgr
                 else
                     dgvBuylist.Rows[e.RowIndex].Cells[0].Value = !bool.Parse(dgvBuylist.Rows[e.RowIndex].Cells[0].Value.ToString());
 
-                if (lastCell != dgvBuylist.Rows[e.RowIndex].Cells[e.ColumnIndex])
+                if (lastCell != dgvBuylist.Rows[e.RowIndex].Cells[0])
                 {
                     lastCellArgs = e;
-                    buyId = (dgvBuylist.DataSource as DataTable).Rows[e.RowIndex]["id"].ToString();
-                    reginId = (dgvBuylist.DataSource as DataTable).Rows[e.RowIndex]["regin_id"].ToString();
+                    DataRow row = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row;
+                    buyId = row["id"].ToString();
+                    reginId = row["regin_id"].ToString();
 
-                    checkstate = (dgvBuylist.DataSource as DataTable).Rows[e.RowIndex]["check_state"].ToString();
+                    checkstate = row["check_state"].ToString();
 
                     Thread th1 = new Thread(GetDetailInfo);
                     th1.Start(buyId);
@@ -411,7 +412,7 @@ namespace Erp.WantBuyMgr
         /// </summary>
         public void InitialData()
         {
-            Thread th1 = new Thread(GetGridData);
+            Thread th1 = new Thread(() => { try { GetGridData(); } catch (Exception) { } }); //获取数据失败或窗体已关闭时不再绑定
             th1.Start();
 
             ShowLoading(dgvBuylist);
@@ -431,7 +432,7 @@ namespace Erp.WantBuyMgr
 
             if (intchk != -1)
             {
-                string buyId = (dgvBuylist.DataSource as DataTable).Rows[intchk]["id"].ToString(); //ID 标识主键
+                string buyId = ((DataRowView)dgvBuylist.Rows[intchk].DataBoundItem).Row["id"].ToString(); //ID 标识主键
 
                 if (string.IsNullOrEmpty(buyId))
                 {
@@ -462,7 +463,7 @@ namespace Erp.WantBuyMgr
             int intchk = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
             if (intchk != -1)
             {
-                string buyId = (dgvBuylist.DataSource as DataTable).Rows[intchk]["id"].ToString(); //ID 标识主键
+                string buyId = ((DataRowView)dgvBuylist.Rows[intchk].DataBoundItem).Row["id"].ToString(); //ID 标识主键
 
                 if (string.IsNullOrEmpty(buyId))
                 {
@@ -494,7 +495,7 @@ namespace Erp.WantBuyMgr
             {
                 if (MessageBox.Show("确定删除吗?", "操作确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
-                    string buyId = (dgvBuylist.DataSource as DataTable).Rows[intchk]["id"].ToString(); //ID 标识主键
+                    string buyId = ((DataRowView)dgvBuylist.Rows[intchk].DataBoundItem).Row["id"].ToString(); //ID 标识主键
 
                     if (string.IsNullOrEmpty(buyId))
                     {
@@ -690,7 +691,7 @@ namespace Erp.WantBuyMgr
                 }
                 if (!string.IsNullOrEmpty(maxa))
                 {
-                    strWhere = strWhere + " and house_max_area >=" + UIHelper.FilterSqlChar(maxa);
+                    strWhere = strWhere + " and house_max_area <=" + UIHelper.FilterSqlChar(maxa);
                 }
             }
 
@@ -713,7 +714,7 @@ namespace Erp.WantBuyMgr
                 }
                 if (!string.IsNullOrEmpty(maxp))
                 {
-                    strWhere = strWhere + " and max_total_price >=" + UIHelper.FilterSqlChar(maxp);
+                    strWhere = strWhere + " and max_total_price <=" + UIHelper.FilterSqlChar(maxp);
                 }
             }
 
@@ -737,7 +738,7 @@ namespace Erp.WantBuyMgr
             }
 
             PageIndex = 1;
-            Thread th1 = new Thread(GetGridData);
+            Thread th1 = new Thread(() => { try { GetGridData(); } catch (Exception) { } }); //获取数据失败或窗体已关闭时不再绑定
             th1.Start();
 
         }

@@ -239,7 +239,7 @@ namespace Erp.WantBuyMgr
             }
             tsb_txtPageIndex.Text = "1";
             PageIndex = 1;
-            Thread trd = new Thread(GetGridData);
+            Thread trd = new Thread(() => { try { GetGridData(); } catch (Exception) { } }); //获取数据失败或窗体已关闭时不再绑定
             trd.Start();
         }
         /// <summary>
@@ -295,7 +295,7 @@ namespace Erp.WantBuyMgr
         {
             if (e.RowIndex != -1)
             {
-                BuyDetails buyDetail = new BuyDetails("求购详情", (dgvBuylist.DataSource as DataTable).Rows[e.RowIndex]["id"].ToString(), reginId);
+                BuyDetails buyDetail = new BuyDetails("求购详情", ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["id"].ToString(), reginId);
                 buyDetail.ShowDialog();
             }
         }
@@ -366,14 +366,14 @@ namespace Erp.WantBuyMgr
             int row = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
             if (row != -1)
             {
-                string buyId = (dgvBuylist.DataSource as DataTable).Rows[row]["id"].ToString();
+                string buyId = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["id"].ToString();
                 if (string.IsNullOrEmpty(buyId))
                 {
                     MessageBox.Show("您要推荐的求购有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
                 {
-                    string isRecommand = (dgvBuylist.DataSource as DataTable).Rows[row]["is_recommand"].ToString();
+                    string isRecommand = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["is_recommand"].ToString();
                     if (string.IsNullOrEmpty(isRecommand) || isRecommand == "0")
                     {
                         if (MessageBox.Show("确定推荐吗?", "操作确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -407,14 +407,14 @@ namespace Erp.WantBuyMgr
             int row = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
             if (row != -1)
             {
-                string buyId = (dgvBuylist.DataSource as DataTable).Rows[row]["id"].ToString();
+                string buyId = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["id"].ToString();
                 if (string.IsNullOrEmpty(buyId))
                 {
                     MessageBox.Show("您要取消推荐的求购有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
                 {
-                    string isRecommand = (dgvBuylist.DataSource as DataTable).Rows[row]["is_recommand"].ToString();
+                    string isRecommand = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["is_recommand"].ToString();
                     if (string.IsNullOrEmpty(isRecommand) || isRecommand == "0")
                     {
                         MessageBox.Show("当前求购没有推荐过所以不需要取消推荐！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -449,7 +449,7 @@ namespace Erp.WantBuyMgr
             {
                 if (MessageBox.Show("确定还原吗?", "操作确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    string buyId = (dgvBuylist.DataSource as DataTable).Rows[row]["id"].ToString();
+                    string buyId = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["id"].ToString();
                     if (string.IsNullOrEmpty(buyId))
                     {
                         MessageBox.Show("您要还原的求购有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -531,8 +531,8 @@ namespace Erp.WantBuyMgr
             int row = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
             if (row != -1)
             {
-                string buyUserID = (dgvBuylist.DataSource as DataTable).Rows[row]["userID"].ToString();
-                string buyId = (dgvBuylist.DataSource as DataTable).Rows[row]["id"].ToString();
+                string buyUserID = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["userID"].ToString();
+                string buyId = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["id"].ToString();
                 if (string.IsNullOrEmpty(buyId))
                 {
                     MessageBox.Show("您要分配的求购有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -581,7 +581,7 @@ namespace Erp.WantBuyMgr
             int row = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvBuylist);
             if (row != -1)
             {
-                string buyId = (dgvBuylist.DataSource as DataTable).Rows[row]["id"].ToString();
+                string buyId = ((DataRowView)dgvBuylist.Rows[row].DataBoundItem).Row["id"].ToString();
                 if (string.IsNullOrEmpty(buyId))
                 {
                     MessageBox.Show("您要分配的求购有错误！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -674,7 +674,7 @@ namespace Erp.WantBuyMgr
                 {
                     int gotoPage = Convert.ToInt32(tsb_txtPageIndex.Text.Trim());
                     PageIndex = gotoPage;
-                    Thread trd = new Thread(GetGridData);
+                    Thread trd = new Thread(() => { try { GetGridData(); } catch (Exception) { } }); //获取数据失败或窗体已关闭时不再绑定
                     trd.Start();
                 }
                 else

@@ -633,14 +633,21 @@ namespace Erp.WantBuyMgr
         public void GetDetailInfo(object houseId)
         {
 
-            string _id = houseId.ToString();
-            //获取求购明细数据集
-            buyDetailInf = buyService.GetDetailsInfo(_id, Program.LoginInfo.EmpId);
-            // The service call above blocks, so this runs off the UI thread like GetGridData.
-            // Binding of buyDetailInf is marshalled back through Invoke into
-            // GetDetailInfo_DoneCallback, which reads the tables by name and expects buySummary,
-            // dtMember, dtFollowList and dtLook to exist.
-            this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback));
+            try
+            {
+                string _id = houseId.ToString();
+                //获取求购明细数据集
+                buyDetailInf = buyService.GetDetailsInfo(_id, Program.LoginInfo.EmpId);
+                // The service call above blocks, so this runs off the UI thread like GetGridData.
+                // Binding of buyDetailInf is marshalled back through Invoke into
+                // GetDetailInfo_DoneCallback, which reads the tables by name and expects buySummary,
+                // dtMember, dtFollowList and dtLook to exist.
+                this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback));
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
 
         }
         #endregion

@@ -76,14 +76,21 @@ namespace Erp.indexOp
         }
         public void GetGridData()
         {
-            // recordPage and countPage are passed by ref and filled by the service call;
-            // recordPage is the total record count and countPage is the number of pages.
-            recordPage = 0;
-            dtSource = buyService.GetBuyListEx(strWhere, sortField, sortDirection, PageIndex, ref recordPage, ref countPage, Authority);
+            try
+            {
+                // recordPage and countPage are passed by ref and filled by the service call;
+                // recordPage is the total record count and countPage is the number of pages.
+                recordPage = 0;
+                dtSource = buyService.GetBuyListEx(strWhere, sortField, sortDirection, PageIndex, ref recordPage, ref countPage, Authority);
 
-            // GetGridData runs on a worker thread, and controls may only be touched from the
-            // thread that created them, so binding is marshalled to the UI thread with Invoke.
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+                // GetGridData runs on a worker thread, and controls may only be touched from the
+                // thread that created them, so binding is marshalled to the UI thread with Invoke.
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
         /// <summary>
         /// 绑定客户列表
@@ -390,11 +397,18 @@ namespace Erp.indexOp
         }
         public void GetDetailInfo(object houseId)
         {
-            string id = houseId.ToString();
-            buyDetailInf = buyService.GetDetailsInfo(id, Program.LoginInfo.EmpId);
-            // GetDetailInfo runs on a worker thread; the callback that fills the labels is invoked
-            // on the UI thread.
-            this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback));
+            try
+            {
+                string id = houseId.ToString();
+                buyDetailInf = buyService.GetDetailsInfo(id, Program.LoginInfo.EmpId);
+                // GetDetailInfo runs on a worker thread; the callback that fills the labels is invoked
+                // on the UI thread.
+                this.Invoke(new MyDelegate.DelegateBindDetailInfo(GetDetailInfo_DoneCallback));
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         private void FontColor(System.Windows.Forms.Label lableColor)
@@ -414,7 +428,7 @@ namespace Erp.indexOp
             linkLabelphone.Visible = false;
             this.lbl_Phone.Visible = false;
             // The selection is cleared on every click, so the confirm button sees a customer only
-            // after a click that reaches the row lookup below.
+            // after a click that reaches a row lookup below.
             _user_name = "";
             _user_id = "";
             if (e.RowIndex >= 0)
@@ -427,8 +441,12 @@ namespace Erp.indexOp
                     this.dgvBuylist.Rows[e.RowIndex].Cells[0].Value = !bool.Parse(this.dgvBuylist.Rows[e.RowIndex].Cells[0].Value.ToString());
 
 
-                if (lastCell == this.dgvBuylist.Rows[e.RowIndex].Cells[e.ColumnIndex])
+                if (lastCell == this.dgvBuylist.Rows[e.RowIndex].Cells[0])
                 {
+                    bool isChecked = bool.Parse(this.dgvBuylist.Rows[e.RowIndex].Cells[0].Value.ToString());
+                    DataRow row = ((DataRowView)this.dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row;
+                    _user_name = isChecked ? row["user_name"].ToString() : "";
+                    _user_id = isChecked ? row["userId"].ToString() : "";
                     return;
                 }
                 else

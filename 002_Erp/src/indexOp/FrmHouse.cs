@@ -151,10 +151,17 @@ namespace Erp.indexOp
             }
             catch { }
 
-            dtSource = houseService.GetHouseListEx(strWhere, sortField, sortDirection, PageIndex, ref recordPage, ref countPage, Authority);
-            // GetGridData runs on a worker thread started by InitialGrid, so the grid must be
-            // bound through Invoke on the UI thread. Controls may not be touched directly here.
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), new object[] { dtSource, recordPage, countPage });
+            try
+            {
+                dtSource = houseService.GetHouseListEx(strWhere, sortField, sortDirection, PageIndex, ref recordPage, ref countPage, Authority);
+                // GetGridData runs on a worker thread started by InitialGrid, so the grid must be
+                // bound through Invoke on the UI thread. Controls may not be touched directly here.
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), new object[] { dtSource, recordPage, countPage });
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
         #endregion
         #region 构造函数
@@ -288,20 +295,20 @@ namespace Erp.indexOp
                 }
                 else
                 {
-                    // The grid row index is used directly as the row index of the bound DataTable.
-                    // This assumes grid rows stay in table order.
-                    DataTable dt = dgvHouseList.DataSource as DataTable;
-                    _houseId = dt.Rows[e.RowIndex]["id"].ToString();
-                    regionid = dt.Rows[e.RowIndex]["area_id"].ToString();
-                    regionname = dt.Rows[e.RowIndex]["copy_regionName"].ToString();
-                    room = dt.Rows[e.RowIndex]["house_room"].ToString();
-                    zonename = dt.Rows[e.RowIndex]["copy_ZoneName"].ToString();
-                    lobby = dt.Rows[e.RowIndex]["house_lobby"].ToString();
-                    housearea = dt.Rows[e.RowIndex]["house_area"].ToString();
-                    totalprice = dt.Rows[e.RowIndex]["total_priceText"].ToString();
-                    _decorate = dt.Rows[e.RowIndex]["decorate"].ToString();
-                    collect_count = dt.Rows[e.RowIndex]["collect_count"].ToString();
-                    look_count = dt.Rows[e.RowIndex]["look_count"].ToString();
+                    // The data row is taken from the grid row's bound item, so it stays correct
+                    // when the grid is sorted.
+                    DataRow row = ((DataRowView)dgvHouseList.Rows[e.RowIndex].DataBoundItem).Row;
+                    _houseId = row["id"].ToString();
+                    regionid = row["area_id"].ToString();
+                    regionname = row["copy_regionName"].ToString();
+                    room = row["house_room"].ToString();
+                    zonename = row["copy_ZoneName"].ToString();
+                    lobby = row["house_lobby"].ToString();
+                    housearea = row["house_area"].ToString();
+                    totalprice = row["total_priceText"].ToString();
+                    _decorate = row["decorate"].ToString();
+                    collect_count = row["collect_count"].ToString();
+                    look_count = row["look_count"].ToString();
 
                     lastCell = dgvHouseList.Rows[e.RowIndex].Cells[0];
                 }

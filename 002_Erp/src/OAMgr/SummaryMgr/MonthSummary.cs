@@ -94,7 +94,7 @@ namespace Erp.OAMgr.SummaryMgr
             int idx = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvSummaryList);
             if (idx != -1)
             {
-                string sid = (dgvSummaryList.DataSource as DataTable).Rows[idx]["id"].ToString();
+                string sid = (dgvSummaryList.Rows[idx].DataBoundItem as DataRowView)["id"].ToString();
                 bool flag = oam.JudgeCheck(sid);
                 if (flag)
                 {
@@ -124,7 +124,7 @@ namespace Erp.OAMgr.SummaryMgr
             int idx = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvSummaryList);
             if (idx != -1)
             {
-                string sid = (dgvSummaryList.DataSource as DataTable).Rows[idx]["id"].ToString();
+                string sid = (dgvSummaryList.Rows[idx].DataBoundItem as DataRowView)["id"].ToString();
                 bool flag = oam.JudgeCheck(sid);
                 if (flag)
                 {
@@ -154,7 +154,7 @@ namespace Erp.OAMgr.SummaryMgr
             int idx = UIHelper.GetCheckRowByDataGrid("IsChecked", dgvSummaryList);
             if (idx != -1)
             {
-                string sid = (dgvSummaryList.DataSource as DataTable).Rows[idx]["id"].ToString();
+                string sid = (dgvSummaryList.Rows[idx].DataBoundItem as DataRowView)["id"].ToString();
                 SummaryDetail dialog = new SummaryDetail("查看详细", "detail", sid, "month");
                 DialogResult result = dialog.ShowDialog();
                 if (result == DialogResult.OK)
