@@ -48,10 +48,17 @@ namespace Erp.DataMgr
 
         public void GetGridData()
         {
-            countPage = 0;
-            recordPage = 0;
-            dtSource = sysService.GeRepeatZoneList(strWhere, PageIndex, ref recordPage, ref countPage);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            try
+            {
+                countPage = 0;
+                recordPage = 0;
+                dtSource = sysService.GeRepeatZoneList(strWhere, PageIndex, ref recordPage, ref countPage);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         public void BindGrid(DataTable dtSource, int recordPage, int countPage)

@@ -68,26 +68,33 @@ namespace Erp.SysMgr
             toolbn_Create.Enabled = false;
             new Thread(delegate ()
             {
-                foreach (KeyValuePair<int, string> kv in urls)
+                try
                 {
-                    string result;
-                    try
+                    foreach (KeyValuePair<int, string> kv in urls)
                     {
-                        Uri uri = new Uri(new Uri(Common.Configure.Const_ServiceLocation), kv.Value);
-                        using (WebClient client = new WebClient())
+                        string result;
+                        try
                         {
-                            client.Encoding = System.Text.Encoding.UTF8;
-                            client.DownloadString(uri);
+                            Uri uri = new Uri(new Uri(Common.Configure.Const_ServiceLocation), kv.Value);
+                            using (WebClient client = new WebClient())
+                            {
+                                client.Encoding = System.Text.Encoding.UTF8;
+                                client.DownloadString(uri);
+                            }
+                            result = "生成成功";
                         }
-                        result = "生成成功";
+                        catch (Exception ex)
+                        {
+                            result = "生成失败:" + ex.Message;
+                        }
+                        this.Invoke(new MyDelegate.DelegateResult(ShowResult), kv.Key, result);
                     }
-                    catch (Exception ex)
-                    {
-                        result = "生成失败:" + ex.Message;
-                    }
-                    this.Invoke(new MyDelegate.DelegateResult(ShowResult), kv.Key, result);
+                    this.Invoke(new MyDelegate.DelegateFinish(delegate () { toolbn_Create.Enabled = true; }));
                 }
-                this.Invoke(new MyDelegate.DelegateFinish(delegate () { toolbn_Create.Enabled = true; }));
+                catch (Exception)
+                {
+                    //获取数据失败或窗体已关闭时不再绑定
+                }
             }) { IsBackground = true }.Start();
         }
 

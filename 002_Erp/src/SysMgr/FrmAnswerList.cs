@@ -45,9 +45,16 @@ namespace Erp.SysMgr
 
         public void GetGridData()
         {
-            recordPage = 0;
-            dtSource = sysmg.GetAnswerListByQIdPage(strWhere, PageIndex, ref recordPage, ref countPage);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            try
+            {
+                recordPage = 0;
+                dtSource = sysmg.GetAnswerListByQIdPage(strWhere, PageIndex, ref recordPage, ref countPage);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         public void BindGrid(DataTable dtSource, int recordPage, int countPage)
@@ -86,7 +93,7 @@ namespace Erp.SysMgr
             int index = UIHelper.GetCheckRowByDataGrid("IsChecked", this.dgvAnswerList);
             if (index != -1)
             {
-                string id = (this.dgvAnswerList.DataSource as DataTable).Rows[index]["id"].ToString();
+                string id = ((DataRowView)this.dgvAnswerList.Rows[index].DataBoundItem).Row["id"].ToString();
                 FrmAnswerEdit frm = new FrmAnswerEdit(id, "update");
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -107,7 +114,7 @@ namespace Erp.SysMgr
             string currentUserName = Program.LoginInfo.EmpName;
             if (index != -1)
             {
-                string id = (this.dgvAnswerList.DataSource as DataTable).Rows[index]["id"].ToString();
+                string id = ((DataRowView)this.dgvAnswerList.Rows[index].DataBoundItem).Row["id"].ToString();
                 DialogResult isSure = MessageBox.Show("确认删除该记录吗?", "操作提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (isSure == DialogResult.Yes)
                 {
@@ -162,10 +169,17 @@ namespace Erp.SysMgr
 
         public void BindGrid()
         {
-            countPage = 0;
-            int records = 0;
-            DataTable dt = sysmg.GetAnswerListByQIdPage(strWhere, PageIndex, ref records, ref countPage);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dt, records, countPage);
+            try
+            {
+                countPage = 0;
+                int records = 0;
+                DataTable dt = sysmg.GetAnswerListByQIdPage(strWhere, PageIndex, ref records, ref countPage);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dt, records, countPage);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         /// <summary>
@@ -197,7 +211,7 @@ namespace Erp.SysMgr
         {
             if (dgvAnswerList.Columns[e.ColumnIndex].DataPropertyName.Equals("oper"))
             {
-                string id = (this.dgvAnswerList.DataSource as DataTable).Rows[e.RowIndex]["id"].ToString();
+                string id = ((DataRowView)this.dgvAnswerList.Rows[e.RowIndex].DataBoundItem).Row["id"].ToString();
                 FrmAnswerDetail frm = new FrmAnswerDetail(id);
                 if (frm.ShowDialog() == DialogResult.OK)
                 {

@@ -45,10 +45,17 @@ namespace Erp.SysMgr
 
         public void GetGridData()
         {
-            recordPage = 0;
-            countPage = 0;
-            DataTable dtSource = sysSrv.GetaroundList(strWhere, PageIndex, ref recordPage, ref countPage);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            try
+            {
+                recordPage = 0;
+                countPage = 0;
+                DataTable dtSource = sysSrv.GetaroundList(strWhere, PageIndex, ref recordPage, ref countPage);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         public void BindGrid(DataTable dtSource, int recordPage, int countPage)

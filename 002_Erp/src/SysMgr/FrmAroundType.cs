@@ -47,7 +47,7 @@ namespace Erp.SysMgr
             InitializeComponent();
             testTime = System.DateTime.Now;
             CreateHandle();// made before the thread starts: its Invoke needs it, and a quick answer came before Show made it
-            Thread thread = new Thread(new ThreadStart(GetGridData));
+            Thread thread = new Thread(() => { try { GetGridData(); } catch (Exception) { } }); //获取数据失败或窗体已关闭时不再绑定
             thread.Start();
             this.dgvAroundList.AutoGenerateColumns = false;
         }
@@ -186,9 +186,9 @@ namespace Erp.SysMgr
         {
             if (e.RowIndex >= 0)
             {
-                if (lastCell!=dgvAroundList.Rows[e.RowIndex].Cells[e.ColumnIndex])
+                if (lastCell!=dgvAroundList.Rows[e.RowIndex].Cells[0])
                 {
-                zoneId = (dgvAroundList.DataSource as DataTable).Rows[e.RowIndex]["id"].ToString();               
+                zoneId = ((DataRowView)dgvAroundList.Rows[e.RowIndex].DataBoundItem).Row["id"].ToString();               
                     
                     dgvAroundList.Rows[e.RowIndex].Cells[0].Value = true;
                     if (lastCell!=null)

@@ -40,10 +40,16 @@ namespace Erp.SysMgr
         }
         public void GetGridData()
         {
-            recordPage = 0;
-            dtSource = sysSrv.GetEmpSocre(strWhere, sortField, sortDes, PageIndex, ref recordPage, ref countPage, Authority);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
-
+            try
+            {
+                recordPage = 0;
+                dtSource = sysSrv.GetEmpSocre(strWhere, sortField, sortDes, PageIndex, ref recordPage, ref countPage, Authority);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), dtSource, recordPage, countPage);
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         private void bnPrePage_Click(object sender, EventArgs e)

@@ -58,8 +58,15 @@ namespace Erp.SysMgr
         /// </summary>
         public void GetQuestionTypeDataSource()
         {
-            dtQuestionType = sysSrv.GetQuestionType().Tables["QuestionType"];
-            this.Invoke(new MyDelegate.DelegateTree(BindQuestionTypeTree));
+            try
+            {
+                dtQuestionType = sysSrv.GetQuestionType().Tables["QuestionType"];
+                this.Invoke(new MyDelegate.DelegateTree(BindQuestionTypeTree));
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         /// <summary>
@@ -202,14 +209,16 @@ namespace Erp.SysMgr
                 {
                     
                     isQuery = false;
-                    strWhere = strWhere + " and typeId=" + qtypeId;
+                    PageIndex = 1;
+                    strWhere = "1=1 and typeId=" + qtypeId;
                     new System.Threading.Thread(new System.Threading.ThreadStart(GetGridData)).Start(); 
                 }
             }
             else
             {
                 isQuery = false;
-                strWhere = strWhere + " and typeId=" + qtypeId;
+                PageIndex = 1;
+                strWhere = "1=1 and typeId=" + qtypeId;
                 new System.Threading.Thread(new System.Threading.ThreadStart(GetGridData)).Start(); 
             }
         }
@@ -225,7 +234,7 @@ namespace Erp.SysMgr
         {
             if (dgvQuestionList.Columns[e.ColumnIndex].DataPropertyName.Equals("oper"))
             {
-                string id = (dgvQuestionList.DataSource as DataTable).Rows[e.RowIndex]["id"].ToString();
+                string id = ((DataRowView)dgvQuestionList.Rows[e.RowIndex].DataBoundItem).Row["id"].ToString();
                 //以某个问题的新回答方式进入回答编辑界面
                 if (new FrmAnswerEdit(id, "add").ShowDialog() == DialogResult.OK)
                 {
@@ -256,10 +265,16 @@ namespace Erp.SysMgr
         /// </summary>
         public void GetGridData()
         {
-            recordPage = 0;//restart counting
-            dtSource = sysSrv.GetQuestionListByTypeId(strWhere, PageIndex, ref recordPage, ref countPage);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), new object[] { dtSource, recordPage, countPage });
-            strWhere = "1=1";
+            try
+            {
+                recordPage = 0;//restart counting
+                dtSource = sysSrv.GetQuestionListByTypeId(strWhere, PageIndex, ref recordPage, ref countPage);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), new object[] { dtSource, recordPage, countPage });
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
         public void BindGrid(DataTable dtSource, int recordPage, int countPage)
         {
@@ -288,7 +303,8 @@ namespace Erp.SysMgr
             if (!string.IsNullOrEmpty(txt_typeName.Text))
             {
                 isQuery = true;
-                strWhere = strWhere + " and qtypeName='" + UIHelper.FilterSqlChar(txt_typeName.Text) + "'";
+                PageIndex = 1;
+                strWhere = "1=1 and qtypeName='" + UIHelper.FilterSqlChar(txt_typeName.Text) + "'";
                 new System.Threading.Thread(new System.Threading.ThreadStart(GetGridData)).Start();
             }
             else
@@ -338,10 +354,17 @@ namespace Erp.SysMgr
         /// </summary>
         public void BindGrid()
         {
-            countPage = 0;
-            int recordPage = 0;
-            DataTable dt = sysSrv.GetQuestionListByTypeId(strWhere, PageIndex, ref recordPage, ref countPage);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), new object[] { dt, recordPage, countPage });
+            try
+            {
+                countPage = 0;
+                int recordPage = 0;
+                DataTable dt = sysSrv.GetQuestionListByTypeId(strWhere, PageIndex, ref recordPage, ref countPage);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), new object[] { dt, recordPage, countPage });
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         /// <summary>
@@ -384,8 +407,9 @@ namespace Erp.SysMgr
             string empname = Program.LoginInfo.EmpName;
             if (currentRow != -1)
             {
-                string id = (dgvQuestionList.DataSource as DataTable).Rows[currentRow]["id"].ToString();
-                string qtitle = (dgvQuestionList.DataSource as DataTable).Rows[currentRow]["qtitle"].ToString();
+                DataRow row = ((DataRowView)dgvQuestionList.Rows[currentRow].DataBoundItem).Row;
+                string id = row["id"].ToString();
+                string qtitle = row["qtitle"].ToString();
                 if (new FrmAnswerList(id, qtitle).ShowDialog() == DialogResult.OK)
                 {
                 }
@@ -403,7 +427,7 @@ namespace Erp.SysMgr
             string empname = Program.LoginInfo.EmpName;
             if (currentRow != -1)
             {
-                string id = (dgvQuestionList.DataSource as DataTable).Rows[currentRow]["id"].ToString();
+                string id = ((DataRowView)dgvQuestionList.Rows[currentRow].DataBoundItem).Row["id"].ToString();
                 if (MessageBox.Show("若删除此问题，其答案将一起被删除，确认删除该问题吗?", "操作提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     if (sysSrv.DelQuestion(id, Program.LoginInfo.UserName))

@@ -33,7 +33,7 @@ namespace Erp.SysMgr
         {
             InitializeComponent();
             CreateHandle();// made before the thread starts: its Invoke needs it, and a quick answer came before Show made it
-            Thread bindGridThread = new Thread(new ThreadStart(GetGridData));
+            Thread bindGridThread = new Thread(() => { try { GetGridData(); } catch (Exception) { } }); //获取数据失败或窗体已关闭时不再绑定
             bindGridThread.Start();
             dgvTypeList.AutoGenerateColumns = false;
 
@@ -107,7 +107,7 @@ namespace Erp.SysMgr
         /// </summary>
         private void dgvTypeList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0 && lastCell != dgvTypeList.Rows[e.RowIndex].Cells[e.ColumnIndex])
+            if (e.RowIndex >= 0 && lastCell != dgvTypeList.Rows[e.RowIndex].Cells[0])
             {
                 dgvTypeList.Rows[e.RowIndex].Cells[0].Value = true;
                 //如果之前已有选中项
@@ -209,10 +209,17 @@ namespace Erp.SysMgr
         /// </summary>
         public void BindGrid()
         {
-            countPage = 0;
-            int _recordPage = 0;
-            DataTable dt = SysService.GetSysTypeList(strWhere, PageIndex, ref _recordPage, ref countPage);
-            this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), new object[] { dt, _recordPage, countPage });
+            try
+            {
+                countPage = 0;
+                int _recordPage = 0;
+                DataTable dt = SysService.GetSysTypeList(strWhere, PageIndex, ref _recordPage, ref countPage);
+                this.Invoke(new MyDelegate.DelegateBindGrid(BindGrid), new object[] { dt, _recordPage, countPage });
+            }
+            catch (Exception)
+            {
+                //获取数据失败或窗体已关闭时不再绑定
+            }
         }
 
         /// <summary>
@@ -259,7 +266,7 @@ namespace Erp.SysMgr
             }
             else
             {
-                ID = (this.dgvTypeList.DataSource as DataTable).Rows[De]["ID"].ToString();
+                ID = ((DataRowView)this.dgvTypeList.Rows[De].DataBoundItem).Row["ID"].ToString();
 
                 if (string.IsNullOrEmpty(ID))
                 {
@@ -292,7 +299,7 @@ namespace Erp.SysMgr
             }
             else
             {
-                ID = (this.dgvTypeList.DataSource as DataTable).Rows[De]["ID"].ToString();
+                ID = ((DataRowView)this.dgvTypeList.Rows[De].DataBoundItem).Row["ID"].ToString();
                 if (MessageBox.Show("确认删除该记录吗?", "操作提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     bool r = SysService.DeleteSysTypeOrg(ID);
