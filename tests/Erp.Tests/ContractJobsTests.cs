@@ -43,13 +43,14 @@ namespace Erp.Tests
         }
 
         /// <summary>A new contract through ContractEdit as the list's 新增 opens it: house, owner and buyer found by the mobiles typed.</summary>
-        static void New(FrmBase list, string n, string archivesNum)
+        static void New(FrmBase list, string n, string archivesNum, Action<Form> owner = null)
         {
             SaleSide.Dialog(list, "tsbAdd", edit =>
             {
                 Ui.Type(edit, "txt_archivesNum", archivesNum);
                 Ui.Type(edit, "txt_emp_contractNum", "JJ" + n);
                 Ui.Type(edit, "txt_sale_mobile", "139000018" + n);
+                if (owner != null) owner(edit);
                 Ui.Type(edit, "txt_buy_mobile", "137000018" + n);
                 var stores = Ui.Get<ComboBox>(edit, "cob_sign_deaprt");
                 stores.SelectedIndex = stores.FindStringExact("总部");
@@ -109,6 +110,15 @@ namespace Erp.Tests
             Assert.Single(server.Query("select * from contract where archivesNum = 'HT19'").Rows);
             var contract = ServiceFactory.ContractService;
             Assert.False(contract.SaveContract(new Erp.ContractManagerSrv.Contract { archivesNum = "HT19b", houseID = "no-such-house" }));
+
+            // an owner typed in who is no member, and a mobile that finds no house (so no floors), are refused, not saved or thrown
+            HouseOwnerAndBuyer("20");
+            server.Execute("delete from member where id = 'mc20'");
+            Action<Form> typed = edit => { Ui.Type(edit, "txt_sale_fullName", "新业主"); Ui.Type(edit, "txt_sale_idCard", "340100198001011802"); };
+            Ui.Expect("系统中没有该甲方联系人！", () => New(List(), "20", "HT20", typed));
+            server.Execute("update sale_house set vip_tel = '' where id = 'h20'");
+            Ui.Expect("请选择楼层!", () => New(List(), "20", "HT20", typed));
+            Assert.Empty(server.Query("select * from contract where archivesNum = 'HT20'").Rows);
             Assert.False(ServiceFactory.WantBuyService.RemoveContract("no-such-contract", "admin", "0"));
             Assert.Equal(0, ServiceFactory.WantBuyService.UrgentContract("no-such-contract", "admin"));
         }

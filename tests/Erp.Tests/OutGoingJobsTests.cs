@@ -160,6 +160,21 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void TripSentBackOpensAgainWithItsComments()
+        {
+            var errands = List("11040601");
+            SaleSide.Reload(errands, "dgvOutList", () => NewErrand(errands, "税务局"));
+            string id = SaleSide.Pick(errands, "dgvOutList", "contents", "管理员去税务局,找王主任,办理过户相关事项。")["id"].ToString();
+            // sent back by its review, with an owner comment whose text holds a ';'
+            server.Execute("update look_house set return_type = '3', owner_comment = '1=业主诚心出售;价格可谈' where id = @p0", id);
+            errands = List("11040601");
+            SaleSide.Pick(errands, "dgvOutList", "id", id);
+            string restored = null;
+            SaleSide.Dialog(errands, "btnBack", back => { restored = Ui.Get<Dictionary<string, string>>(back, "strSelectIndex")["1"]; back.Close(); });
+            Assert.Equal("业主诚心出售;价格可谈", restored);
+        }
+
+        [Fact]
         public void OwnTripIsNotReadByItsAgentNorListedAmongJuniors()
         {
             var errands = List("11040601");

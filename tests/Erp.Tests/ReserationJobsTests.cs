@@ -28,16 +28,17 @@ namespace Erp.Tests
 
         static string Now(int days = 0) { return DateTime.Now.AddDays(days).ToString("yyyy-MM-dd HH:mm:ss"); }
 
-        /// <summary>Clicks the grid's row whose column has the value, as the user does (the screen ticks it and loads its details).</summary>
+        /// <summary>Clicks the grid's row whose column has the value, as the user does (the screen ticks it and loads its details),
+        /// wherever the grid's sort puts it.</summary>
         static DataRow Pick(object form, string grid, string column, string value)
         {
             DataGridView g = Ui.Get<DataGridView>(form, grid);
-            DataTable rows = Ui.Rows(form, grid, dt => dt.Rows.Cast<DataRow>().Any(r => r[column].ToString() == value));
-            int i = rows.Rows.IndexOf(rows.Rows.Cast<DataRow>().First(r => r[column].ToString() == value));
-            Ui.Until(() => g.Rows.Count > i);
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new DataGridViewCellEventArgs(1, i) });
+            DataRow row = Ui.Rows(form, grid, dt => dt.Rows.Cast<DataRow>().Any(r => r[column].ToString() == value)).Rows.Cast<DataRow>().First(r => r[column].ToString() == value);
+            DataGridViewRow shown = null;
+            Ui.Until(() => (shown = g.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => ((DataRowView)r.DataBoundItem).Row == row)) != null);
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new DataGridViewCellEventArgs(1, shown.Index) });
             Application.DoEvents();
-            return rows.Rows[i];
+            return row;
         }
 
         /// <summary>The list screen as FrmMain opens it; the state icons are read from Application.StartupPath\images, which under
@@ -336,6 +337,26 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void Job12_NewWantBuyOfANewCustomerMakesItsMember()
+        {
+            var list = Open(new ReserationMgr.ResWantBuyList(), "11060301", "客服中心-求购管理-求购列表", "dgvBuylist", "status");
+            SaleSide.Dialog(list, "toolbn_New", edit =>
+            {
+                Ui.Get<ComboBox>(edit, "cmb_city").SelectedValue = "3401";
+                Ui.Get<ComboBox>(edit, "cb_regin").SelectedValue = "340101";
+                Ui.Type(edit, "txtUserName", "新求购12");
+                Ui.Type(edit, "txtphone", "13700000127");
+                foreach (var range in new[] { "txt_MinArea=60", "txt_MaxArea=90", "txt_MinTotalPrice=50", "txt_MaxTotalPrice=80" })
+                    Ui.Type(edit, range.Split('=')[0], range.Split('=')[1]);
+                Ui.OnDialog = pick => { SaleSide.Pick(pick, "dgvEmployee", "id", SaleSide.Agent); SaleSide.Press(pick, "tbtn_Save"); };
+                Screens.Handle(edit, "pb_regin_FP_Click", EventArgs.Empty);
+                Expect("保存成功", () => Ui.Click(edit, "toolStripButton1"));
+                Done(edit);
+            });
+            Assert.Equal(Value("select id from member where mobile = '13700000127'"), Value("select userId from want_buy where user_mobile = '13700000127'"));
+        }
+
+        [Fact]
         public void Job13_MembersReviewInvalidDelete()
         {
             Member("cm13", "吴会员", "13700000013", "0");
@@ -394,12 +415,18 @@ namespace Erp.Tests
             Phone("cd14a", "13500000014", "340102");
             Phone("cd14b", "13500000024", "340102");
             var frm = Open(new ReserationMgr.FrmTelPhoneList(), "110608", "客服中心-电话自助服务", "dgvMemberlist", null);
+            // sorted on a column header, the grid's rows are no longer in the table's order
+            Action sort = () => Ui.Rows(frm, "dgvMemberlist").DefaultView.Sort = "caller_num desc";
+            sort();
             Pick(frm, "dgvMemberlist", "id", "cd14a");
             Reload(frm, "dgvMemberlist", () => Expect("操作成功！", () => Ui.Click(frm, "tsb_check")));
             Assert.Equal("2", Value("select sync_state from dy_auto_input where id = 'cd14a'"));
+            Assert.Equal("0", Value("select sync_state from dy_auto_input where id = 'cd14b'"));
+            sort();
             Pick(frm, "dgvMemberlist", "id", "cd14b");
             Reload(frm, "dgvMemberlist", () => Expect("标记无效成功", () => Ui.Click(frm, "tsb_setstate")));
             Assert.Equal("4", Value("select sync_state from dy_auto_input where id = 'cd14b'"));
+            sort();
             Pick(frm, "dgvMemberlist", "id", "cd14b");
             Expect("成功！", () => Ui.Click(frm, "tsb_Del"));
             Assert.Empty(server.Query("select * from dy_auto_input where id = 'cd14b'").Rows);

@@ -278,18 +278,19 @@ namespace Erp.Tests
             Ui.Expect("保存成功", () => Ui.Click(org, "toolbn_Save"));
             Assert.Single(server.Query("select * from org where aName = '政务区店'").Rows);
 
-            // 新增 (角色管理) opens the role dialog; 房源收藏 and 界面管理 are ticked and clicked, and their buttons, as the user does
+            // 新增 (角色管理) opens the role dialog; 房源收藏, 界面管理 and 前台首页控制 are ticked and clicked, and their buttons, as the user
+            // does, and 所有客户 with its 取消推荐 alone
             Ui.ShowDialog(new SysMgr.FrmRoleEdit(""), role =>
             {
                 var tree = Ui.Get<TreeView>(role, "tvMenu");
                 Ui.Until(() => tree.Nodes.Count > 0);
-                foreach (string id in new[] { "110104", "110607" })
+                foreach (string id in new[] { "110104", "110607", "110606", "11030101" })
                 {
                     TreeNode menu = Nodes(tree.Nodes).First(n => (string)n.Tag == id);
                     menu.Checked = true;
                     Screens.Handle(role, "tvMenu_NodeMouseClick", new TreeNodeMouseClickEventArgs(menu, MouseButtons.Left, 1, 0, 0));
                     var buttons = Ui.Get<CheckedListBox>(role, "clb_oper");
-                    for (int i = 0; i < buttons.Items.Count; i++) buttons.SetItemChecked(i, true);
+                    for (int i = 0; i < buttons.Items.Count; i++) buttons.SetItemChecked(i, id != "11030101" || (string)buttons.Items[i] == "取消推荐");
                     Screens.Handle(role, "clb_oper_SelectedIndexChanged", EventArgs.Empty);
                 }
                 Ui.Type(role, "txt_RoleName", "店长");
@@ -309,6 +310,14 @@ namespace Erp.Tests
             Ui.Click(main, "tbtn_page_manage");
             Assert.Single(main.MdiChildren.OfType<pageManage.FrmManage>());
             Assert.Equal("添加;删除;", Program.LoginInfo.Authority.Select("menuId = '110607'")[0]["operPermission"]);
+            // 前台首页控制 does not grant 电话自助服务, nor 取消推荐 推荐
+            Assert.True(Ui.Get<ToolStripItem>(main, "tm_index_edit").Available);
+            Assert.False(Ui.Get<ToolStripItem>(main, "电话自助服务管理ToolStripMenuItem").Available);
+            var buys = new WantBuyMgr.WantBuyList { CurrentMenuId = "11030101", Text = "求购客户-所有客户" };
+            Ui.Get<DataGridView>(buys, "dgvBuylist").Columns["check_state"].Visible = false;
+            Ui.Open(buys);
+            Assert.True(Ui.Get<ToolStripItem>(buys, "toolStripButton14").Available);
+            Assert.False(Ui.Get<ToolStripItem>(buys, "toolStripButton13").Available);
             Program.expectExit = true;
             main.Close();
             Program.expectExit = false;

@@ -181,6 +181,20 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void SearchWithOnlyAMaximumListsTheWantBuysUnderIt()
+        {
+            Saved("限价客户07", "13700000741");   // up to 90
+            var all = List("11030101");
+            Ui.Rows(all, "dgvBuylist");
+            Screens.Handle(all, "lkl_JS_LinkClicked", null);   // 高级搜索
+            Ui.Type(all, "txt_maxPrice_XS", "100");
+            SaleSide.Reload(all, "dgvBuylist", () => Ui.Get<Button>(all, "btn_XS").PerformClick());
+            DataTable rows = Ui.Rows(all, "dgvBuylist");
+            Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["user_name"].ToString() == "限价客户07");
+            Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.True(Convert.ToDecimal(r["max_total_price"]) <= 100));
+        }
+
+        [Fact]
         public void EachMenuListsTheWantBuysOfItsState()
         {
             var buy = ServiceFactory.WantBuyService;
