@@ -1,5 +1,5 @@
 // Stand-in for the DevComponents DotNetBar control suite (commercial, served by no package registry).
-// Written from the callers in 002_Erp only: the types and members they use, each a subclass of the
+// Written from the callers in Erp only: the types and members they use, each a subclass of the
 // nearest Windows Forms type doing its plain work. Colours and styles are kept as plain properties.
 using System;
 using System.Collections.Generic;
