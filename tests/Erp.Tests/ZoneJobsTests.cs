@@ -85,9 +85,12 @@ namespace Erp.Tests
             Assert.Single(Follows(again));
             // the arrow over the picture, from the program's images\next.png (MouseMove reads it from Application.StartupPath,
             // which under the test host is the host's folder; the build copies the program's images here)
-            Cursor cursor = again.Cursor;
-            Ui.Call(again, "SetCursor", new Bitmap(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images", "next.png")), new Point(16, 36));
-            Assert.NotSame(cursor, again.Cursor);
+            for (int i = 0; i < 2; i++)   // the second move's arrow replaces, and releases, the first
+            {
+                Cursor cursor = again.Cursor;
+                Ui.Call(again, "SetCursor", new Bitmap(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images", "next.png")), new Point(16, 36));
+                Assert.NotSame(cursor, again.Cursor);
+            }
         }
 
         [Fact]
