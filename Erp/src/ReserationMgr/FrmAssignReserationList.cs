@@ -274,12 +274,13 @@ namespace Erp.ReserationMgr
                 if (lastCell != dgvReslist.Rows[e.RowIndex].Cells[0])
                 {
                     lastCellArgs = e;
-                    resid = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["ID"].ToString();
-                    employeetel = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["employee_tel"].ToString();
-                    saleusertel = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["sale_user_tel"].ToString();
-                    buyusertel = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["buy_user_tel"].ToString();
-                    reservationtime = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["reservation_time"].ToString();
-                    cityId = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row["cityId"].ToString();
+                    DataRow row = ((DataRowView)dgvReslist.Rows[e.RowIndex].DataBoundItem).Row;
+                    resid = row["ID"].ToString();
+                    employeetel = row["employee_tel"].ToString();
+                    saleusertel = row["sale_user_tel"].ToString();
+                    buyusertel = row["buy_user_tel"].ToString();
+                    reservationtime = row["reservation_time"].ToString();
+                    cityId = row["cityId"].ToString();
                     Thread thread = new Thread(new ParameterizedThreadStart(GetDetailInfo));
                     thread.IsBackground = true;
                     thread.Start(resid);

@@ -602,10 +602,11 @@ namespace Erp.ReserationMgr
             if (lastCell != dgvBuylist.Rows[e.RowIndex].Cells[0])
             {
                 lastCellArgs = e;
-                buyId = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["id"].ToString();
-                reginId = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["regin_id"].ToString();//带参数
-                cityId = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["cityId"].ToString();
-                checkstate = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["check_state"].ToString();
+                DataRow row = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row;
+                buyId = row["id"].ToString();
+                reginId = row["regin_id"].ToString();//带参数
+                cityId = row["cityId"].ToString();
+                checkstate = row["check_state"].ToString();
                 new Thread(this.GetDetailInfo) { IsBackground = true }.Start(buyId);
                 dgvBuylist.Rows[e.RowIndex].Cells[0].Value = true;
                 if (lastCell != null) lastCell.Value = false;

@@ -157,13 +157,14 @@ namespace Erp.ReserationMgr
                 }
                 else
                 {
-                    if ((dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["fun_text"].ToString() == "出售"
-                        || (dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["fun_text"].ToString() == "求购")
+                    string fun = (dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["fun_text"].ToString();
+                    if (fun == "出售"
+                        || fun == "求购")
                     {
                         e.Value = e.Value + "万";
                     }
-                    if ((dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["fun_text"].ToString() == "出租"
-                        || (dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["fun_text"].ToString() == "求租")
+                    if (fun == "出租"
+                        || fun == "求租")
                     {
                         e.Value = e.Value + "元";
                     }
@@ -250,9 +251,10 @@ namespace Erp.ReserationMgr
   
             if (lastCell != dgvMemberlist.Rows[e.RowIndex].Cells[0])
             {
-                resid = (dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["ID"].ToString();
-                tel = (dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["caller_num"].ToString();
-                type = (dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row["fun_text"].ToString();
+                DataRow row = (dgvMemberlist.Rows[e.RowIndex].DataBoundItem as DataRowView).Row;
+                resid = row["ID"].ToString();
+                tel = row["caller_num"].ToString();
+                type = row["fun_text"].ToString();
                 dgvMemberlist.Rows[e.RowIndex].Cells[0].Value = true;
                 if (lastCell != null)
                     lastCell.Value = false;

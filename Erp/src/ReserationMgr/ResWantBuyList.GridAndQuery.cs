@@ -370,11 +370,12 @@ namespace Erp.ReserationMgr
                     lastCellArgs = e;
                     // The data row is taken from the grid row's bound item, so it stays correct
                     // when the grid is sorted.
-                    buyId = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["id"].ToString();
-                    reginId = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["regin_id"].ToString();
-                    employeeId = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["employee_id"].ToString();
-                    cityId = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["cityId"].ToString();
-                    checkstate = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row["check_state"].ToString();
+                    DataRow row = ((DataRowView)dgvBuylist.Rows[e.RowIndex].DataBoundItem).Row;
+                    buyId = row["id"].ToString();
+                    reginId = row["regin_id"].ToString();
+                    employeeId = row["employee_id"].ToString();
+                    cityId = row["cityId"].ToString();
+                    checkstate = row["check_state"].ToString();
 
                     // The detail is loaded on a background thread, with buyId passed as its
                     // parameter. IsBackground lets the process exit while a load is still running.
