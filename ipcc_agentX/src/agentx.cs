@@ -19,14 +19,16 @@ namespace ipcc_agentX {
 
         public long GetInterfacceSafyOptions(ref Guid iid, out int pdwSupportedOptions, out int pdwEnabledOptions)
         {
-            pdwSupportedOptions = 1;
-            pdwEnabledOptions = 2;
+            // 不声明对不受信任的调用方和数据安全：任意网页的脚本不能借本控件呼叫和挂机
+            pdwSupportedOptions = 0;
+            pdwEnabledOptions = 0;
 
             return 0;
         }
         public long SetInterfaceSafetyOptions(ref Guid iid, int dwOptionSetMask, int dwEnabledOptions)
         {
-            return 0;
+            // 要求启用的安全选项一概不支持：E_FAIL
+            return (dwOptionSetMask & dwEnabledOptions) == 0 ? 0 : unchecked((int)0x80004005);
         }
 
         #endregion
