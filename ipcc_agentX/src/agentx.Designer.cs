@@ -10,6 +10,9 @@ namespace ipcc_agentX {
         /// </summary>
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing) {
+            // 未调用 Stop 就释放时停下接收线程并关闭端口（线程引用着控件，终结器不会运行）
+            if (disposing)
+                stop();
             if (disposing && (components != null)) {
                 components.Dispose();
             }

@@ -58,6 +58,24 @@ namespace Libs.Tests
         }
 
         [Fact]
+        public void DisposedWithoutStop_StopsListening_AndScriptHostsAreNotToldItIsSafe()
+        {
+            AgentX agent = new AgentX();
+            agent.Start();
+            pumpUntil(() => false, 300);
+            agent.Dispose();
+            Assert.False(agent.IsRuning);
+            // 端口已关闭：可以再绑定
+            new UdpClient(new IPEndPoint(IPAddress.Loopback, 61598)).Close();
+
+            IObjectSafety safety = new AgentX();
+            Guid iid = new Guid("00020400-0000-0000-C000-000000000046");   // IDispatch
+            int callers = (int)ObjectSafetyOptions.INTERFACESAFE_FOR_UNTRUSTED_CALLER;
+            Assert.NotEqual(0L, safety.SetInterfaceSafetyOptions(ref iid, callers, callers));
+            ((AgentX)safety).Dispose();
+        }
+
+        [Fact]
         public void StatusEvents_RaiseCheckInAndOut_AndBadFramesAreSkipped()
         {
             List<string> got = new List<string>();
