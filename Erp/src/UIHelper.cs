@@ -27,6 +27,19 @@ namespace Erp
             if (Environment.OSVersion.Platform == PlatformID.Win32NT) DestroyIcon(icon);
         }
 
+        private static readonly System.Collections.Generic.Dictionary<string, System.Drawing.Image> images = new System.Collections.Generic.Dictionary<string, System.Drawing.Image>();
+
+        /// <summary>
+        /// 表格状态图标：每个文件只读一次，各表格格式化单元格时共用（不再每次格式化都读一张不释放的新图）
+        /// </summary>
+        public static System.Drawing.Image GetImage(string path)
+        {
+            System.Drawing.Image img;
+            if (!images.TryGetValue(path, out img))
+                images[path] = img = System.Drawing.Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
+            return img;
+        }
+
         public static int GetCheckRowByDataGrid(String checkboxColumnName,DataGridView dgv)
         {
             if (dgv.Rows.Count == 0) return -1;

@@ -277,7 +277,7 @@ namespace Erp.ReserationMgr
         }
         public Image GetImage(string path)
         {
-            return Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
+            return UIHelper.GetImage(path);
         }
         //鼠标移动到行背景色变化
         private void dgvHouseList_CellMouseEnter(object sender, DataGridViewCellEventArgs e)

@@ -558,7 +558,7 @@ namespace Erp.ReserationMgr
         }
         public Image GetImage(string path)
         {
-            return Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
+            return UIHelper.GetImage(path);
 
         }
         #endregion

@@ -283,7 +283,7 @@ namespace Erp.ReserationMgr
         /// <returns></returns>
         public System.Drawing.Image GetImage(string path)
         {
-            return System.Drawing.Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
+            return UIHelper.GetImage(path);
         }
        
         #region 鼠标点击事件

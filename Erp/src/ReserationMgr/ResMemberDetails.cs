@@ -295,9 +295,7 @@ namespace Erp.ReserationMgr
 
         public Image GetImage(String path)
         {
-            // Image.FromFile keeps the file open for the image's lifetime, and a new image is
-            // loaded every time a cell is formatted.
-            return Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
+            return UIHelper.GetImage(path);
         }
 
         #region 页码相关

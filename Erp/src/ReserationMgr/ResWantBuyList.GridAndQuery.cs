@@ -311,9 +311,8 @@ namespace Erp.ReserationMgr
 
         public System.Drawing.Image GetImage(string path)
         {
-            // The image is read from disk on every call, and this method runs each time a status
-            // cell is formatted.
-            System.Drawing.Image img = System.Drawing.Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
+            // Runs each time a status cell is formatted; each icon file is read once and shared.
+            System.Drawing.Image img = UIHelper.GetImage(path);
 
             return img;
         }

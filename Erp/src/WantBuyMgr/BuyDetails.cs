@@ -684,7 +684,7 @@ namespace Erp.WantBuyMgr
         /// <returns></returns> 
         public Image GetImage(string path)
         {
-            System.Drawing.Image img = System.Drawing.Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
+            System.Drawing.Image img = UIHelper.GetImage(path);
             return img;
         }
 

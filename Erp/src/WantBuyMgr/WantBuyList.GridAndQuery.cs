@@ -331,7 +331,7 @@ namespace Erp.WantBuyMgr
         /// <returns></returns>
         public Image GetImage(string path)
         {
-            return Image.FromFile(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
+            return UIHelper.GetImage(path);
         }
         #endregion
 
