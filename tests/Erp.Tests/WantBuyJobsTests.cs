@@ -195,6 +195,29 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void DetailsMatchHousesInItsPriceRangeAndEachSearchStartsFromThem()
+        {
+            Func<object, DataRow[]> houses = form => Ui.Rows(form, "dgvHouseList").Rows.Cast<DataRow>().ToArray();
+            var details = Ui.Open(new WantBuyMgr.BuyDetails("求购详情", "wb001", "340101"));   // 90-130万
+            DataRow[] matched = houses(details);
+            Assert.NotEmpty(matched);
+            Assert.All(matched, r => Assert.InRange(Convert.ToDecimal(r["total_priceText"]), 90m, 130m));
+            Ui.Type(details, "txt_minArea", "50");
+            Ui.Type(details, "txt_maxArea", "60");
+            SaleSide.Reload(details, "dgvHouseList", () => SaleSide.Press(details, "btnSearch"));
+            Ui.Type(details, "txt_minArea", "");
+            Ui.Type(details, "txt_maxArea", "");
+            SaleSide.Reload(details, "dgvHouseList", () => SaleSide.Press(details, "btnSearch"));
+            Assert.Equal(matched.Length, houses(details).Length);
+
+            // a want-buy from the web site with no total price is not limited by one
+            server.Execute("insert into want_buy (id, cityId, userId, user_name, user_mobile, regin_id, regin_name, check_state, verify_state, created_time)"
+                + " values ('wb07n', '3401', 'm002', '不限价客户', '13700000751', '340101,', '蜀山区', '1', 1, @p0)", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            var open = Ui.Open(new WantBuyMgr.BuyDetails("求购详情", "wb07n", "340101"));
+            Assert.Contains(houses(open), r => Convert.ToDecimal(r["total_priceText"]) > 130);
+        }
+
+        [Fact]
         public void EachMenuListsTheWantBuysOfItsState()
         {
             var buy = ServiceFactory.WantBuyService;

@@ -59,7 +59,7 @@ namespace Erp.WantBuyMgr
                 return temauth;
             }
         }
-        DataTable dtStore = new DataTable();
+        DataTable dtStore = Program.AllStore;
         /// <summary>
         /// 给匹配房源绑定数据
         /// </summary>
@@ -102,6 +102,7 @@ namespace Erp.WantBuyMgr
         private string page_Format = "第{0}页 共{1}页";
         private string Record_Format = "每页显示{0}条 共{1}条";
         private string strWhere = " 1=1 ";
+        private string buyWhere = " 1=1 ";//求购本身的匹配条件，每次筛选从它开始
         private string checkstate = string.Empty;
         private string sortField = "update_time";
         private string sortDirection = "1";
@@ -141,7 +142,6 @@ namespace Erp.WantBuyMgr
         #region 系统方法
         private void BuyDetails_Load(object sender, EventArgs e)
         {
-            InitialGrid();
             lkl_Y.Visible = false;
             lbl_phone.Visible = false;
             dgvHouseList.AutoGenerateColumns = false;
@@ -187,6 +187,7 @@ namespace Erp.WantBuyMgr
             BindBuy(dtBuy);//求购概要
             BindBuyPic(dt_dtBuyPic);//图片
             BindFollowList(dtFollow);//跟进
+            InitialGrid();//匹配房源：求购的价格条件已加入
             foreach (Control control in panel4.Controls)
             {
                 if (control is Label)
@@ -314,7 +315,13 @@ namespace Erp.WantBuyMgr
                 GetPhone(Phone, userMobile, allot, Common.Utils.LastCharDel(employeenames, ","), Common.Utils.LastCharDel(employeeMobile, ","), Common.Utils.LastCharDel(employeeID, ","));
                 string remark = dt_buySummary.Rows[0]["remark"].ToString();
                 lb_remark.Text = string.IsNullOrEmpty(remark) ? "未知" : remark;
-                strWhere += " and check_state!=9  and total_priceText between " + float.Parse(minTotalPrice) + " and " + float.Parse(maxTotalPrice);
+                strWhere += " and check_state!=9 ";
+                //总价为空即不限
+                if (!string.IsNullOrEmpty(minTotalPrice))
+                    strWhere += " and total_priceText>=" + float.Parse(minTotalPrice);
+                if (!string.IsNullOrEmpty(maxTotalPrice))
+                    strWhere += " and total_priceText<=" + float.Parse(maxTotalPrice);
+                buyWhere = strWhere;
             }
         }
         private void GetPhone(string Phone, string mobile, int allot, string employeeName, string employeeMobile, string employeeID)
@@ -729,6 +736,7 @@ namespace Erp.WantBuyMgr
             string str_minPrice = GetNumber(txt_minPrice.Text);
             string str_maxPrice = GetNumber(txt_maxPrice.Text);
             string str_decorate = cb_dec.Text.Replace("'", "''");
+            strWhere = buyWhere;
             if (!string.IsNullOrEmpty(str_ID))
             {
                 strWhere += " and houseName like '%" + str_ID + "%'";
