@@ -357,6 +357,28 @@ namespace Erp.Tests
         }
 
         [Fact]
+        public void Job12_EditOpensTheCheckedWantBuyAndSavesIt()
+        {
+            Member("cm12e", "郑修改", "13700000128");
+            WantBuy("cw12e", "cm12e", "郑修改", "13700000128", 1);
+            var list = Open(new ReserationMgr.ResWantBuyList(), "11060301", "客服中心-求购管理-求购列表", "dgvBuylist", "status");
+            Pick(list, "dgvBuylist", "id", "cw12e");
+            Ui.OnDialog = edit =>
+            {
+                Ui.Until(() => Ui.Get<Control>(edit, "txtUserName").Text == "郑修改");
+                Ui.Type(edit, "txt_MaxArea", "140");
+                Ui.Type(edit, "cbSource", "进店");
+                Ui.OnDialog = pick => { SaleSide.Pick(pick, "dgvEmployee", "id", SaleSide.Agent); SaleSide.Press(pick, "tbtn_Save"); };
+                Screens.Handle(edit, "pb_regin_FP_Click", EventArgs.Empty);
+                Ui.OnDialog = sms => sms.Close();
+                Expect("保存成功", () => Ui.Click(edit, "toolStripButton1"));
+            };
+            // 修改 (shown to a role granted it) returns once the saved dialog has closed
+            Screens.Handle(list, "tsbEdit_Click", EventArgs.Empty);
+            Assert.Equal("140", Value("select house_max_area from want_buy where id = 'cw12e'"));
+        }
+
+        [Fact]
         public void Job13_MembersReviewInvalidDelete()
         {
             Member("cm13", "吴会员", "13700000013", "0");

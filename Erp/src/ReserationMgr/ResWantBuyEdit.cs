@@ -2060,9 +2060,12 @@ namespace Erp.ReserationMgr
         /// <param name="buyid">求购ID</param>
         public ResWantBuyEdit(string Title, string buyid):this()
         {
-            // The request id is not stored and ischeck stays false. A form built this way loads no
-            // request, and its save button only reports that the request is already reviewed.
+            // Loads the request on open, in the logged-in user's city (the caller gives none);
+            // saving it closes the form with OK.
             this.Text = Title;
+            wantBuyId = buyid;
+            cityId = Program.LoginInfo.CityId;
+            ischeck = true;
         }
         #endregion
 
@@ -3191,7 +3194,7 @@ namespace Erp.ReserationMgr
         /// <param name="e"></param>
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
-            // Saving is allowed only while ischeck is true. It is false for the single-id
+            // Saving is allowed only while ischeck is true. It is false for the plain
             // constructor and right after a successful save.
             if (!ischeck)
             {
@@ -3430,7 +3433,7 @@ namespace Erp.ReserationMgr
                         MessageBox.Show("保存成功", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
                         #region 刷新修改后的一条客户信息
-                        if (!string.IsNullOrEmpty(wantBuyId))
+                        if (!string.IsNullOrEmpty(wantBuyId) && resbuylist != null)
                         {
                             // Under this menu id the saved row is removed from the list, so
                             // RowIndex already points at the next row. Other menus refresh and
@@ -3976,7 +3979,8 @@ namespace Erp.ReserationMgr
                 if (buyService.DeleteWantBuy(wantBuyId, buyModel.verify_state.ToString(), cityId, Program.LoginInfo.UserName))
                 {
                     MessageBox.Show("删除成功！", "操作提示");
-                    resbuylist.ReFinish();
+                    if (resbuylist != null)//由单个求购打开时没有列表
+                        resbuylist.ReFinish();
                 }
             }
         }
@@ -4675,7 +4679,8 @@ namespace Erp.ReserationMgr
                 if (buyService.SetWantBuyState(wantBuyId,cityId, Program.LoginInfo.UserName))
                 {
                     MessageBox.Show("标记无效成功！", "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    resbuylist.ReFinish();
+                    if (resbuylist != null)//由单个求购打开时没有列表
+                        resbuylist.ReFinish();
                 }
             }
         }
@@ -4755,7 +4760,8 @@ namespace Erp.ReserationMgr
                 buyModel.follow_count = buyModel.follow_count + 1;
                 buyModel.follow_time = DateTime.Parse(ResWantBuyFollow._followtime);
                 buyModel.check_state = ResWantBuyFollow._check_state;
-                resbuylist.ReFinish();
+                if (resbuylist != null)//由单个求购打开时没有列表
+                    resbuylist.ReFinish();
             }
         }
 
