@@ -119,9 +119,9 @@ namespace Erp.HouseMgr
                                     pic.createDate = DateTime.Now;
                                     pic.is_check = false;
                                     pic.IsFirst = 0;
+                                    orgObj2.Add(pic);
+                                    addImage(cmbImageType.Text, Common.Configure.Const_ServiceLocation + array[0]);
                                 }
-                                orgObj2.Add(pic);
-                                addImage(cmbImageType.Text, Common.Configure.Const_ServiceLocation + array[0]);
                                 #endregion
                             }
 
