@@ -394,6 +394,9 @@ namespace Erp.indexOp
                     }
                 }
             }
+            // 与求购详情相同：allot <= 0 时联系电话取最近的跟进或带看人，其次业务员，否则仍为客户电话
+            if (allot <= 0)
+                lbl_Phone.Text = string.IsNullOrEmpty(Phone) ? (string.IsNullOrEmpty(_phone) ? lbl_Phone.Text : _phone.Trim()) : Phone;
         }
         public void GetDetailInfo(object houseId)
         {
