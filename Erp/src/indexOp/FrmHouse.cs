@@ -79,17 +79,29 @@ namespace Erp.indexOp
             {
                 strWhere += " and is_only=1";
             }
-            string regionClass = cmbRegion.SelectedValue == null ? "" : cmbRegion.SelectedValue.ToString();
-            string zonename = txt_zone.Text.Trim();
-            string mobile = txt_mobile.Text.Trim();
-            string strroom = txt_room.Text.Trim();
-            string strlobby = txt_lobby.Text.Trim();
-            string areamin = txt_areamin.Text.Trim();
-            string areamax = txt_areamax.Text.Trim();
-            string pricemin = txt_pricemin.Text.Trim();
-            string pricemax = txt_pricemax.Text.Trim();
-            string floormin = txt_floormin.Text.Trim();
-            string floormax = txt_floormax.Text.Trim();
+            string regionClass = "", zonename = "", mobile = "", strroom = "", strlobby = "", areamin = "", areamax = "", pricemin = "", pricemax = "", floormin = "", floormax = "";
+            try
+            {
+                // 本方法在后台线程运行：查询条件在界面线程上读取
+                this.Invoke(new MethodInvoker(delegate
+                {
+                    regionClass = cmbRegion.SelectedValue == null ? "" : cmbRegion.SelectedValue.ToString();
+                    zonename = txt_zone.Text.Trim();
+                    mobile = txt_mobile.Text.Trim();
+                    strroom = txt_room.Text.Trim();
+                    strlobby = txt_lobby.Text.Trim();
+                    areamin = txt_areamin.Text.Trim();
+                    areamax = txt_areamax.Text.Trim();
+                    pricemin = txt_pricemin.Text.Trim();
+                    pricemax = txt_pricemax.Text.Trim();
+                    floormin = txt_floormin.Text.Trim();
+                    floormax = txt_floormax.Text.Trim();
+                }));
+            }
+            catch (Exception)
+            {
+                return;//窗体已关闭时不再查询
+            }
 
             // "-1" is the id of the "--全部--" row added in FrmHouse_Load, and it means no district
             // filter.
