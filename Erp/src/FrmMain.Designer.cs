@@ -1266,7 +1266,7 @@ namespace Erp
             // 
             this.sysDecisionManager.Name = "sysDecisionManager";
             this.sysDecisionManager.Size = new System.Drawing.Size(160, 22);
-            this.sysDecisionManager.Tag = "1102012";
+            this.sysDecisionManager.Tag = "110212";
             this.sysDecisionManager.Text = "决策设置";
             this.sysDecisionManager.Click += new System.EventHandler(this.sysDecisionManager_Click);
             // 
