@@ -294,6 +294,11 @@ namespace Erp.OutGoingMgr
                     // Keyed by the full local path, so choosing the same file twice keeps
                     // the latest server path.
                     listServerImageFile[fileDialog.FileName] = bll;
+                    Erp.OutGoingManagerSrv.LookHousePicture pic = new Erp.OutGoingManagerSrv.LookHousePicture();
+                    pic.pictureFileName = bll;
+                    pic.creator = Program.LoginInfo.EmpId;
+                    pic.createDate = DateTime.Parse(Common.Configure.CurrentTime);
+                    listPic.Add(pic);
                     // threeFilePath has the same name GetImage downloads to, so the compressed
                     // copy is deleted and replaced by the server copy.
                     addImage(uploadFileName, Common.Configure.Const_ServiceLocation + bll);
@@ -316,6 +321,7 @@ namespace Erp.OutGoingMgr
                 if (listServerImageFile.ContainsKey(item.pictureFileName))
                     continue;
                 listServerImageFile.Add(item.pictureFileName, item.pictureFileName);
+                listPic.Add(item);
                 string[] strUp = item.pictureFileName.Split('/');
                 addImage(strUp[strUp.Length - 1], Common.Configure.Const_ServiceLocation + item.pictureFileName);
             }
